@@ -1,0 +1,18 @@
+namespace rennotia
+{
+  /// <summary>
+  /// Avatar update reply that carries only the required error code.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GS2C_Update_Role_Avatar_Res")]
+  public class GS2C_Update_Role_Avatar_Res
+  {
+    private int _errorCode;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int errorCode
+    {
+      get { return _errorCode; }
+      set { _errorCode = value; }
+    }
+  }
+
+}

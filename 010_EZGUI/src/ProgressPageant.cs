@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>
+/// Has no fields or methods, so instances carry only their type.
+/// </summary>
+public class ProgressPageant {
+}
