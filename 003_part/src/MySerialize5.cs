@@ -17,7 +17,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// Field 1 is always written, even when zero, so a reader always sees nowProgress
 		// explicitly rather than relying on its default.
 		int num = obj.nowProgress;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// A float goes out as Fixed32, four little-endian bytes, so field 2 always costs five
 		// bytes including its one-byte header.
@@ -86,7 +86,7 @@ public sealed partial class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(sg::C2GS_Term_Choose_Dept_Req), obj.GetType());
 		}
 		int num = obj.deptId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 	}
 
@@ -215,7 +215,7 @@ public sealed partial class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(sg::C2GS_Transform_MagicStone_Req), obj.GetType());
 		}
 		int num = obj.magicStoneId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 	}
 
@@ -286,7 +286,7 @@ public sealed partial class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(sg::C2GS_TreasureIsland_Lottery_Req), obj.GetType());
 		}
 		int num = obj.lotteryCount;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 	}
 
@@ -437,7 +437,7 @@ public sealed partial class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(sg::C2GS_Update_Role_Family_Req), obj.GetType());
 		}
 		int num = obj.roleFamilyId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 	}
 
@@ -561,7 +561,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// The id is a 64-bit value sent as a plain varint; a negative id would take the full ten
 		// bytes on the wire.
 		long num = obj.roleGirlId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(num, dest);
 		string text = obj.roleGirlName;
 		if (text != null)
@@ -574,7 +574,7 @@ public sealed partial class MySerialize5 : TypeModel
 		bool flag = obj.useChangeNameCard;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 	}
@@ -702,7 +702,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// funcSwitch is always written, even when false, so the server sees an explicit off value;
 		// compare useChangeNameCard, which omits false.
 		bool flag = obj.funcSwitch;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(flag, dest);
 	}
 
@@ -747,7 +747,7 @@ public sealed partial class MySerialize5 : TypeModel
 		// level is written unconditionally; a negative level would be sent as a ten-byte varint
 		// since WriteInt32 sign-extends negatives to 64 bits.
 		int num = obj.level;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 	}
 

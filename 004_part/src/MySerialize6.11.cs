@@ -19,12 +19,12 @@ public sealed partial class MySerialize6 : TypeModel
         // sign-extended to ten varint bytes. For example, -1 costs 11 bytes with its one-byte tag
         // 0x08 (1 << 3 | 0).
         int num = a.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         int num3 = a.mapType;
         if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
             ProtoWriter.WriteInt32(num3, b);
         }
         // A null list and an empty list both write nothing, so the reading side cannot tell them
@@ -50,13 +50,13 @@ public sealed partial class MySerialize6 : TypeModel
         bool num5 = a.isTowerSuccess;
         if (num5)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
             ProtoWriter.WriteBoolean(num5, b);
         }
         int num7 = a.currentBuildingId;
         if (num7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(num7, b);
         }
     }
@@ -177,7 +177,7 @@ public sealed partial class MySerialize6 : TypeModel
     {
         if (a.GetType() != typeof(rennotia.GS2C_BattleNew_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_BattleNew_Res), a.GetType());
         int num = a.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         ProtoWriter.WriteInt32(num, b);
         // Steps are written in list order, each with its own field 2 tag and length prefix.
         List<rennotia.BattleStepInfo> list = a.battleInfo;
@@ -214,42 +214,42 @@ public sealed partial class MySerialize6 : TypeModel
         }
         int num3 = a.result;
         // result is written even when zero, like errorCode, so field 5 is always present.
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
         ProtoWriter.WriteInt32(num3, b);
         int num5 = a.mapType;
         if (num5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(num5, b);
         }
         int num7 = a.finalSelfhp;
         if (num7 != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
             ProtoWriter.WriteInt32(num7, b);
         }
         int num9 = a.finalSelfmp;
         if (num9 != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
             ProtoWriter.WriteInt32(num9, b);
         }
         int num11 = a.finalOtherhp;
         if (num11 != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
             ProtoWriter.WriteInt32(num11, b);
         }
         int num13 = a.finalOthermp;
         if (num13 != 0)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
             ProtoWriter.WriteInt32(num13, b);
         }
         int num15 = a.rebornTimes;
         if (num15 != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
             ProtoWriter.WriteInt32(num15, b);
         }
     }
@@ -447,7 +447,7 @@ public sealed partial class MySerialize6 : TypeModel
         int step = a.step;
         if (step != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             ProtoWriter.WriteInt32(step, b);
         }
         // Fields 2, 3, 13 and 14 all carry PassiveSkillInfo. Only the field number says which list
@@ -502,33 +502,33 @@ public sealed partial class MySerialize6 : TypeModel
         // Written unconditionally, unlike the other bool in this message (isMiss), which is only
         // written when true.
         bool isMyDamage = a.isMyDamage;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
         ProtoWriter.WriteBoolean(isMyDamage, b);
         int selfSpeed = a.selfSpeed;
         if (selfSpeed != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
             ProtoWriter.WriteInt32(selfSpeed, b);
         }
         int otherSpeed = a.otherSpeed;
         if (otherSpeed != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
             ProtoWriter.WriteInt32(otherSpeed, b);
         }
         int damageType = a.DamageType;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
         ProtoWriter.WriteInt32(damageType, b);
         int magicId = a.magicId;
         if (magicId != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
             ProtoWriter.WriteInt32(magicId, b);
         }
         int magicLv = a.magicLv;
         if (magicLv != 0)
         {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
             ProtoWriter.WriteInt32(magicLv, b);
         }
         // Only a miss puts field 10 on the wire. A hit leaves it out, and a fresh reader object
@@ -536,19 +536,19 @@ public sealed partial class MySerialize6 : TypeModel
         bool isMiss = a.isMiss;
         if (isMiss)
         {
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
             ProtoWriter.WriteBoolean(isMiss, b);
         }
         int critValue = a.critValue;
         if (critValue != 0)
         {
-            ProtoWriter.WriteFieldHeader(11, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
             ProtoWriter.WriteInt32(critValue, b);
         }
         int damage = a.damage;
         if (damage != 0)
         {
-            ProtoWriter.WriteFieldHeader(12, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
             ProtoWriter.WriteInt32(damage, b);
         }
         List<rennotia.PassiveSkillInfo> attackActiveSkillInfo = a.AttackActiveSkillInfo;
@@ -598,31 +598,31 @@ public sealed partial class MySerialize6 : TypeModel
         int selfhp = a.selfhp;
         if (selfhp != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
             ProtoWriter.WriteInt32(selfhp, b);
         }
         int selfmp = a.selfmp;
         if (selfmp != 0)
         {
-            ProtoWriter.WriteFieldHeader(16, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
             ProtoWriter.WriteInt32(selfmp, b);
         }
         int otherhp = a.otherhp;
         if (otherhp != 0)
         {
-            ProtoWriter.WriteFieldHeader(17, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
             ProtoWriter.WriteInt32(otherhp, b);
         }
         int othermp = a.othermp;
         if (othermp != 0)
         {
-            ProtoWriter.WriteFieldHeader(18, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
             ProtoWriter.WriteInt32(othermp, b);
         }
         int magicRank = a.magicRank;
         if (magicRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(19, WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
             ProtoWriter.WriteInt32(magicRank, b);
         }
     }

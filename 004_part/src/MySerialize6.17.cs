@@ -21,79 +21,79 @@ public sealed partial class MySerialize6 : TypeModel
 		// reusing one breaks existing data. A negative value is sign-extended as an int32 varint:
 		// -1 takes 10 bytes where 1 takes one.
 		int roleIngot = wealth.roleIngot;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleIngot, writer);
 		int roleMoney = wealth.roleMoney;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleMoney, writer);
 		int roleEnergy = wealth.roleEnergy;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleEnergy, writer);
 		int roleMostEnergy = wealth.roleMostEnergy;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleMostEnergy, writer);
 		int roleTechnology = wealth.roleTechnology;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleTechnology, writer);
 		int changeValue = wealth.changeValue;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(changeValue, writer);
 		int honour = wealth.honour;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(honour, writer);
 		int lovePoint = wealth.lovePoint;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(lovePoint, writer);
 		int incEnergy = wealth.incEnergy;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(incEnergy, writer);
 		int incLovepoint = wealth.incLovepoint;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(incLovepoint, writer);
 		int roleMostLovePoint = wealth.roleMostLovePoint;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleMostLovePoint, writer);
 		int rankScore = wealth.rankScore;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rankScore, writer);
 		int hp = wealth.HP;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(hp, writer);
 		int mp = wealth.MP;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(mp, writer);
 		int roomCount = wealth.roomCount;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roomCount, writer);
 		int hpMax = wealth.HPMax;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(hpMax, writer);
 		int hpRecover = wealth.HPRecover;
-		ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(hpRecover, writer);
 		int mpMax = wealth.MPMax;
-		ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(mpMax, writer);
 		int mpRecover = wealth.MPRecover;
-		ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(mpRecover, writer);
 		int roleCoupon = wealth.roleCoupon;
-		ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleCoupon, writer);
 		int roleBoutiqueCoupon = wealth.roleBoutiqueCoupon;
-		ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleBoutiqueCoupon, writer);
 		int sp = wealth.SP;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(sp, writer);
 		int towerScore = wealth.towerScore;
-		ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(towerScore, writer);
 		int roleEssence = wealth.roleEssence;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleEssence, writer);
 		int peachHeart = wealth.peachHeart;
-		ProtoWriter.WriteFieldHeader(25, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(peachHeart, writer);
 	}
 	/// <summary>
@@ -365,13 +365,13 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.Player_Role.Player_Role_Degree), degree.GetType());
 		}
 		int generalDegree = degree.generalDegree;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(generalDegree, writer);
 		int generalExp = degree.generalExp;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(generalExp, writer);
 		int nextLevelExp = degree.nextLevelExp;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(nextLevelExp, writer);
 	}
 	/// <summary>
@@ -431,13 +431,13 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.Player_Role.Player_Role_Vip), vip.GetType());
 		}
 		int vipDegree = vip.vipDegree;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(vipDegree, writer);
 		int rechargeIngot = vip.rechargeIngot;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rechargeIngot, writer);
 		int nextLevelRequireIngot = vip.nextLevelRequireIngot;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(nextLevelRequireIngot, writer);
 	}
 	/// <summary>
@@ -497,13 +497,13 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.Player_Role.Player_Role_Rank), rank.GetType());
 		}
 		int roleRank = rank.roleRank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleRank, writer);
 		int roleFeat = rank.roleFeat;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleFeat, writer);
 		int nextLevelFeat = rank.nextLevelFeat;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(nextLevelFeat, writer);
 		List<int> skills = rank.skills;
 		// A null list and an empty list both write nothing, so the two cannot be told apart after
@@ -514,7 +514,7 @@ public sealed partial class MySerialize6 : TypeModel
 			using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					int skill = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(skill, writer);
 				}
 			}
@@ -527,7 +527,7 @@ public sealed partial class MySerialize6 : TypeModel
 			using (List<int>.Enumerator enumerator = list.GetEnumerator()) {
 				while (enumerator.MoveNext()) {
 					int nextSkill = enumerator.Current;
-					ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(nextSkill, writer);
 				}
 			}
@@ -580,7 +580,7 @@ public sealed partial class MySerialize6 : TypeModel
 									// inside the declared length. EndSubItem must pair with this
 									// StartSubItem to return the reader to the outer message.
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+									while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 										list.Add(reader.ReadInt32());
 									}
 									ProtoReader.EndSubItem(token, reader);
@@ -610,7 +610,7 @@ public sealed partial class MySerialize6 : TypeModel
 								} while (reader.TryReadFieldHeader(fieldNumber));
 							} else {
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+								while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 									list.Add(reader.ReadInt32());
 								}
 								ProtoReader.EndSubItem(token, reader);
@@ -658,49 +658,49 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.Player_Role.Player_Role_Girl), girl.GetType());
 		}
 		int facultyId = girl.Faculty_ID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(facultyId, writer);
 		int studyLiterature = girl.Study_Literature;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(studyLiterature, writer);
 		int studyMath = girl.Study_Math;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(studyMath, writer);
 		int studyLanguage = girl.Study_Language;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(studyLanguage, writer);
 		int studyTechnology = girl.Study_Technology;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(studyTechnology, writer);
 		int studySports = girl.Study_Sports;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(studySports, writer);
 		int studyArt = girl.Study_Art;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(studyArt, writer);
 		int girlCharm = girl.Girl_Charm;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlCharm, writer);
 		int girlConnection = girl.Girl_Connection;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlConnection, writer);
 		int girlMinFortune = girl.Girl_Min_Fortune;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlMinFortune, writer);
 		int girlNowFortune = girl.Girl_Now_Fortune;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlNowFortune, writer);
 		int girlDating = girl.Girl_Dating;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlDating, writer);
 		int girlConsequence = girl.Girl_Consequence;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlConsequence, writer);
 		int family = girl.Family;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(family, writer);
 		int termId = girl.Term_ID;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(termId, writer);
 		string schoolName = girl.School_Name;
 		// A null name and an empty name both produce no field 16, so a reader sees the field

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using sg.Sea_Port;
-using sg.Explore_Fall;
-using sg.Role_Girl;
+using static rennotia.Sea_Port;
+using static rennotia.Explore_Fall;
+using static rennotia.Role_Girl;
 using rennotia;
 
 public sealed partial class MySerialize6 : TypeModel

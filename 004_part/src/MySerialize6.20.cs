@@ -230,7 +230,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel {
     /// cast throws InvalidCastException. Keys outside 0 to 127, including -1, fall into the default
     /// branch and write nothing at all, with no error raised.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter writer) { switch (key) {
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter writer) { switch (key) {
         default:
             return;
         case 0:

@@ -167,533 +167,533 @@ public sealed partial class MySerialize6 : TypeModel
 			// the type it casts to.
 			case 0:
 			{
-				return this.ReadCreate_Player_Res((rennotia.Create_Player_Res)value, source);
+				return ReadCreate_Player_Res((rennotia.Create_Player_Res)value, source);
 			}
 			case 1:
 			{
-				return this.ReadElite_Copy_Refresh_Req((rennotia.Elite_Copy_Refresh_Req)value, source);
+				return ReadElite_Copy_Refresh_Req((rennotia.Elite_Copy_Refresh_Req)value, source);
 			}
 			case 2:
 			{
-				return this.ReadElite_Copy_Refresh_Res((rennotia.Elite_Copy_Refresh_Res)value, source);
+				return ReadElite_Copy_Refresh_Res((rennotia.Elite_Copy_Refresh_Res)value, source);
 			}
 			case 3:
 			{
-				return this.ReadEnter_Game_Req((rennotia.Enter_Game_Req)value, source);
+				return ReadEnter_Game_Req((rennotia.Enter_Game_Req)value, source);
 			}
 			case 4:
 			{
-				return this.ReadEnter_Game_Res((rennotia.Enter_Game_Res)value, source);
+				return ReadEnter_Game_Res((rennotia.Enter_Game_Res)value, source);
 			}
 			case 5:
 			{
-				return this.ReadEnter_Port_Req((rennotia.Enter_Port_Req)value, source);
+				return ReadEnter_Port_Req((rennotia.Enter_Port_Req)value, source);
 			}
 			case 6:
 			{
-				return this.ReadEnter_Port_Res((rennotia.Enter_Port_Res)value, source);
+				return ReadEnter_Port_Res((rennotia.Enter_Port_Res)value, source);
 			}
 			case 7:
 			{
-				return this.ReadEquipment_Clear_Cooling_Req((rennotia.Equipment_Clear_Cooling_Req)value, source);
+				return ReadEquipment_Clear_Cooling_Req((rennotia.Equipment_Clear_Cooling_Req)value, source);
 			}
 			case 8:
 			{
-				return this.ReadEquipment_Clear_Cooling_Res((rennotia.Equipment_Clear_Cooling_Res)value, source);
+				return ReadEquipment_Clear_Cooling_Res((rennotia.Equipment_Clear_Cooling_Res)value, source);
 			}
 			case 9:
 			{
-				return this.ReadEquipment_Get_Cooling_Req((rennotia.Equipment_Get_Cooling_Req)value, source);
+				return ReadEquipment_Get_Cooling_Req((rennotia.Equipment_Get_Cooling_Req)value, source);
 			}
 			case 10:
 			{
-				return this.ReadEquipment_Get_Cooling_Res((rennotia.Equipment_Get_Cooling_Res)value, source);
+				return ReadEquipment_Get_Cooling_Res((rennotia.Equipment_Get_Cooling_Res)value, source);
 			}
 			case 11:
 			{
-				return this.ReadEquipment_Reinforc_Calculate_Req((rennotia.Equipment_Reinforc_Calculate_Req)value, source);
+				return ReadEquipment_Reinforc_Calculate_Req((rennotia.Equipment_Reinforc_Calculate_Req)value, source);
 			}
 			case 12:
 			{
-				return this.ReadEquipment_Reinforce_Calculate_Res((rennotia.Equipment_Reinforce_Calculate_Res)value, source);
+				return ReadEquipment_Reinforce_Calculate_Res((rennotia.Equipment_Reinforce_Calculate_Res)value, source);
 			}
 			case 13:
 			{
-				return this.ReadEquipment_Reinforce_Req((rennotia.Equipment_Reinforce_Req)value, source);
+				return ReadEquipment_Reinforce_Req((rennotia.Equipment_Reinforce_Req)value, source);
 			}
 			case 14:
 			{
-				return this.ReadEquipment_Reinforce_Res((rennotia.Equipment_Reinforce_Res)value, source);
+				return ReadEquipment_Reinforce_Res((rennotia.Equipment_Reinforce_Res)value, source);
 			}
 			case 15:
 			{
-				return this.ReadExplore_Auto_Req((rennotia.Explore_Auto_Req)value, source);
+				return ReadExplore_Auto_Req((rennotia.Explore_Auto_Req)value, source);
 			}
 			case 16:
 			{
-				return this.ReadExplore_Auto_Res((rennotia.Explore_Auto_Res)value, source);
+				return ReadExplore_Auto_Res((rennotia.Explore_Auto_Res)value, source);
 			}
 			case 17:
 			{
-				return this.ReadExplore_Manual_Req((rennotia.Explore_Manual_Req)value, source);
+				return ReadExplore_Manual_Req((rennotia.Explore_Manual_Req)value, source);
 			}
 			case 18:
 			{
-				return this.ReadExplore_Manual_Res((rennotia.Explore_Manual_Res)value, source);
+				return ReadExplore_Manual_Res((rennotia.Explore_Manual_Res)value, source);
 			}
 			case 19:
 			{
-				return this.ReadExplore_Refresh_Cost_Req((rennotia.Explore_Refresh_Cost_Req)value, source);
+				return ReadExplore_Refresh_Cost_Req((rennotia.Explore_Refresh_Cost_Req)value, source);
 			}
 			case 20:
 			{
-				return this.ReadExplore_Refresh_Cost_Res((rennotia.Explore_Refresh_Cost_Res)value, source);
+				return ReadExplore_Refresh_Cost_Res((rennotia.Explore_Refresh_Cost_Res)value, source);
 			}
 			case 21:
 			{
-				return this.ReadExplore_Refresh_Req((rennotia.Explore_Refresh_Req)value, source);
+				return ReadExplore_Refresh_Req((rennotia.Explore_Refresh_Req)value, source);
 			}
 			case 22:
 			{
-				return this.ReadExplore_Refresh_Res((rennotia.Explore_Refresh_Res)value, source);
+				return ReadExplore_Refresh_Res((rennotia.Explore_Refresh_Res)value, source);
 			}
 			case 23:
 			{
-				return this.ReadExplore_Skip_Cost_Req((rennotia.Explore_Skip_Cost_Req)value, source);
+				return ReadExplore_Skip_Cost_Req((rennotia.Explore_Skip_Cost_Req)value, source);
 			}
 			case 24:
 			{
-				return this.ReadExplore_Skip_Cost_Res((rennotia.Explore_Skip_Cost_Res)value, source);
+				return ReadExplore_Skip_Cost_Res((rennotia.Explore_Skip_Cost_Res)value, source);
 			}
 			case 25:
 			{
-				return this.ReadExplore_Skip_Req((rennotia.Explore_Skip_Req)value, source);
+				return ReadExplore_Skip_Req((rennotia.Explore_Skip_Req)value, source);
 			}
 			case 26:
 			{
-				return this.ReadExplore_Skip_Res((rennotia.Explore_Skip_Res)value, source);
+				return ReadExplore_Skip_Res((rennotia.Explore_Skip_Res)value, source);
 			}
 			case 27:
 			{
-				return this.ReadExplore_Start_Req((rennotia.Explore_Start_Req)value, source);
+				return ReadExplore_Start_Req((rennotia.Explore_Start_Req)value, source);
 			}
 			case 28:
 			{
-				return this.ReadExplore_Start_Res((rennotia.Explore_Start_Res)value, source);
+				return ReadExplore_Start_Res((rennotia.Explore_Start_Res)value, source);
 			}
 			case 29:
 			{
-				return this.ReadGift_Have_New_Res((rennotia.Gift_Have_New_Res)value, source);
+				return ReadGift_Have_New_Res((rennotia.Gift_Have_New_Res)value, source);
 			}
 			case 30:
 			{
-				return this.ReadGift_Is_Has_Req((rennotia.Gift_Is_Has_Req)value, source);
+				return ReadGift_Is_Has_Req((rennotia.Gift_Is_Has_Req)value, source);
 			}
 			case 31:
 			{
 				// Key 31 is the nested Gift_Is_Has_Res.Gift_Catalog, which sits before its
 				// enclosing type at key 32, following the array order. The reader is named after
 				// the nested type alone.
-				return this.ReadGift_Catalog((rennotia.Gift_Is_Has_Res.Gift_Catalog)value, source);
+				return ReadGift_Catalog((rennotia.Gift_Is_Has_Res.Gift_Catalog)value, source);
 			}
 			case 32:
 			{
-				return this.ReadGift_Is_Has_Res((rennotia.Gift_Is_Has_Res)value, source);
+				return ReadGift_Is_Has_Res((rennotia.Gift_Is_Has_Res)value, source);
 			}
 			case 33:
 			{
-				return this.ReadGift_Receive_Req((rennotia.Gift_Receive_Req)value, source);
+				return ReadGift_Receive_Req((rennotia.Gift_Receive_Req)value, source);
 			}
 			case 34:
 			{
-				return this.ReadGift_Receive_Res((rennotia.Gift_Receive_Res)value, source);
+				return ReadGift_Receive_Res((rennotia.Gift_Receive_Res)value, source);
 			}
 			case 35:
 			{
-				return this.ReadGirl_Info_Req((rennotia.Girl_Info_Req)value, source);
+				return ReadGirl_Info_Req((rennotia.Girl_Info_Req)value, source);
 			}
 			case 36:
 			{
-				return this.ReadGirl_Info_Res((rennotia.Girl_Info_Res)value, source);
+				return ReadGirl_Info_Res((rennotia.Girl_Info_Res)value, source);
 			}
 			case 37:
 			{
-				return this.ReadGS2C_Accept_Apply_Res((rennotia.GS2C_Accept_Apply_Res)value, source);
+				return ReadGS2C_Accept_Apply_Res((rennotia.GS2C_Accept_Apply_Res)value, source);
 			}
 			case 38:
 			{
 				// Keys 38 and 39 are nested types of GS2C_Activity_Info_Res, which follows at key
 				// 40. Several nested readers drop the outer name, so they are told apart by the
 				// cast type.
-				return this.ReadActivity_Count((rennotia.GS2C_Activity_Info_Res.Activity_Count)value, source);
+				return ReadActivity_Count((rennotia.GS2C_Activity_Info_Res.Activity_Count)value, source);
 			}
 			case 39:
 			{
-				return this.ReadActivity_Pay_Month((rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)value, source);
+				return ReadActivity_Pay_Month((rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)value, source);
 			}
 			case 40:
 			{
-				return this.ReadGS2C_Activity_Info_Res((rennotia.GS2C_Activity_Info_Res)value, source);
+				return ReadGS2C_Activity_Info_Res((rennotia.GS2C_Activity_Info_Res)value, source);
 			}
 			case 41:
 			{
 				// BI_Activity is a top-level type placed between Activity types. Its key depends
 				// only on its array position, not on its name.
-				return this.ReadBI_Activity((rennotia.BI_Activity)value, source);
+				return ReadBI_Activity((rennotia.BI_Activity)value, source);
 			}
 			case 42:
 			{
-				return this.ReadGS2C_Activity_List_Res((rennotia.GS2C_Activity_List_Res)value, source);
+				return ReadGS2C_Activity_List_Res((rennotia.GS2C_Activity_List_Res)value, source);
 			}
 			case 43:
 			{
-				return this.ReadGS2C_Activity_SPA_Res((rennotia.GS2C_Activity_SPA_Res)value, source);
+				return ReadGS2C_Activity_SPA_Res((rennotia.GS2C_Activity_SPA_Res)value, source);
 			}
 			case 44:
 			{
-				return this.ReadGS2C_Activity_Start_SPA_Res((rennotia.GS2C_Activity_Start_SPA_Res)value, source);
+				return ReadGS2C_Activity_Start_SPA_Res((rennotia.GS2C_Activity_Start_SPA_Res)value, source);
 			}
 			case 45:
 			{
-				return this.ReadGS2C_Add_Friend_Res((rennotia.GS2C_Add_Friend_Res)value, source);
+				return ReadGS2C_Add_Friend_Res((rennotia.GS2C_Add_Friend_Res)value, source);
 			}
 			case 46:
 			{
-				return this.ReadGS2C_Add_Role_Oil_Res((rennotia.GS2C_Add_Role_Oil_Res)value, source);
+				return ReadGS2C_Add_Role_Oil_Res((rennotia.GS2C_Add_Role_Oil_Res)value, source);
 			}
 			case 47:
 			{
-				return this.ReadGS2C_Add_Role_Strength_Res((rennotia.GS2C_Add_Role_Strength_Res)value, source);
+				return ReadGS2C_Add_Role_Strength_Res((rennotia.GS2C_Add_Role_Strength_Res)value, source);
 			}
 			case 48:
 			{
-				return this.ReadGirlId_And_TaskLst((rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst)value, source);
+				return ReadGirlId_And_TaskLst((rennotia.GS2C_All_Girl_Task_Res.GirlId_And_TaskLst)value, source);
 			}
 			case 49:
 			{
-				return this.ReadGS2C_All_Girl_Task_Res((rennotia.GS2C_All_Girl_Task_Res)value, source);
+				return ReadGS2C_All_Girl_Task_Res((rennotia.GS2C_All_Girl_Task_Res)value, source);
 			}
 			case 50:
 			{
-				return this.ReadCountMessage((rennotia.GS2C_AlwaysCount_Res.CountMessage)value, source);
+				return ReadCountMessage((rennotia.GS2C_AlwaysCount_Res.CountMessage)value, source);
 			}
 			case 51:
 			{
-				return this.ReadGS2C_AlwaysCount_Res((rennotia.GS2C_AlwaysCount_Res)value, source);
+				return ReadGS2C_AlwaysCount_Res((rennotia.GS2C_AlwaysCount_Res)value, source);
 			}
 			case 52:
 			{
-				return this.ReadInteract_Info((rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info)value, source);
+				return ReadInteract_Info((rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info)value, source);
 			}
 			case 53:
 			{
-				return this.ReadGS2C_Apartment_Interact_Info_Res((rennotia.GS2C_Apartment_Interact_Info_Res)value, source);
+				return ReadGS2C_Apartment_Interact_Info_Res((rennotia.GS2C_Apartment_Interact_Info_Res)value, source);
 			}
 			case 54:
 			{
-				return this.ReadGS2C_Apartment_Rest_Res((rennotia.GS2C_Apartment_Rest_Res)value, source);
+				return ReadGS2C_Apartment_Rest_Res((rennotia.GS2C_Apartment_Rest_Res)value, source);
 			}
 			case 55:
 			{
-				return this.ReadGS2C_Apartment_Rest_Start_Res((rennotia.GS2C_Apartment_Rest_Start_Res)value, source);
+				return ReadGS2C_Apartment_Rest_Start_Res((rennotia.GS2C_Apartment_Rest_Start_Res)value, source);
 			}
 			case 56:
 			{
-				return this.ReadGS2C_Apartment_Rest_Stop_Res((rennotia.GS2C_Apartment_Rest_Stop_Res)value, source);
+				return ReadGS2C_Apartment_Rest_Stop_Res((rennotia.GS2C_Apartment_Rest_Stop_Res)value, source);
 			}
 			case 57:
 			{
-				return this.ReadGS2C_Arena_Add_Battle_Num_Res((rennotia.GS2C_Arena_Add_Battle_Num_Res)value, source);
+				return ReadGS2C_Arena_Add_Battle_Num_Res((rennotia.GS2C_Arena_Add_Battle_Num_Res)value, source);
 			}
 			case 58:
 			{
-				return this.ReadArena_Attacked_Log((rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log)value, source);
+				return ReadArena_Attacked_Log((rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log)value, source);
 			}
 			case 59:
 			{
-				return this.ReadGS2C_Arena_Attacked_Log_Res((rennotia.GS2C_Arena_Attacked_Log_Res)value, source);
+				return ReadGS2C_Arena_Attacked_Log_Res((rennotia.GS2C_Arena_Attacked_Log_Res)value, source);
 			}
 			case 60:
 			{
-				return this.ReadBattle_Log((rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log)value, source);
+				return ReadBattle_Log((rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log)value, source);
 			}
 			case 61:
 			{
-				return this.ReadGS2C_Arena_Battle_Log_Res((rennotia.GS2C_Arena_Battle_Log_Res)value, source);
+				return ReadGS2C_Arena_Battle_Log_Res((rennotia.GS2C_Arena_Battle_Log_Res)value, source);
 			}
 			case 62:
 			{
-				return this.ReadGS2C_Arena_Battle_Playback_Res((rennotia.GS2C_Arena_Battle_Playback_Res)value, source);
+				return ReadGS2C_Arena_Battle_Playback_Res((rennotia.GS2C_Arena_Battle_Playback_Res)value, source);
 			}
 			case 63:
 			{
-				return this.ReadBattle_Round((rennotia.GS2C_Arena_Battle_Res.Battle_Round)value, source);
+				return ReadBattle_Round((rennotia.GS2C_Arena_Battle_Res.Battle_Round)value, source);
 			}
 			case 64:
 			{
-				return this.ReadGS2C_Arena_Battle_Res((rennotia.GS2C_Arena_Battle_Res)value, source);
+				return ReadGS2C_Arena_Battle_Res((rennotia.GS2C_Arena_Battle_Res)value, source);
 			}
 			case 65:
 			{
-				return this.ReadGS2C_Arena_Buy_Battle_Num_Res((rennotia.GS2C_Arena_Buy_Battle_Num_Res)value, source);
+				return ReadGS2C_Arena_Buy_Battle_Num_Res((rennotia.GS2C_Arena_Buy_Battle_Num_Res)value, source);
 			}
 			case 66:
 			{
-				return this.ReadArena_Role_Ranking((rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking)value, source);
+				return ReadArena_Role_Ranking((rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking)value, source);
 			}
 			case 67:
 			{
-				return this.ReadArena_Reward((rennotia.GS2C_Arena_Info_Res.Arena_Reward)value, source);
+				return ReadArena_Reward((rennotia.GS2C_Arena_Info_Res.Arena_Reward)value, source);
 			}
 			case 68:
 			{
-				return this.ReadGS2C_Arena_Info_Res((rennotia.GS2C_Arena_Info_Res)value, source);
+				return ReadGS2C_Arena_Info_Res((rennotia.GS2C_Arena_Info_Res)value, source);
 			}
 			case 69:
 			{
-				return this.ReadGS2C_Arena_Magic_Battle_Res((rennotia.GS2C_Arena_Magic_Battle_Res)value, source);
+				return ReadGS2C_Arena_Magic_Battle_Res((rennotia.GS2C_Arena_Magic_Battle_Res)value, source);
 			}
 			case 70:
 			{
-				return this.ReadArena_Magic_Role_HundredRanking((rennotia.GS2C_Arena_Magic_Hundred_Res.Arena_Magic_Role_HundredRanking)value, source);
+				return ReadArena_Magic_Role_HundredRanking((rennotia.GS2C_Arena_Magic_Hundred_Res.Arena_Magic_Role_HundredRanking)value, source);
 			}
 			case 71:
 			{
-				return this.ReadGS2C_Arena_Magic_Hundred_Res((rennotia.GS2C_Arena_Magic_Hundred_Res)value, source);
+				return ReadGS2C_Arena_Magic_Hundred_Res((rennotia.GS2C_Arena_Magic_Hundred_Res)value, source);
 			}
 			case 72:
 			{
-				return this.ReadArena_Magic_Role_Ranking((rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking)value, source);
+				return ReadArena_Magic_Role_Ranking((rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Role_Ranking)value, source);
 			}
 			case 73:
 			{
-				return this.ReadArena_Magic_Reward((rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Reward)value, source);
+				return ReadArena_Magic_Reward((rennotia.GS2C_Arena_Magic_Info_Res.Arena_Magic_Reward)value, source);
 			}
 			case 74:
 			{
-				return this.ReadGS2C_Arena_Magic_Info_Res((rennotia.GS2C_Arena_Magic_Info_Res)value, source);
+				return ReadGS2C_Arena_Magic_Info_Res((rennotia.GS2C_Arena_Magic_Info_Res)value, source);
 			}
 			case 75:
 			{
-				return this.ReadGS2C_Arena_Ranking_Reward_Res((rennotia.GS2C_Arena_Ranking_Reward_Res)value, source);
+				return ReadGS2C_Arena_Ranking_Reward_Res((rennotia.GS2C_Arena_Ranking_Reward_Res)value, source);
 			}
 			case 76:
 			{
-				return this.ReadArena_Ranking_Top((rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top)value, source);
+				return ReadArena_Ranking_Top((rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top)value, source);
 			}
 			case 77:
 			{
-				return this.ReadGS2C_Arena_Ranking_Top_Res((rennotia.GS2C_Arena_Ranking_Top_Res)value, source);
+				return ReadGS2C_Arena_Ranking_Top_Res((rennotia.GS2C_Arena_Ranking_Top_Res)value, source);
 			}
 			case 78:
 			{
-				return this.ReadGS2C_Arena_Reduce_CD_Res((rennotia.GS2C_Arena_Reduce_CD_Res)value, source);
+				return ReadGS2C_Arena_Reduce_CD_Res((rennotia.GS2C_Arena_Reduce_CD_Res)value, source);
 			}
 			case 79:
 			{
-				return this.ReadGS2C_Arena_Reward_Receive_Check_Res((rennotia.GS2C_Arena_Reward_Receive_Check_Res)value, source);
+				return ReadGS2C_Arena_Reward_Receive_Check_Res((rennotia.GS2C_Arena_Reward_Receive_Check_Res)value, source);
 			}
 			case 80:
 			{
-				return this.ReadBattleCellInfo((rennotia.BattleCellInfo)value, source);
+				return ReadBattleCellInfo((rennotia.BattleCellInfo)value, source);
 			}
 			case 81:
 			{
-				return this.ReadGS2C_BattleLevelMap_Res((rennotia.GS2C_BattleLevelMap_Res)value, source);
+				return ReadGS2C_BattleLevelMap_Res((rennotia.GS2C_BattleLevelMap_Res)value, source);
 			}
 			case 82:
 			{
-				return this.ReadGS2C_BattleNew_Res((rennotia.GS2C_BattleNew_Res)value, source);
+				return ReadGS2C_BattleNew_Res((rennotia.GS2C_BattleNew_Res)value, source);
 			}
 			case 83:
 			{
-				return this.ReadBattleStepInfo((rennotia.BattleStepInfo)value, source);
+				return ReadBattleStepInfo((rennotia.BattleStepInfo)value, source);
 			}
 			case 84:
 			{
-				return this.ReadPassiveSkillInfo((rennotia.PassiveSkillInfo)value, source);
+				return ReadPassiveSkillInfo((rennotia.PassiveSkillInfo)value, source);
 			}
 			case 85:
 			{
 				// Magic_SlotNew belongs to BattleBaseInfo (key 86), while Magic_Slot at key 97
 				// belongs to Info. These are separate types with separate readers and must not be
 				// swapped.
-				return this.ReadMagic_SlotNew((rennotia.BattleBaseInfo.Magic_SlotNew)value, source);
+				return ReadMagic_SlotNew((rennotia.BattleBaseInfo.Magic_SlotNew)value, source);
 			}
 			case 86:
 			{
-				return this.ReadBattleBaseInfo((rennotia.BattleBaseInfo)value, source);
+				return ReadBattleBaseInfo((rennotia.BattleBaseInfo)value, source);
 			}
 			case 87:
 			{
-				return this.ReadGS2C_Battle_Level_Success_Res((rennotia.GS2C_Battle_Level_Success_Res)value, source);
+				return ReadGS2C_Battle_Level_Success_Res((rennotia.GS2C_Battle_Level_Success_Res)value, source);
 			}
 			case 88:
 			{
-				return this.ReadGS2C_Battle_Log_PlayBack_Res((rennotia.GS2C_Battle_Log_PlayBack_Res)value, source);
+				return ReadGS2C_Battle_Log_PlayBack_Res((rennotia.GS2C_Battle_Log_PlayBack_Res)value, source);
 			}
 			case 89:
 			{
-				return this.ReadGS2C_Battle_Log_View_All_Res((rennotia.GS2C_Battle_Log_View_All_Res)value, source);
+				return ReadGS2C_Battle_Log_View_All_Res((rennotia.GS2C_Battle_Log_View_All_Res)value, source);
 			}
 			case 90:
 			{
-				return this.ReadGS2C_Battle_Log_View_Res((rennotia.GS2C_Battle_Log_View_Res)value, source);
+				return ReadGS2C_Battle_Log_View_Res((rennotia.GS2C_Battle_Log_View_Res)value, source);
 			}
 			case 91:
 			{
-				return this.ReadRoleState((rennotia.BattleStep.RoleState)value, source);
+				return ReadRoleState((rennotia.BattleStep.RoleState)value, source);
 			}
 			case 92:
 			{
-				return this.ReadBattleStep((rennotia.BattleStep)value, source);
+				return ReadBattleStep((rennotia.BattleStep)value, source);
 			}
 			case 93:
 			{
-				return this.ReadNPCFall((rennotia.NPCFall)value, source);
+				return ReadNPCFall((rennotia.NPCFall)value, source);
 			}
 			case 94:
 			{
-				return this.ReadResourceReward((rennotia.ResourceReward)value, source);
+				return ReadResourceReward((rennotia.ResourceReward)value, source);
 			}
 			case 95:
 			{
-				return this.ReadGS2C_Battle_Res((rennotia.GS2C_Battle_Res)value, source);
+				return ReadGS2C_Battle_Res((rennotia.GS2C_Battle_Res)value, source);
 			}
 			case 96:
 			{
-				return this.ReadBufferInfo((rennotia.BufferInfo)value, source);
+				return ReadBufferInfo((rennotia.BufferInfo)value, source);
 			}
 			case 97:
 			{
-				return this.ReadMagic_Slot((rennotia.Info.Magic_Slot)value, source);
+				return ReadMagic_Slot((rennotia.Info.Magic_Slot)value, source);
 			}
 			case 98:
 			{
-				return this.ReadInfo((rennotia.Info)value, source);
+				return ReadInfo((rennotia.Info)value, source);
 			}
 			case 99:
 			{
 				// From key 99 onward, the outer types Player_Role, Sea_Port, Explore_Fall and
 				// Role_Girl come before their nested types. This differs from the nested-first
 				// order used earlier, and the switch follows the array exactly.
-				return this.ReadPlayer_Role((rennotia.Player_Role)value, source);
+				return ReadPlayer_Role((rennotia.Player_Role)value, source);
 			}
 			case 100:
 			{
-				return this.ReadSea_Port((rennotia.Sea_Port)value, source);
+				return ReadSea_Port((rennotia.Sea_Port)value, source);
 			}
 			case 101:
 			{
-				return this.ReadExplore_Fall((rennotia.Explore_Fall)value, source);
+				return ReadExplore_Fall((rennotia.Explore_Fall)value, source);
 			}
 			case 102:
 			{
-				return this.ReadRole_Girl((rennotia.Role_Girl)value, source);
+				return ReadRole_Girl((rennotia.Role_Girl)value, source);
 			}
 			case 103:
 			{
-				return this.ReadPlayer_Role_Base((rennotia.Player_Role.Player_Role_Base)value, source);
+				return ReadPlayer_Role_Base((rennotia.Player_Role.Player_Role_Base)value, source);
 			}
 			case 104:
 			{
-				return this.ReadPlayer_Role_Wealth((rennotia.Player_Role.Player_Role_Wealth)value, source);
+				return ReadPlayer_Role_Wealth((rennotia.Player_Role.Player_Role_Wealth)value, source);
 			}
 			case 105:
 			{
-				return this.ReadPlayer_Role_Degree((rennotia.Player_Role.Player_Role_Degree)value, source);
+				return ReadPlayer_Role_Degree((rennotia.Player_Role.Player_Role_Degree)value, source);
 			}
 			case 106:
 			{
-				return this.ReadPlayer_Role_Vip((rennotia.Player_Role.Player_Role_Vip)value, source);
+				return ReadPlayer_Role_Vip((rennotia.Player_Role.Player_Role_Vip)value, source);
 			}
 			case 107:
 			{
-				return this.ReadPlayer_Role_Rank((rennotia.Player_Role.Player_Role_Rank)value, source);
+				return ReadPlayer_Role_Rank((rennotia.Player_Role.Player_Role_Rank)value, source);
 			}
 			case 108:
 			{
-				return this.ReadPlayer_Role_Girl((rennotia.Player_Role.Player_Role_Girl)value, source);
+				return ReadPlayer_Role_Girl((rennotia.Player_Role.Player_Role_Girl)value, source);
 			}
 			case 109:
 			{
 				// Item_Pack is top-level but sits among Player_Role's nested types. Moving it
 				// would renumber Player_Role_Company and every type after it.
-				return this.ReadItem_Pack((rennotia.Item_Pack)value, source);
+				return ReadItem_Pack((rennotia.Item_Pack)value, source);
 			}
 			case 110:
 			{
-				return this.ReadPlayer_Role_Company((rennotia.Player_Role.Player_Role_Company)value, source);
+				return ReadPlayer_Role_Company((rennotia.Player_Role.Player_Role_Company)value, source);
 			}
 			case 111:
 			{
-				return this.ReadSea_Port_Base((rennotia.Sea_Port.Sea_Port_Base)value, source);
+				return ReadSea_Port_Base((rennotia.Sea_Port.Sea_Port_Base)value, source);
 			}
 			case 112:
 			{
-				return this.ReadSea_Port_Flourish((rennotia.Sea_Port.Sea_Port_Flourish)value, source);
+				return ReadSea_Port_Flourish((rennotia.Sea_Port.Sea_Port_Flourish)value, source);
 			}
 			case 113:
 			{
-				return this.ReadSea_Port_Flourish_Money((rennotia.Sea_Port.Sea_Port_Flourish_Money)value, source);
+				return ReadSea_Port_Flourish_Money((rennotia.Sea_Port.Sea_Port_Flourish_Money)value, source);
 			}
 			case 114:
 			{
-				return this.ReadSea_Port_Change_Build((rennotia.Sea_Port.Sea_Port_Change_Build)value, source);
+				return ReadSea_Port_Change_Build((rennotia.Sea_Port.Sea_Port_Change_Build)value, source);
 			}
 			case 115:
 			{
-				return this.ReadSea_Port_Winner((rennotia.Sea_Port.Sea_Port_Winner)value, source);
+				return ReadSea_Port_Winner((rennotia.Sea_Port.Sea_Port_Winner)value, source);
 			}
 			case 116:
 			{
-				return this.ReadRole_Flourish_Money((rennotia.Sea_Port.Role_Flourish_Money)value, source);
+				return ReadRole_Flourish_Money((rennotia.Sea_Port.Role_Flourish_Money)value, source);
 			}
 			case 117:
 			{
-				return this.ReadItemList((rennotia.Explore_Fall.ItemList)value, source);
+				return ReadItemList((rennotia.Explore_Fall.ItemList)value, source);
 			}
 			case 118:
 			{
-				return this.ReadRole_Girl_Base((rennotia.Role_Girl.Role_Girl_Base)value, source);
+				return ReadRole_Girl_Base((rennotia.Role_Girl.Role_Girl_Base)value, source);
 			}
 			case 119:
 			{
-				return this.ReadRole_Girl_Property((rennotia.Role_Girl.Role_Girl_Property)value, source);
+				return ReadRole_Girl_Property((rennotia.Role_Girl.Role_Girl_Property)value, source);
 			}
 			case 120:
 			{
-				return this.ReadRole_Girl_Dating((rennotia.Role_Girl.Role_Girl_Dating)value, source);
+				return ReadRole_Girl_Dating((rennotia.Role_Girl.Role_Girl_Dating)value, source);
 			}
 			case 121:
 			{
-				return this.ReadRole_Girl_Flower((rennotia.Role_Girl.Role_Girl_Flower)value, source);
+				return ReadRole_Girl_Flower((rennotia.Role_Girl.Role_Girl_Flower)value, source);
 			}
 			case 122:
 			{
-				return this.ReadRole_Girl_Suit((rennotia.Role_Girl.Role_Girl_Suit)value, source);
+				return ReadRole_Girl_Suit((rennotia.Role_Girl.Role_Girl_Suit)value, source);
 			}
 			case 123:
 			{
-				return this.ReadRole_Girl_Dream((rennotia.Role_Girl.Role_Girl_Dream)value, source);
+				return ReadRole_Girl_Dream((rennotia.Role_Girl.Role_Girl_Dream)value, source);
 			}
 			case 124:
 			{
-				return this.ReadPowerLoveInfo((rennotia.Role_Girl.PowerLoveInfo)value, source);
+				return ReadPowerLoveInfo((rennotia.Role_Girl.PowerLoveInfo)value, source);
 			}
 			// Player_Item at key 125 and its nested Player_Item_Base at key 127 are split apart by
 			// Dream_Info at key 126.
 			case 125:
 			{
-				return this.ReadPlayer_Item((rennotia.Player_Item)value, source);
+				return ReadPlayer_Item((rennotia.Player_Item)value, source);
 			}
 			case 126:
 			{
-				return this.ReadDream_Info((rennotia.Dream_Info)value, source);
+				return ReadDream_Info((rennotia.Dream_Info)value, source);
 			}
 			case 127:
 			{
-				return this.ReadPlayer_Item_Base((rennotia.Player_Item.Player_Item_Base)value, source);
+				return ReadPlayer_Item_Base((rennotia.Player_Item.Player_Item_Base)value, source);
 			}
 			// An unrecognised key returns null rather than throwing. The caller gets no object and
 			// no error, and the source is left unread by this method.

@@ -89,11 +89,11 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 		// its extra members, since this writer knows no subtypes.
 		if (((object)(((global::rennotia.Gift_Receive_Req)a).GetType())) != ((object)typeof(global::rennotia.Gift_Receive_Req)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Gift_Receive_Req), ((object)(((global::rennotia.Gift_Receive_Req)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Gift_Receive_Req), ((global::rennotia.Gift_Receive_Req)a).GetType());
 		}
 		// Field 1 varint has header byte (1 << 3) | 0 = 8. A negative giftId is sign-extended and
 		// takes 10 bytes on the wire.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.Gift_Receive_Req)a).giftId, b);
 		if (((string)((global::rennotia.Gift_Receive_Req)a).activationCode) != null && ((string)((global::rennotia.Gift_Receive_Req)a).activationCode) != "")
 		{
@@ -159,14 +159,14 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.Gift_Receive_Res)a).GetType())) != ((object)typeof(global::rennotia.Gift_Receive_Res)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Gift_Receive_Res), ((object)(((global::rennotia.Gift_Receive_Res)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Gift_Receive_Res), ((global::rennotia.Gift_Receive_Res)a).GetType());
 		}
 		// errorCode is written unconditionally, so a zero result code still appears on the wire.
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.Gift_Receive_Res)a).errorCode, b);
 		if (((global::rennotia.Gift_Receive_Res)a).giftId != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.Gift_Receive_Res)a).giftId, b);
 		}
 		if (((string)((global::rennotia.Gift_Receive_Res)a).giftExplain) != null && ((string)((global::rennotia.Gift_Receive_Res)a).giftExplain) != "")
@@ -243,7 +243,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.Girl_Info_Req)a).GetType())) != ((object)typeof(global::rennotia.Girl_Info_Req)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Girl_Info_Req), ((object)(((global::rennotia.Girl_Info_Req)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Girl_Info_Req), ((global::rennotia.Girl_Info_Req)a).GetType());
 		}
 	}
 	/// <summary>
@@ -276,9 +276,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.Girl_Info_Res)a).GetType())) != ((object)typeof(global::rennotia.Girl_Info_Res)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Girl_Info_Res), ((object)(((global::rennotia.Girl_Info_Res)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Girl_Info_Res), ((global::rennotia.Girl_Info_Res)a).GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.Girl_Info_Res)a).errorCode, b);
 		if (((global::rennotia.Girl_Info_Res)a).roleGirl != null)
 		{
@@ -356,9 +356,9 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.GS2C_Accept_Apply_Res)a).GetType())) != ((object)typeof(global::rennotia.GS2C_Accept_Apply_Res)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Accept_Apply_Res), ((object)(((global::rennotia.GS2C_Accept_Apply_Res)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Accept_Apply_Res), ((global::rennotia.GS2C_Accept_Apply_Res)a).GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Accept_Apply_Res)a).errorCode, b);
 		if (((string)((global::rennotia.GS2C_Accept_Apply_Res)a).roleName) != null && ((string)((global::rennotia.GS2C_Accept_Apply_Res)a).roleName) != "")
 		{
@@ -422,16 +422,16 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).GetType())) != ((object)typeof(global::rennotia.GS2C_Activity_Info_Res.Activity_Count)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Activity_Info_Res.Activity_Count), ((object)(((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Activity_Info_Res.Activity_Count), ((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).GetType());
 		}
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).leftCount != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).leftCount, b);
 		}
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).maxCount != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).maxCount, b);
 		}
 		// Field numbers jump from 2 to 10. The reader matches 10 and 11 explicitly, so renumbering
@@ -439,12 +439,12 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).totalMaxCount != ((int)(0)))
 		{
 			// Header byte for field 10 varint is (10 << 3) | 0 = 80; for field 11 it is 88.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).totalMaxCount, b);
 		}
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).totalUseCount != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res.Activity_Count)a).totalUseCount, b);
 		}
 	}
@@ -523,7 +523,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).GetType())) != ((object)typeof(global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month), ((object)(((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month), ((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).GetType());
 		}
 		if (((string)((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).goodRegId) != null && ((string)((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).goodRegId) != "")
 		{
@@ -534,19 +534,19 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 		// canReceive as it was.
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).canReceive != false)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).canReceive, b);
 		}
 		// Times are int64 varints. Zero is treated as unset and skipped, so a reader cannot tell 0
 		// from absent.
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).cardStartTime != ((long)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).cardStartTime, b);
 		}
 		if (((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).cardEndTime != ((long)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(((global::rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month)a).cardEndTime, b);
 		}
 	}
@@ -630,18 +630,18 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.GS2C_Activity_Info_Res)a).GetType())) != ((object)typeof(global::rennotia.GS2C_Activity_Info_Res)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Activity_Info_Res), ((object)(((global::rennotia.GS2C_Activity_Info_Res)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Activity_Info_Res), ((global::rennotia.GS2C_Activity_Info_Res)a).GetType());
 		}
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 		global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res)a).errorCode, b);
 		if (((global::rennotia.GS2C_Activity_Info_Res)a).activityId != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res)a).activityId, b);
 		}
 		if (((global::rennotia.GS2C_Activity_Info_Res)a).activityType != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.GS2C_Activity_Info_Res)a).activityType, b);
 		}
 		// noRoleGirlIds is written unpacked, with one field 4 header before every element.
@@ -650,7 +650,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 			for (global::System.Collections.Generic.List<long>.Enumerator enumerator = ((global::rennotia.GS2C_Activity_Info_Res)a).noRoleGirlIds.GetEnumerator(); enumerator.MoveNext(); )
 			{
 				long item = ((global::System.Collections.Generic.List<long>.Enumerator)enumerator).Current;
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 				global::ProtoBuf.ProtoWriter.WriteInt64(((long)(item)), b);
 			}
 		}
@@ -762,7 +762,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(b);
 								// HasSubValue turns false at the end of the packed block's length,
 								// so an empty block adds nothing.
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, b))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
 								{
 									patchTo.Add(((long)(b.ReadInt64())));
 								}
@@ -814,36 +814,36 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel
 	{
 		if (((object)(((global::rennotia.BI_Activity)a).GetType())) != ((object)typeof(global::rennotia.BI_Activity)))
 		{
-			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.BI_Activity), ((object)(((global::rennotia.BI_Activity)a).GetType())));
+			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.BI_Activity), ((global::rennotia.BI_Activity)a).GetType());
 		}
 		if (((global::rennotia.BI_Activity)a).activityId != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.BI_Activity)a).activityId, b);
 		}
 		if (((global::rennotia.BI_Activity)a).activityType != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.BI_Activity)a).activityType, b);
 		}
 		if (((global::rennotia.BI_Activity)a).activeStatus != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.BI_Activity)a).activeStatus, b);
 		}
 		if (((global::rennotia.BI_Activity)a).nextActiveTime != ((long)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt64(((global::rennotia.BI_Activity)a).nextActiveTime, b);
 		}
 		if (((global::rennotia.BI_Activity)a).limitRoleLv != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.BI_Activity)a).limitRoleLv, b);
 		}
 		if (((global::rennotia.BI_Activity)a).activitySlotId != ((int)(0)))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
 			global::ProtoBuf.ProtoWriter.WriteInt32(((global::rennotia.BI_Activity)a).activitySlotId, b);
 		}
 	}

@@ -102,12 +102,12 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		// Both fields here are written unconditionally, even 0 and false. The wire form therefore
 		// always carries them, unlike the optional fields in the rest messages.
 		int num = obj.ApartmentId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		// A negative Int32 is encoded as a ten-byte varint, sign-extended to 64 bits, not a zigzag
 		// value.
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		bool flag = obj.isInteract;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 	}
 	
@@ -170,7 +170,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		// errorCode is always written, including 0, so the reader can tell it was sent. Every
 		// other reply type here does the same.
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		List<rennotia.GS2C_Apartment_Interact_Info_Res.Interact_Info> list = obj.info;
 		// A null list writes no field 2 at all, and so does an empty one. The reader therefore
@@ -271,14 +271,14 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Apartment_Rest_Res), type);
 		}
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = obj.restType;
 		// Zero values are omitted to save space. The reader leaves an absent field at its default,
 		// so 0 still round-trips, assuming the constructor leaves it at 0.
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		else
@@ -287,7 +287,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num3 = obj.useTime;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		else
@@ -296,7 +296,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num4 = obj.noUseTime;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		else
@@ -305,7 +305,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num5 = obj.restPoint;
 		if (num5 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 		}
 		else
@@ -314,7 +314,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num6 = obj.LastUseTime;
 		if (num6 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 		}
 		else
@@ -325,7 +325,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		bool flag = obj.isLoad;
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
 		else
@@ -449,12 +449,12 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Apartment_Rest_Start_Res), type);
 		}
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = obj.noUseTime;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		else
@@ -463,7 +463,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num3 = obj.apartmentId;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		else
@@ -472,7 +472,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num4 = obj.LastUseTime;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		else
@@ -481,7 +481,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num5 = obj.restPoint;
 		if (num5 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 		}
 		else
@@ -582,12 +582,12 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Apartment_Rest_Stop_Res), type);
 		}
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = obj.useRestTime;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		else
@@ -596,7 +596,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num3 = obj.rewardNum;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		else
@@ -676,14 +676,14 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Arena_Add_Battle_Num_Res), type);
 		}
 		int num = obj.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		// Arena_Battle_Num and Cost_Feat are skipped when 0, so a reply with only an error code is
 		// two bytes long: one tag byte and one value byte.
 		int num2 = obj.Arena_Battle_Num;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		else
@@ -692,7 +692,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num3 = obj.Cost_Feat;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		else
@@ -767,7 +767,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log), type);
 		}
 		int num = obj.battleLogID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		// null and "" are both left out. A receiver reading into a fresh object gets whatever the
 		// constructor sets, not necessarily "".
@@ -786,7 +786,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		bool flag = obj.isWinner;
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
 		else
@@ -797,7 +797,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		long num2 = obj.battleTime;
 		if (num2 != 0L)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt64(num2, dest);
 		}
 		else
@@ -806,7 +806,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num3 = obj.rankNumLast;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		else
@@ -815,7 +815,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num4 = obj.rankNumNow;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		else
@@ -826,7 +826,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		// where 1 takes one.
 		if (num5 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 		}
 		else
@@ -835,7 +835,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
 		int num6 = obj.deviceModel;
 		if (num6 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
 		}
 		else

@@ -128,7 +128,7 @@ private static void WriteGS2C_Beauty_First_Final_Image_Res(global::rennotia.GS2C
             // errorCode goes out even when 0, so the reader always sees it. A negative int32
             // varint is sign-extended to ten bytes: errorCode -1 costs a one-byte header plus ten
             // bytes.
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
           {
@@ -138,7 +138,7 @@ private static void WriteGS2C_Beauty_First_Final_Image_Res(global::rennotia.GS2C
             // as nothing.
             if(num!=(long)(0))
             {
-                      ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt64(num,dest);
             }
             else
@@ -160,7 +160,7 @@ private static void WriteGS2C_Beauty_First_Final_Image_Res(global::rennotia.GS2C
                                      int num = enumerator.Current;
                                      // Items go out unpacked, each with its own header byte 0x18.
                                      // A list of n values from 0 to 127 costs 2n bytes.
-                                     ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,dest);
+                                     ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,dest);
                                      ProtoWriter.WriteInt32(num,dest);
                             }
                    }
@@ -226,7 +226,7 @@ private static rennotia.GS2C_Beauty_First_Final_Image_Res ReadGS2C_Beauty_First_
                                                         // Inside a packed block there are no headers, so
                                                         // varints are read until the block's declared length
                                                         // is used up.
-                                                        while(ProtoReader.HasSubValue(WireType.Varint, source))
+                                                        while(ProtoReader.HasSubValue(WireType.Variant, source))
                                                         {
                                                                   list1.Add(source.ReadInt32());
                                                         }
@@ -278,12 +278,12 @@ private static void WritePassRecord(global::rennotia.GS2C_Beauty_First_Stage_Pas
             TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Stage_Pass_Record_Res.PassRecord), obj.GetType());
           {
             int num = (int)obj.round;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
           {
             int num = (int)obj.themeId;
-            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
           {
@@ -298,7 +298,7 @@ private static void WritePassRecord(global::rennotia.GS2C_Beauty_First_Stage_Pas
           }
           {
             int num = (int)obj.score;
-            ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
         }
@@ -397,7 +397,7 @@ private static void WriteGS2C_Beauty_First_Stage_Pass_Record_Res(global::rennoti
             TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Stage_Pass_Record_Res), obj.GetType());
           {
             int num = (int)obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
           // A null record list writes nothing, the same as an empty one.
@@ -508,7 +508,7 @@ private static void WriteGS2C_Beauty_First_Stage_Ready_Res(global::rennotia.GS2C
             TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Stage_Ready_Res), obj.GetType());
           {
             int num = (int)obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
         }
@@ -563,29 +563,29 @@ private static void WriteGS2C_Beauty_First_Stage_Res(global::rennotia.GS2C_Beaut
             TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_First_Stage_Res), obj.GetType());
           {
             int num = (int)obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
           {
             int value = (int)obj.contestNumber;
-            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(value,dest);
           }
           {
             long num = (long)obj.remainTime;
-            ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt64(num,dest);
           }
           {
             // The flags are written even when false, so each costs two bytes and the reader always
             // sets them.
             bool flag = (bool)obj.isJoin;
-            ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteBoolean(flag,dest);
           }
           {
             bool flag = (bool)obj.isAgain;
-            ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteBoolean(flag,dest);
           }
           {
@@ -610,7 +610,7 @@ private static void WriteGS2C_Beauty_First_Stage_Res(global::rennotia.GS2C_Beaut
             // A zero rewardMoney is omitted, so the reader keeps its default for it.
             if(num!=(int)(0))
             {
-                      ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt32(num,dest);
             }
             else
@@ -766,7 +766,7 @@ private static void WriteGS2C_Beauty_Fourth_Receive_Reward_Res(global::rennotia.
             TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Fourth_Receive_Reward_Res), obj.GetType());
           {
             int num = (int)obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
         }
@@ -821,12 +821,12 @@ private static void WriteGS2C_Beauty_Fouth_Stage_Res(global::rennotia.GS2C_Beaut
             TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Fouth_Stage_Res), obj.GetType());
           {
             int num = (int)obj.errorCode;
-            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(num,dest);
           }
           {
             int value = (int)obj.contestNumber;
-            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,dest);
+            ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,dest);
             ProtoWriter.WriteInt32(value,dest);
           }
           {
@@ -834,7 +834,7 @@ private static void WriteGS2C_Beauty_Fouth_Stage_Res(global::rennotia.GS2C_Beaut
             // A zero rank is omitted, so on the reader's side 0 and absent are the same.
             if(num!=(int)(0))
             {
-                      ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt32(num,dest);
             }
             else
@@ -861,7 +861,7 @@ private static void WriteGS2C_Beauty_Fouth_Stage_Res(global::rennotia.GS2C_Beaut
             int num = (int)obj.girlId;
             if(num!=(int)(0))
             {
-                      ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(5,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt32(num,dest);
             }
             else
@@ -873,7 +873,7 @@ private static void WriteGS2C_Beauty_Fouth_Stage_Res(global::rennotia.GS2C_Beaut
             int num = (int)obj.score;
             if(num!=(int)(0))
             {
-                      ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(6,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt32(num,dest);
             }
             else
@@ -885,7 +885,7 @@ private static void WriteGS2C_Beauty_Fouth_Stage_Res(global::rennotia.GS2C_Beaut
             int num = (int)obj.rewardIngot;
             if(num!=(int)(0))
             {
-                      ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(7,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt32(num,dest);
             }
             else
@@ -897,7 +897,7 @@ private static void WriteGS2C_Beauty_Fouth_Stage_Res(global::rennotia.GS2C_Beaut
             int num = (int)obj.rewardMoney;
             if(num!=(int)(0))
             {
-                      ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Varint,dest);
+                      ProtoWriter.WriteFieldHeader(8,global::ProtoBuf.WireType.Variant,dest);
                       ProtoWriter.WriteInt32(num,dest);
             }
             else

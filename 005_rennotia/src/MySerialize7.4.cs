@@ -12,18 +12,18 @@ public sealed partial class MySerialize7 : TypeModel {
 		// errorCode is written even when it is zero. The other fields below are left out when zero
 		// or empty. On reading, a field that is left out keeps whatever the new object already
 		// holds, so a zero and an absent field read back the same.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A negative Int32 is sign-extended to 64 bits before varint encoding. For example,
 		// errorCode -1 takes ten bytes plus the one-byte header, eleven in all.
 		ProtoWriter.WriteInt32(errorCode, dest);
 		int payMoney = obj.payMoney;
 		if(payMoney != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(payMoney, dest);
 		}
 		int reward = obj.reward;
 		if(reward != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(reward, dest);
 		}
 		string roleName = obj.roleName;
@@ -35,12 +35,12 @@ public sealed partial class MySerialize7 : TypeModel {
 		}
 		int targetNewRank = obj.targetNewRank;
 		if(targetNewRank != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(targetNewRank, dest);
 		}
 		int targetNewTickets = obj.targetNewTickets;
 		if(targetNewTickets != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(targetNewTickets, dest);
 		}
 		string girlName = obj.girlName;
@@ -50,7 +50,7 @@ public sealed partial class MySerialize7 : TypeModel {
 		}
 		int remainVotingNum = obj.remainVotingNum;
 		if(remainVotingNum != 0) {
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(remainVotingNum, dest);
 		}
 	}
@@ -162,7 +162,7 @@ public sealed partial class MySerialize7 : TypeModel {
 	private static void WriteGS2C_Beauty_Third_Enter_Judge_Res(rennotia.GS2C_Beauty_Third_Enter_Judge_Res obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof(rennotia.GS2C_Beauty_Third_Enter_Judge_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Third_Enter_Judge_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		// contestantInfo holds Contestants groups, and each group is itself a list of
 		// Beauty_Contestant, so the data nests two sub-items deep.
@@ -178,11 +178,11 @@ public sealed partial class MySerialize7 : TypeModel {
 		}
 		// JackpotNum is written even when zero, unlike myVoteNum below.
 		int jackpotNum = obj.JackpotNum;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(jackpotNum, dest);
 		int myVoteNum = obj.myVoteNum;
 		if(myVoteNum != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(myVoteNum, dest);
 		}
 	}
@@ -231,21 +231,21 @@ public sealed partial class MySerialize7 : TypeModel {
 		// Every field of this message except myInfo is written unconditionally, zeros and false
 		// included.
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		int contestNumber = obj.contestNumber;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(contestNumber, dest);
 		long remainTime = obj.remainTime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// remainTime is 64-bit on both sides. The reader uses ReadInt64 for field 3, and the two
 		// must stay matched for values beyond the Int32 range.
 		ProtoWriter.WriteInt64(remainTime, dest);
 		int jackpotNum = obj.JackpotNum;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(jackpotNum, dest);
 		bool isEnterThirdStage = obj.isEnterThirdStage;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		// A bool goes on the wire as varint 1 or 0.
 		ProtoWriter.WriteBoolean(isEnterThirdStage, dest);
 		rennotia.Beauty_Contestant myInfo = obj.myInfo;
@@ -304,11 +304,11 @@ public sealed partial class MySerialize7 : TypeModel {
 	private static void WriteGS2C_Beauty_Third_Vote_Res(rennotia.GS2C_Beauty_Third_Vote_Res obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof(rennotia.GS2C_Beauty_Third_Vote_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Third_Vote_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		int voteNum = obj.voteNum;
 		if(voteNum != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(voteNum, dest);
 		}
 	}
@@ -335,7 +335,7 @@ public sealed partial class MySerialize7 : TypeModel {
 		if (obj.GetType() != typeof(rennotia.GS2C_Buildings_Res.Buildings_Mes)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Buildings_Res.Buildings_Mes), obj.GetType());
 		// id and param are always written, even when zero.
 		int id = obj.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(id, dest);
 		string name = obj.name;
 		// Only null is skipped here. An empty name is still written as a zero-length field 2,
@@ -345,7 +345,7 @@ public sealed partial class MySerialize7 : TypeModel {
 			ProtoWriter.WriteString(name, dest);
 		}
 		int param = obj.param;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(param, dest);
 	}
 	private static rennotia.GS2C_Buildings_Res.Buildings_Mes ReadBuildings_Mes(rennotia.GS2C_Buildings_Res.Buildings_Mes obj, ProtoReader source) {
@@ -376,7 +376,7 @@ public sealed partial class MySerialize7 : TypeModel {
 	private static void WriteGS2C_Buildings_Res(rennotia.GS2C_Buildings_Res obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof(rennotia.GS2C_Buildings_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Buildings_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		List<rennotia.GS2C_Buildings_Res.Buildings_Mes> mes = obj.mes;
 		if (mes != null) {
@@ -399,17 +399,17 @@ public sealed partial class MySerialize7 : TypeModel {
 		}
 		int placeId = obj.placeId;
 		if(placeId != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(placeId, dest);
 		}
 		int placeNowCount = obj.placeNowCount;
 		if(placeNowCount != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(placeNowCount, dest);
 		}
 		int placeTotalCount = obj.placeTotalCount;
 		if(placeTotalCount != 0) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(placeTotalCount, dest);
 		}
 	}

@@ -161,7 +161,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.errorCode;
             // A varint header byte is (field << 3) | 0. For field 1 that is 0x08, so errorCode 0
             // costs two bytes: 0x08 0x00.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // A negative int32 is sign-extended to a 10-byte varint. For example, -1 takes 10
             // bytes, while 300 takes 2 (0xAC 0x02).
             ProtoWriter.WriteInt32(num, dest);
@@ -195,14 +195,14 @@ public sealed partial class MySerialize7 : TypeModel
         }
         {
             int num = instance.getChestType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
 
         {
             // countTime is 64-bit and always written; a value of 0 still costs two bytes.
             long num = instance.countTime;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num, dest);
         }
     }
@@ -328,7 +328,7 @@ public sealed partial class MySerialize7 : TypeModel
             // object started with. That round-trips as 0 only if the member starts at 0.
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -337,7 +337,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.rewardItem;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -346,7 +346,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.rewardCount;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -435,7 +435,7 @@ public sealed partial class MySerialize7 : TypeModel
 
         {
             int num = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
 
@@ -462,7 +462,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.fromType;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -564,7 +564,7 @@ public sealed partial class MySerialize7 : TypeModel
 
         {
             int num = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
 
@@ -580,7 +580,7 @@ public sealed partial class MySerialize7 : TypeModel
                         // With three ids 1, 2 and 3, this unpacked form takes 3 × 2 = 6 bytes. The
                         // packed form the reader also accepts would take 1 header + 1 length + 3
                         // values = 5 bytes.
-                        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                         ProtoWriter.WriteInt32(current, dest);
                     }
                 }
@@ -647,7 +647,7 @@ public sealed partial class MySerialize7 : TypeModel
                             SubItemToken token4 = ProtoReader.StartSubItem(source);
                             // HasSubValue turns false once the packed block's length is used up,
                             // so a zero-length packed block adds no ids.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 itemId.Add(source.ReadInt32());
                             }
@@ -694,7 +694,7 @@ public sealed partial class MySerialize7 : TypeModel
 
         {
             int num = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
 
@@ -702,7 +702,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.magicId;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -711,7 +711,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.magicLv;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -720,7 +720,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.magicRank;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -729,7 +729,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.reqType;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -846,7 +846,7 @@ public sealed partial class MySerialize7 : TypeModel
             // the other defaults.
             if (num != 0L)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(num, dest);
             }
         }
@@ -855,7 +855,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.noticeType;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -864,7 +864,7 @@ public sealed partial class MySerialize7 : TypeModel
             int num = instance.operatorIdentifyID;
             if (num != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num, dest);
             }
         }
@@ -1036,7 +1036,7 @@ public sealed partial class MySerialize7 : TypeModel
 
         {
             int num = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
 

@@ -97,12 +97,12 @@ public sealed partial class MySerialize7 : TypeModel
 		int num = instance.noticeType;
 		// The header for field 1 as a varint is (1 << 3) | 0 = 0x08. A negative Int32 is written
 		// as a 10-byte varint: -1 takes 10 bytes, while 1 takes one.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.identifyId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		string text = instance.roleName;
@@ -209,10 +209,10 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Company_Rank_Res.rankInfo), instance.GetType());
 		}
 		int num = instance.rank;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		long num2 = instance.companyId;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// companyId is 64-bit on the wire. ReadrankInfo reads it back with ReadInt64, and the two
 		// must stay paired.
 		ProtoWriter.WriteInt64(num2, dest);
@@ -223,7 +223,7 @@ public sealed partial class MySerialize7 : TypeModel
 			ProtoWriter.WriteString(text, dest);
 		}
 		int num3 = instance.companyExp;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num3, dest);
 	}
 
@@ -303,7 +303,7 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Company_Rank_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		List<rennotia.GS2C_Company_Rank_Res.rankInfo> rankList = instance.rankList;
 		if (rankList != null)
@@ -419,14 +419,14 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Company_Set_AllowJoin_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// isAllowJoin is written only when true. A new instance that receives no field 2 stays
 		// false.
 		bool flag = instance.isAllowJoin;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(flag, dest);
 		}
 	}
@@ -483,13 +483,13 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Company_Sign_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		// signType is left out when zero. errorCode is always present.
 		int num2 = instance.signType;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -546,18 +546,18 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Completed_Rest_Event_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.restPoint;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.lableId;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 	}
@@ -630,25 +630,25 @@ public sealed partial class MySerialize7 : TypeModel
 		int num = instance.money;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.contribution;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.technology;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = instance.addFleetExp;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 	}
@@ -725,12 +725,12 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Copy_Fall_Res), instance.GetType());
 		}
 		int num = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		int num2 = instance.copyScore;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		rennotia.Copy_Fall copyFall = instance.copyFall;
@@ -822,7 +822,7 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Copy_Res), instance.GetType());
 		}
 		int num = instance.copyID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		string text = instance.copyName;
 		if (text != null && text != "")
@@ -831,33 +831,33 @@ public sealed partial class MySerialize7 : TypeModel
 			ProtoWriter.WriteString(text, dest);
 		}
 		bool flag = instance.isEnter;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(flag, dest);
 		bool flag2 = instance.isRaids;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(flag2, dest);
 		int num2 = instance.copyScore;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.copyOilConsume;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = instance.copyMoneyConsume;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = instance.copyIngotConsume;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 	}

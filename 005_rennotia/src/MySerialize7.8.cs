@@ -13,14 +13,14 @@ public sealed partial class MySerialize7 : TypeModel
 		// 0x08 ((1 << 3) | Varint) plus 0x00. A negative code such as -1 takes a ten-byte varint,
 		// because WriteInt32 sign-extends to 64 bits.
 		int num = ob.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		// seedId is omitted when 0. The reader then leaves the field at its default, so 0 and
 		// "absent" cannot be told apart on the wire.
 		int num2 = ob.seedId;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -186,10 +186,10 @@ public sealed partial class MySerialize7 : TypeModel
 	{
 		if (ob.GetType() != typeof(rennotia.GS2C_Dark_Seed_AddExp_Res.RewardInfo)) { ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Dark_Seed_AddExp_Res.RewardInfo), ob.GetType()); }
 		int num = ob.addType;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = ob.addNum;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 	}
 
@@ -235,18 +235,18 @@ public sealed partial class MySerialize7 : TypeModel
 		// Only the exact type is serialized; see WriteGS2C_DarkSeedReborn_Res.
 		if (ob.GetType() != typeof(rennotia.GS2C_Dark_Seed_AddExp_Res)) { ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Dark_Seed_AddExp_Res), ob.GetType()); }
 		int num = ob.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = ob.darkSeedId;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = ob.newExp;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		// A bool is written only when true. Field 4 then encodes as header 0x20 ((4 << 3) |
@@ -254,13 +254,13 @@ public sealed partial class MySerialize7 : TypeModel
 		bool flag = ob.isUpgrade;
 		if (flag)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 		}
 		int num4 = ob.newLevel;
 		if (num4 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		// A null list writes nothing, and so does an empty list. The reader therefore cannot
@@ -371,16 +371,16 @@ public sealed partial class MySerialize7 : TypeModel
 	{
 		if (ob.GetType() != typeof(rennotia.GS2C_Dark_Seed_Info_Res.DarkSeedInfo)) { ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Dark_Seed_Info_Res.DarkSeedInfo), ob.GetType()); }
 		int num = ob.darkSeedID;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = ob.rare;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		int num3 = ob.level;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		int num4 = ob.exp;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 	}
 
@@ -439,7 +439,7 @@ public sealed partial class MySerialize7 : TypeModel
 	{
 		if (ob.GetType() != typeof(rennotia.GS2C_Dark_Seed_Info_Res)) { ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Dark_Seed_Info_Res), ob.GetType()); }
 		int num = ob.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		// Seed entries are written in list order as repeated field 2. The reader appends them in
 		// the order they arrive.
@@ -464,7 +464,7 @@ public sealed partial class MySerialize7 : TypeModel
 		int num2 = ob.isOpenReborn;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -529,18 +529,18 @@ public sealed partial class MySerialize7 : TypeModel
 	{
 		if (ob.GetType() != typeof(rennotia.GS2C_Dark_Seed_Rare_Res)) { ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Dark_Seed_Rare_Res), ob.GetType()); }
 		int num = ob.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = ob.darkSeedID;
 		if (num2 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = ob.rare;
 		if (num3 != 0)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 			ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 	}
@@ -596,10 +596,10 @@ public sealed partial class MySerialize7 : TypeModel
 	{
 		if (ob.GetType() != typeof(rennotia.GS2C_Dating_Invite_Success_Res)) { ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Dating_Invite_Success_Res), ob.GetType()); }
 		int num = ob.errorCode;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		int num2 = ob.type;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		// Strings are written only when non-null. An empty string is still written, as header 0x1A
 		// ((3 << 3) | 2) followed by length 0, so it reads back as empty rather than null.
@@ -610,7 +610,7 @@ public sealed partial class MySerialize7 : TypeModel
 			ProtoBuf.ProtoWriter.WriteString(text, dest);
 		}
 		int num3 = ob.placeId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		string text2 = ob.placeName;
 		if (text2 != null)
@@ -621,7 +621,7 @@ public sealed partial class MySerialize7 : TypeModel
 		// girlId is a 64-bit value written as a plain varint. Any negative id takes the full ten
 		// bytes.
 		long num4 = ob.girlId;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
 	}
 }

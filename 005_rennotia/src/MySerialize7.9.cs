@@ -60,20 +60,20 @@ public sealed partial class MySerialize7 : TypeModel {
       // present on the wire. An Int32 varint takes 1 byte for 0 but 10 bytes for a negative value
       // such as -1, because it is sign-extended to 64 bits.
       int field1 = value.errorCode;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field1, writer);
       // Zero values are omitted here. A reader then leaves the field at its default, so 0 and
       // "absent" cannot be told apart.
       int field2 = value.magicId;
       if (field2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
       }
       int field3 = value.magicLv;
       if (field3 != 0)
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field3, writer);
       }
       int field4 = value.magicRank;
@@ -81,7 +81,7 @@ public sealed partial class MySerialize7 : TypeModel {
       // after it would require turning this into an if block.
       if (field4 == 0)
         return;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field4, writer);
     }
 
@@ -153,7 +153,7 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (GS2C_Delete_Email_Res))
         TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Delete_Email_Res), value.GetType());
       int field = value.errorCode;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field, writer);
     }
 
@@ -198,14 +198,14 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (GS2C_Delete_Friend_Res))
         TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Delete_Friend_Res), value.GetType());
       int field1 = value.errorCode;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field1, writer);
       // roleId is omitted when it is 0L. A reader then sees roleId at its default, which is
       // indistinguishable from an explicit zero.
       long field2 = value.roleId;
       if (field2 == 0L)
         return;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt64(field2, writer);
     }
 
@@ -257,12 +257,12 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (GS2C_Department_UpGrade_Res))
         TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Department_UpGrade_Res), value.GetType());
       int field1 = value.errorCode;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field1, writer);
       int field2 = value.departmentId;
       if (field2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
       }
       // newGarde is the last field, so the return on zero ends the method. Any field added after
@@ -270,7 +270,7 @@ public sealed partial class MySerialize7 : TypeModel {
       int field3 = value.newGarde;
       if (field3 == 0)
         return;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field3, writer);
     }
 
@@ -330,14 +330,14 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (GS2C_Doctrine_Reinforce_Res))
         TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Doctrine_Reinforce_Res), value.GetType());
       int field1 = value.errorCode;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field1, writer);
       // false is never written, only true. A reader that gets no field 2 leaves isSuccessful at
       // its default of false, so the round trip still holds.
       bool field2 = value.isSuccessful;
       if (!field2)
         return;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(field2, writer);
     }
 
@@ -389,12 +389,12 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (GS2C_Email_Res))
         TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Email_Res), value.GetType());
       int field1 = value.errorCode;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field1, writer);
       int field2 = value.maxPageNum;
       if (field2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
       }
       // A null list writes nothing for field 3. An empty list also writes nothing, so on the wire
@@ -502,7 +502,7 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (Emails))
         TypeModel.ThrowUnexpectedSubtype(typeof (Emails), value.GetType());
       long field1 = value.email_Id;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(field1, writer);
       string title = value.title;
       if (title != null)
@@ -517,10 +517,10 @@ public sealed partial class MySerialize7 : TypeModel {
         ProtoWriter.WriteString(contents, writer);
       }
       long time = value.time;
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt64(time, writer);
       bool haveRead = value.haveRead;
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteBoolean(haveRead, writer);
       List<Attachments> attachments = value.attachments;
       if (attachments == null)
@@ -657,19 +657,19 @@ public sealed partial class MySerialize7 : TypeModel {
       long field1 = value.goodsId;
       if (field1 != 0L)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt64(field1, writer);
       }
       int field2 = value.type;
       if (field2 != 0)
       {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(field2, writer);
       }
       int field3 = value.param;
       if (field3 == 0)
         return;
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field3, writer);
     }
 
@@ -731,10 +731,10 @@ public sealed partial class MySerialize7 : TypeModel {
       if (value.GetType() != typeof (GS2C_Enter_Copy_Res.RoleCurrentLife))
         TypeModel.ThrowUnexpectedSubtype(typeof (GS2C_Enter_Copy_Res.RoleCurrentLife), value.GetType());
       long field1 = value.roleWarShipId;
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt64(field1, writer);
       int field2 = value.roleCurrentLife;
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteInt32(field2, writer);
     }
 

@@ -79,20 +79,20 @@ public sealed partial class MySerialize7 : TypeModel
 		// errorCode is always written, even when 0, as the two bytes 08 00. A negative code,
 		// encoded as a varint, takes ten bytes.
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		int stage = obj.stage;
 		// A zero stage is left off the wire. When reading into an existing object, its old stage
 		// is then kept, since an absent field is never touched.
 		if (stage != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(stage, writer);
 		}
 		int contestNumber = obj.contestNumber;
 		if (contestNumber != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(contestNumber, writer);
 		}
 		rennotia.GS2C_Beauty_BillBoard_Show_Res.BoardShowInfo boardShowInfo = obj.showInfo;
@@ -112,7 +112,7 @@ public sealed partial class MySerialize7 : TypeModel
 		{
 			// Example: remainVotingNum = 300 is written as 28 AC 02, that is, the header for field
 			// 5 as a varint, then 300 in two varint bytes.
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(remainVotingNum, writer);
 		}
 	}
@@ -222,7 +222,7 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Buy_BillBoard_Res), obj.GetType());
 		}
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 	}
 
@@ -268,14 +268,14 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Buy_Tcount_Res), obj.GetType());
 		}
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// freeTCount is omitted when 0. A reader that sees no field 2 leaves freeTCount at its
 		// prior value, which is 0 on a fresh object.
 		int freeTCount = obj.freeTCount;
 		if (freeTCount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(freeTCount, writer);
 		}
 	}
@@ -336,19 +336,19 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res.BillBoard), obj.GetType());
 		}
 		int boardId = obj.boardId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(boardId, writer);
 		long startTime = obj.startTime;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(startTime, writer);
 		long endTime = obj.endTime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(endTime, writer);
 		int bidMoney = obj.bidMoney;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(bidMoney, writer);
 		long bidRoleId = obj.bidRoleId;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(bidRoleId, writer);
 		string bidRoleName = obj.bidRoleName;
 		// Null and empty names are both omitted, so a reader cannot tell them apart; either way
@@ -479,10 +479,10 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res), obj.GetType());
 		}
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		long sysDate = obj.sysDate;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(sysDate, writer);
 		List<rennotia.GS2C_Beauty_Enter_BillBoard_Info_Res.BillBoard> list = obj.billboardInfo;
 		if (list != null)
@@ -580,15 +580,15 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Finals_Info_Res), obj.GetType());
 		}
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		int contestNum = obj.contestNum;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(contestNum, writer);
 		long startTime = obj.startTime;
 		// Field numbers jump from 2 to 5 and must match the server's numbering. Records numbered 3
 		// or 4 fall through to SkipField when reading.
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(startTime, writer);
 	}
 
@@ -654,14 +654,14 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_Finals_Ready_Res), obj.GetType());
 		}
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		long girlId = obj.girlId;
 		// girlId is omitted when 0, girlName and girlClothes when null or empty, and freeNum when
 		// 0. Only errorCode is always present.
 		if (girlId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(girlId, writer);
 		}
 		string girlName = obj.girlName;
@@ -679,7 +679,7 @@ public sealed partial class MySerialize7 : TypeModel
 		int freeNum = obj.freeNum;
 		if (freeNum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(freeNum, writer);
 		}
 	}
@@ -774,22 +774,22 @@ public sealed partial class MySerialize7 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Beauty_First_Enter_Res), obj.GetType());
 		}
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// Every field of this response is written unconditionally, including zero counts and
 		// times.
 		int contestNumber = obj.contestNumber;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(contestNumber, writer);
 		long remainTime = obj.remainTime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(remainTime, writer);
 		bool isJoin = obj.isJoin;
 		// Booleans go out as a one-byte varint, 0 or 1, and are written even when false.
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isJoin, writer);
 		bool isAgain = obj.isAgain;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isAgain, writer);
 	}
 }

@@ -158,25 +158,25 @@ public sealed partial class MySerialize8 : TypeModel
     int packType = obj.packType;
     if (packType != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(packType, protoWriter);
     }
     int serialNumber = obj.serialNumber;
     if (serialNumber != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(serialNumber, protoWriter);
     }
     int itemId = obj.itemId;
     if (itemId != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(itemId, protoWriter);
     }
     int strengthenLevel = obj.strengthenLevel;
     if (strengthenLevel != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(strengthenLevel, protoWriter);
     }
     int amount = obj.amount;
@@ -184,7 +184,7 @@ public sealed partial class MySerialize8 : TypeModel
     // must go above this return, or it will not be written when amount is zero.
     if (amount == 0)
       return;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt32(amount, protoWriter);
   }
 
@@ -280,7 +280,7 @@ public sealed partial class MySerialize8 : TypeModel
     // Early return on zero. Any field added later must be written before this line.
     if (generalListId == 0)
       return;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt32(generalListId, protoWriter);
   }
 
@@ -339,39 +339,39 @@ public sealed partial class MySerialize8 : TypeModel
     // Fields 1 and 2 have no zero check, so a receiver can tell an explicit 0 from a missing
     // field.
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt32(errorCode, protoWriter);
     int taskId = obj.taskId;
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt32(taskId, protoWriter);
     int rewardMoney = obj.rewardMoney;
     if (rewardMoney != 0)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(rewardMoney, protoWriter);
     }
     int rewardExp = obj.rewardExp;
     if (rewardExp != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(rewardExp, protoWriter);
     }
     int rewardFeat = obj.rewardFeat;
     if (rewardFeat != 0)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(rewardFeat, protoWriter);
     }
     int rewardTechnology = obj.rewardTechnology;
     if (rewardTechnology != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(rewardTechnology, protoWriter);
     }
     int rewardContribution = obj.rewardContribution;
     if (rewardContribution != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, protoWriter);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, protoWriter);
       ProtoWriter.WriteInt32(rewardContribution, protoWriter);
     }
     // A null list writes nothing. An empty list also writes nothing, so the two look the same on
@@ -586,13 +586,13 @@ public sealed partial class MySerialize8 : TypeModel
     }
     // roleId is written on every entry, even when it is zero, as a 64-bit varint.
     long roleId = obj.roleId;
-    ProtoWriter.WriteFieldHeader(4, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt64(roleId, protoWriter);
     int totalScore = obj.totalScore;
     // Early return when totalScore is zero. Any field added later must go above this check.
     if (totalScore == 0)
       return;
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt32(totalScore, protoWriter);
   }
 
@@ -704,7 +704,7 @@ public sealed partial class MySerialize8 : TypeModel
     if (obj.GetType() != typeof (rennotia.GS2C_Model_Daily_Ranking_Res))
       TypeModel.ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Model_Daily_Ranking_Res), obj.GetType());
     int errorCode = obj.errorCode;
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, protoWriter);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, protoWriter);
     ProtoWriter.WriteInt32(errorCode, protoWriter);
     // myInfo is written before the list, so field 2 comes ahead of field 3 on the wire. The reader
     // accepts the fields in any order.

@@ -24,7 +24,7 @@ public sealed partial class MySerialize8 : TypeModel
         // Field 1 has no zero check, so it is always on the wire. An errorCode of 0 encodes as the
         // two bytes 08 00. A negative code such as -1 is sign-extended to 64 bits and takes ten
         // varint bytes after the header.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         List<GS2C_Girl_Dating_List_Res.Dating_Place> places = obj.places;
         // A null list and an empty list both emit nothing for field 2, so a reader cannot tell
@@ -145,14 +145,14 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Girl_Dating_Start_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int taskId = obj.taskId;
         // Because a zero taskId is omitted, a reader cannot distinguish 0 from absent. Reading
         // into an existing instance leaves its old taskId in place.
         if (taskId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(taskId, writer);
         }
     }
@@ -220,12 +220,12 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Girl_Intimacy_Add_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int sourceId = obj.sourceId;
         if (sourceId != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(sourceId, writer);
         }
         long roleGirlId = obj.roleGirlId;
@@ -233,19 +233,19 @@ public sealed partial class MySerialize8 : TypeModel
         // ten bytes.
         if (roleGirlId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt64(roleGirlId, writer);
         }
         int addIntimacy = obj.addIntimacy;
         if (addIntimacy != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(addIntimacy, writer);
         }
         int itemId = obj.itemId;
         if (itemId != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(itemId, writer);
         }
         // A false isFirstGet is never written. Reading into an instance that already holds true
@@ -253,7 +253,7 @@ public sealed partial class MySerialize8 : TypeModel
         bool isFirstGet = obj.isFirstGet;
         if (isFirstGet)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isFirstGet, writer);
         }
     }
@@ -378,48 +378,48 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Girl_Intimacy_Level_Up_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         long roleGirlId = obj.roleGirlId;
         if (roleGirlId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt64(roleGirlId, writer);
         }
         int oldRank = obj.oldRank;
         if (oldRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(oldRank, writer);
         }
         int newRank = obj.newRank;
         if (newRank != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(newRank, writer);
         }
         int oldIntimacy = obj.oldIntimacy;
         if (oldIntimacy != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(oldIntimacy, writer);
         }
         int newIntimacy = obj.newIntimacy;
         if (newIntimacy != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(newIntimacy, writer);
         }
         int rewardItemId = obj.rewardItemId;
         if (rewardItemId != 0)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewardItemId, writer);
         }
         int rewardItemCount = obj.rewardItemCount;
         if (rewardItemCount != 0)
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(rewardItemCount, writer);
         }
     }
@@ -567,12 +567,12 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Girl_Task_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int girlId = obj.girlId;
         // Unlike the optional fields elsewhere, girlId has no zero check, so a girlId of 0 is
         // still sent.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(girlId, writer);
         List<int> taskIds = obj.taskIdLst;
         if (taskIds != null)
@@ -585,7 +585,7 @@ public sealed partial class MySerialize8 : TypeModel
                     int taskId = enumerator.Current;
                     // Each id gets its own header. For example, ids [5, 7] encode as 18 05 18 07,
                     // where 0x18 is the header for field 3 with wire type varint.
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(taskId, writer);
                 }
             }
@@ -636,7 +636,7 @@ public sealed partial class MySerialize8 : TypeModel
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // HasSubValue stays true until the packed block's length is used up.
                             // An empty block therefore adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                                 list.Add(reader.ReadInt32());
                             }
@@ -696,7 +696,7 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_GM_Send_Email_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
     }
 
@@ -750,12 +750,12 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Grant_GetMoney_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int money = obj.money;
         if (money != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(money, writer);
         }
     }
@@ -822,12 +822,12 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Grant_GetOil_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int oil = obj.oil;
         if (oil != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(oil, writer);
         }
     }
@@ -895,12 +895,12 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Grant_ReceiveMoney_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int money = obj.money;
         if (money != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(money, writer);
         }
     }
@@ -967,12 +967,12 @@ public sealed partial class MySerialize8 : TypeModel
             ThrowUnexpectedSubtype(typeof(GS2C_Grant_ReceiveOil_Res), obj.GetType());
         }
         int errorCode = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(errorCode, writer);
         int oil = obj.oil;
         if (oil != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(oil, writer);
         }
     }

@@ -76,7 +76,7 @@ private static GS2C_Job_Invite_Res.Job_Invite ReadJob_Invite(GS2C_Job_Invite_Res
     // with wire type Varint is the single byte 0x08 ((1 << 3) | 0). A negative code such as -1
     // takes 10 bytes as an Int32 varint, because it is sign-extended to 64 bits.
     int num = ((rennotia.GS2C_Job_Invite_Res) GS2C_Job_Invite_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     // A null list and an empty list both write nothing for field 2, so the reader cannot tell them
     // apart.
@@ -160,19 +160,19 @@ private static GS2C_Job_Invite_Res.Job_Invite ReadJob_Invite(GS2C_Job_Invite_Res
     if(((object)((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res)).GetType() != typeof(rennotia.GS2C_Job_Refresh_Res))
     ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Job_Refresh_Res), ((object)((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res)).GetType());
     int num = ((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     // refreshTime is 64-bit and goes through WriteInt64, so values above int.MaxValue survive.
     // Reading it back with ReadInt32 would fail for such values, so the reader must stay on
     // ReadInt64.
     if(((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res).refreshTime != 0L)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res).refreshTime, dest);
     }
     if(((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res).refreshMoney != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res).refreshMoney, dest);
     }
     if(((rennotia.GS2C_Job_Refresh_Res) GS2C_Job_Refresh_Res).choice != null)
@@ -248,21 +248,21 @@ private static GS2C_Job_Invite_Res.Job_Invite ReadJob_Invite(GS2C_Job_Invite_Res
     if(((object)((rennotia.GS2C_Job_Res) GS2C_Job_Res)).GetType() != typeof(rennotia.GS2C_Job_Res))
     ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Job_Res), ((object)((rennotia.GS2C_Job_Res) GS2C_Job_Res)).GetType());
     int num = ((rennotia.GS2C_Job_Res) GS2C_Job_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     if(((rennotia.GS2C_Job_Res) GS2C_Job_Res).job_Id != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Res) GS2C_Job_Res).job_Id, dest);
     }
     if(((rennotia.GS2C_Job_Res) GS2C_Job_Res).job_Time != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Res) GS2C_Job_Res).job_Time, dest);
     }
     if(((rennotia.GS2C_Job_Res) GS2C_Job_Res).needMoney != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Res) GS2C_Job_Res).needMoney, dest);
     }
     }
@@ -307,41 +307,41 @@ private static GS2C_Job_Invite_Res.Job_Invite ReadJob_Invite(GS2C_Job_Invite_Res
     if(((object)((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res)).GetType() != typeof(rennotia.GS2C_Job_Salary_Res))
     ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Job_Salary_Res), ((object)((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res)).GetType());
     int num = ((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyMoney != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyMoney, dest);
     }
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyExp != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyExp, dest);
     }
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).CompanyExp != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).CompanyExp, dest);
     }
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).CompanyMoney != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).CompanyMoney, dest);
     }
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyCompanyExp != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyCompanyExp, dest);
     }
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyCompanyLiveness != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).MyCompanyLiveness, dest);
     }
     if(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).JobId != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_Salary_Res) GS2C_Job_Salary_Res).JobId, dest);
     }
     }
@@ -402,21 +402,21 @@ private static void WriteGS2C_Job_speed_Res(object GS2C_Job_speed_Res, global::P
     if(((object)((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res)).GetType() != typeof(rennotia.GS2C_Job_speed_Res))
     ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Job_speed_Res), ((object)((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res)).GetType());
     int num = ((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     if(((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).jobType != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).jobType, dest);
     }
     if(((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).endTime != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).endTime, dest);
     }
     if(((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).speedIngot != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.GS2C_Job_speed_Res) GS2C_Job_speed_Res).speedIngot, dest);
     }
     }
@@ -461,12 +461,12 @@ private static void WriteGS2C_Job_Stop_Res(object GS2C_Job_Stop_Res, global::Pro
     if(((object)((rennotia.GS2C_Job_Stop_Res) GS2C_Job_Stop_Res)).GetType() != typeof(rennotia.GS2C_Job_Stop_Res))
     ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Job_Stop_Res), ((object)((rennotia.GS2C_Job_Stop_Res) GS2C_Job_Stop_Res)).GetType());
     int num = ((rennotia.GS2C_Job_Stop_Res) GS2C_Job_Stop_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     // Keep this unconditional. Adding a non-zero check would make a jobId of 0 indistinguishable
     // from an older message that lacks the field.
     int num1 = ((rennotia.GS2C_Job_Stop_Res) GS2C_Job_Stop_Res).jobId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
     }
     private static rennotia.GS2C_Job_Stop_Res ReadGS2C_Job_Stop_Res(object instance, global::ProtoBuf.ProtoReader source)
@@ -502,7 +502,7 @@ private static void WriteGS2C_Join_Company_Res(object GS2C_Join_Company_Res, glo
     if(((object)((rennotia.GS2C_Join_Company_Res) GS2C_Join_Company_Res)).GetType() != typeof(rennotia.GS2C_Join_Company_Res))
     ThrowUnexpectedSubtype(typeof (rennotia.GS2C_Join_Company_Res), ((object)((rennotia.GS2C_Join_Company_Res) GS2C_Join_Company_Res)).GetType());
     int num = ((rennotia.GS2C_Join_Company_Res) GS2C_Join_Company_Res).errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     // An empty name is treated like null and not written, so "" on the sending side reads back as
     // whatever a fresh instance holds.
@@ -515,7 +515,7 @@ private static void WriteGS2C_Join_Company_Res(object GS2C_Join_Company_Res, glo
     // << 3) | 0), followed by 0x01.
     if(((rennotia.GS2C_Join_Company_Res) GS2C_Join_Company_Res).isJoin != false)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(((rennotia.GS2C_Join_Company_Res) GS2C_Join_Company_Res).isJoin, dest);
     }
     }
@@ -560,7 +560,7 @@ private static void WriteGS2C_Join_Company_Res(object GS2C_Join_Company_Res, glo
     ThrowUnexpectedSubtype(typeof (rennotia.Package_Items), ((object)((rennotia.Package_Items) Package_Items)).GetType());
     if(((rennotia.Package_Items) Package_Items).rewardId != 0)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(((rennotia.Package_Items) Package_Items).rewardId, dest);
     }
     // As with companyName, null and "" are both omitted and cannot be told apart after a round

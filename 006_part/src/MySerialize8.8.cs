@@ -158,14 +158,14 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Magic_Attribute_Info_Res), instance.GetType());
 		// errorCode is written even when it is 0, unlike type below.
 		int num = instance.errorCode;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.type;
 		// type is omitted when it is 0. A reader leaves the field at its default, so a 0 still
 		// reads back as 0.
 		if (num != default(int))
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		}
 		var attribute = instance.Attribute;
@@ -250,13 +250,13 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::rennotia.GS2C_Magic_Info_Res.Own_Magic))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Magic_Info_Res.Own_Magic), instance.GetType());
 		int num = instance.magicId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.magicLv;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.magicRank;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	}
 	private static global::rennotia.GS2C_Magic_Info_Res.Own_Magic ReadOwn_Magic(global::rennotia.GS2C_Magic_Info_Res.Own_Magic instance, global::ProtoBuf.ProtoReader source)
@@ -315,7 +315,7 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::rennotia.GS2C_Magic_Info_Res))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Magic_Info_Res), instance.GetType());
 		int num = instance.errorCode;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		var slots = instance.magicSlot;
 		// A null list and an empty list both produce no bytes, so a reader cannot tell them apart.
@@ -446,10 +446,10 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::rennotia.GS2C_Manager_Item_Add_Res.DoctrineAdditionAttibute))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Manager_Item_Add_Res.DoctrineAdditionAttibute), instance.GetType());
 		int num = instance.type;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.value;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	}
 	/// <summary>
@@ -502,22 +502,22 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::rennotia.GS2C_Manager_Item_Add_Res))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Manager_Item_Add_Res), instance.GetType());
 		int num = instance.errorCode;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.packType;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.serialNumber;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.itemId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.strengthenLevel;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.amount;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		var attributes = instance.additionAttibutes;
 		// A null or empty bonus list sends no field 7 at all.
@@ -632,22 +632,22 @@ public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel {
 		if (instance.GetType() != typeof(global::rennotia.GS2C_Manager_Item_Delete_Res))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Manager_Item_Delete_Res), instance.GetType());
 		int num = instance.errorCode;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.packType;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.serialNumber;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.itemId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.strengthenLevel;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 		num = instance.amount;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 	}
 }

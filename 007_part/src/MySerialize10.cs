@@ -20,7 +20,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         int themeId = obj.themeId;
         // Numeric fields without a guard are written even when zero, so the receiver always gets
         // themeId, girlId, posId, posTime, createTime and roleId explicitly.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Int32 uses varint encoding, so a negative id is sign-extended and takes 10 bytes on the
         // wire. A non-negative one takes 1 to 5 bytes; for example, 300 takes 2.
         ProtoWriter.WriteInt32(themeId, writer);
@@ -36,7 +36,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
 
 
         int girlId = obj.girlId;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(girlId, writer);
         string girlName = obj.girlName;
 
@@ -67,7 +67,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // A partner id of 0 is treated as no partner and is not sent. On read, the member then
         // keeps its default or previous value.
         if (partnerGirlid!=0) {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(partnerGirlid, writer);
         }
 
@@ -87,7 +87,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
 
 
         int posId = obj.posId;
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(posId, writer);
         float posTime = obj.posTime;
         // Fixed32 always uses 4 bytes regardless of value, and it must stay paired with
@@ -105,10 +105,10 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         // The 64-bit values use varint, so large timestamps cost up to 10 bytes. The reader must
         // use ReadInt64 to avoid truncation.
         long createTime = obj.createTime;
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt64(createTime, writer);
         long roleId = obj.roleId;
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt64(roleId, writer);
     }
 
@@ -358,10 +358,10 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
         }
 
         int departmentId = obj.departmentId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(departmentId, writer);
         int departmentGrade = obj.departmentGrade;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(departmentGrade, writer);
     }
 

@@ -11,16 +11,16 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 		// Fields 1 and 2 are written even when zero, so a reader always receives them. Field 1 as
 		// a varint has the header byte (1 << 3) | 0 = 0x08.
 		long num = ((global::rennotia.Role_WarShip) obj).roleWarShipId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 		int num2 = ((global::rennotia.Role_WarShip) obj).roleCurrentLife;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		int num3 = ((global::rennotia.Role_WarShip) obj).evolutionLevel;
 		// Zero is not written. A round trip therefore relies on the target already holding 0 in
 		// this field.
 		if (num3 != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		long num4 = ((global::rennotia.Role_WarShip) obj).generalListId;
@@ -29,7 +29,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 		// also starts at -1. A written -1 would take ten bytes, because negative varints are
 		// sign-extended to 64 bits.
 		if (num4 != -1L) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num4, writer);
 		}
 		global::rennotia.Role_WarShip.Role_WarShip_Base role_WarShip_Base = ((global::rennotia.Role_WarShip) obj).roleWarShipBase;
@@ -229,7 +229,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 		if(((object) obj).GetType() != typeof(global::rennotia.Player_Item))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Player_Item), ((object) obj).GetType());
 		long num = ((global::rennotia.Player_Item) obj).Player_Item_ID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
 		global::rennotia.Player_Item.Player_Item_Base player_Item_Base = ((global::rennotia.Player_Item) obj).playerItemBase;
 		// Field 2 is the last field, so this early return on a null base skips only field 2; the
@@ -292,10 +292,10 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 		if(((object) obj).GetType() != typeof(global::rennotia.Role_Formation_Location))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation_Location), ((object) obj).GetType());
 		int num = ((global::rennotia.Role_Formation_Location) obj).roleFormationLocationId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		long num2 = ((global::rennotia.Role_Formation_Location) obj).roleWarShipId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
 	}
 
@@ -339,10 +339,10 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 		if(((object) obj).GetType() != typeof(global::rennotia.Role_Formation_Point))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation_Point), ((object) obj).GetType());
 		int num = ((global::rennotia.Role_Formation_Point) obj).roleFormationPointId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		int num2 = ((global::rennotia.Role_Formation_Point) obj).bufferId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		string text = ((global::rennotia.Role_Formation_Point) obj).bufferType;
 		// Null and empty are both skipped, so a reader cannot tell them apart: bufferType keeps
@@ -352,7 +352,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteString(text, writer);
 		}
 		int num3 = ((global::rennotia.Role_Formation_Point) obj).bufferValue;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 	}
 
@@ -424,35 +424,35 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.ProtoWriter.WriteString(girlName, writer);
 		}
 		int num = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		int num2 = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlTypeId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		int num3 = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlTon;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		int num4 = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlRank;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 		int num5 = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlExp;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
 		int num6 = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlNextExp;
 		if (num6 != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
 		}
 		// Only true is written, because false is the skipped default. Reading into an object whose
 		// ExpLock is already true leaves it true.
 		bool expLock = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).ExpLock;
 		if (expLock) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(expLock, writer);
 		}
 		int num7 = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).GirlMaxRank;
 		if (num7 != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
 		}
 		bool girlStatus = ((global::rennotia.Role_Girl.Role_Girl_Base) obj).girlStatus;
@@ -460,7 +460,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 		// this block.
 		if (!girlStatus)
 			return;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(girlStatus, writer);
 	}
 
@@ -576,24 +576,24 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Property), ((object) obj).GetType());
 		int num = ((global::rennotia.Role_Girl.Role_Girl_Property) obj).knowledge;
 		if (num != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = ((global::rennotia.Role_Girl.Role_Girl_Property) obj).charm;
 		if (num2 != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 		}
 		int num3 = ((global::rennotia.Role_Girl.Role_Girl_Property) obj).contact;
 		if (num3 != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
 		}
 		int num4 = ((global::rennotia.Role_Girl.Role_Girl_Property) obj).fate;
 		// fate is the last field, so the early return on zero skips only fate.
 		if (num4 == 0)
 			return;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
 	}
 
@@ -658,14 +658,14 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Dating), ((object) obj).GetType());
 		int num = ((global::rennotia.Role_Girl.Role_Girl_Dating) obj).datingStatus;
 		if (num != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = ((global::rennotia.Role_Girl.Role_Girl_Dating) obj).datingTime;
 		// datingTime is the last field, so returning on zero skips only datingTime.
 		if (num2 == 0)
 			return;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 	}
 
@@ -710,14 +710,14 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Girl.Role_Girl_Flower), ((object) obj).GetType());
 		int num = ((global::rennotia.Role_Girl.Role_Girl_Flower) obj).flowerID;
 		if (num != 0) {
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
 		}
 		int num2 = ((global::rennotia.Role_Girl.Role_Girl_Flower) obj).flowerNum;
 		// flowerNum is the last field, so the early return on zero skips only flowerNum.
 		if (num2 == 0)
 			return;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
 	}
 

@@ -3,7 +3,7 @@
 /// and each reader accepts them in any order. Field numbers and wire types are the stored format,
 /// so changing one makes data already written unreadable.
 /// </summary>
-public sealed class MySerialize11 : ProtoBuf.Meta.TypeModel {
+public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel {
 	private static void WritePlayer_Role_Vip(rennotia.Player_Role.Player_Role_Vip instance, ProtoBuf.ProtoWriter dest) {
 		// The field layout below fits only this exact type. A derived instance is rejected instead
 		// of being written without its extra members.

@@ -375,7 +375,7 @@ public sealed partial class MySerialize11 : TypeModel
 	/// The key must be the knownTypes index for value's runtime type. A mismatched key makes the
 	/// cast throw InvalidCastException.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoWriter dest)
 	{
 		// Each case number equals the type's index in knownTypes. Inserting a type in the middle
 		// of that array means every case after it has to be renumbered.

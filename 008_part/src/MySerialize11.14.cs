@@ -9,7 +9,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel {
 	/// without the other sends messages to the wrong reader, and the cast on that case then throws
 	/// InvalidCastException for any non-null value.
 	/// </summary>
-	protected internal override object Deserialize(int num, object value, global::ProtoBuf.ProtoReader source) {
+	protected override object Deserialize(int num, object value, global::ProtoBuf.ProtoReader source) {
 		switch (num) {
 			// An index outside 0..101 yields null rather than throwing, so a caller sees the same
 			// result as for a type this model does not know.

@@ -59,7 +59,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 		}
 		// errorCode is written even when it is 0, so it is always present on the wire.
 		int val1 = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 	}
 
@@ -111,10 +111,10 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			}
 		}
 		int val3 = value.type;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val3, source);
 		int val4 = value.mark;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val4, source);
 	}
 
@@ -158,7 +158,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(LS2C_Login_BBS_Res), value.GetType());
 		}
 		int val1 = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 		{
 			// Each entry becomes its own length-prefixed field-2 record. A null list writes
@@ -231,7 +231,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(LS2C_Login_Challenge_Res), value.GetType());
 		}
 		int val1 = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 		{
 			// Byte arrays are skipped only when null, so an empty array is still sent as a
@@ -299,7 +299,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 		// This layout differs from the Proof_New entry below, which adds loginState at 5. The two
 		// overloads are not interchangeable on the wire.
 		int val1 = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 		{
 			string tmp = value.name;
@@ -318,10 +318,10 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			}
 		}
 		int val4 = value.port;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val4, source);
 		int val5 = value.recommendState;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val5, source);
 	}
 
@@ -373,7 +373,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(LS2C_Login_Get_Server_Res), value.GetType());
 		}
 		int val1 = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 		{
 			List<LS2C_Login_Get_Server_Res.LoginGameServer> tmp = value.allGameList;
@@ -443,7 +443,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(LS2C_Login_Proof_New_Res.LoginGameServer), value.GetType());
 		}
 		int val1 = value.id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 		{
 			string tmp = value.name;
@@ -468,15 +468,15 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			int tmp = value.port;
 			if (tmp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, source);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
 				ProtoWriter.WriteInt32(tmp, source);
 			}
 		}
 		int val4 = value.loginState;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val4, source);
 		int val5 = value.recommendState;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val5, source);
 	}
 
@@ -536,7 +536,7 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(LS2C_Login_Proof_New_Res), value.GetType());
 		}
 		int val1 = value.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val1, source);
 		{
 			byte[] tmp = value.m2;
@@ -553,13 +553,13 @@ public sealed partial class MySerialize11 : ProtoBuf.Meta.TypeModel
 			long tmp = value.accountID;
 			if (tmp != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, source);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, source);
 				ProtoWriter.WriteInt64(tmp, source);
 			}
 		}
 		// invitationCode has no zero check, so it is always written.
 		int val4 = value.invitationCode;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, source);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, source);
 		ProtoWriter.WriteInt32(val4, source);
 		{
 			List<LS2C_Login_Proof_New_Res.LoginGameServer> tmp = value.allGameList;

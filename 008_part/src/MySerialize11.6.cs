@@ -92,20 +92,20 @@ public sealed partial class MySerialize11 : TypeModel
 		// present in a reply. A zero code takes two bytes, 08 00: header (1 << 3) | 0 = 8, then
 		// the value.
 		int errorCode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// A negative code is sign-extended to 64 bits as a varint, so it takes ten bytes on the
 		// wire.
 		ProtoWriter.WriteInt32(errorCode, dest);
 		int girlId = instance.girlId;
 		if (girlId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(girlId, dest);
 		}
 		int itemId = instance.itemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 		}
 		// A false isFirstGet is left out, and the reader then keeps whatever value the object
@@ -113,13 +113,13 @@ public sealed partial class MySerialize11 : TypeModel
 		bool isFirstGet = instance.isFirstGet;
 		if (isFirstGet)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(isFirstGet, dest);
 		}
 		int itemNum = instance.itemNum;
 		if (itemNum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemNum, dest);
 		}
 	}
@@ -214,7 +214,7 @@ public sealed partial class MySerialize11 : TypeModel
 		int itemNum = instance.itemNum;
 		if (itemNum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemNum, dest);
 		}
 	}
@@ -275,18 +275,18 @@ public sealed partial class MySerialize11 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Sell_Item_Res), instance.GetType());
 		}
 		int errorCode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		int itemId = instance.itemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 		}
 		int itemNum = instance.itemNum;
 		if (itemNum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemNum, dest);
 		}
 	}
@@ -357,13 +357,13 @@ public sealed partial class MySerialize11 : TypeModel
 		int generalId = instance.generalId;
 		if (generalId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(generalId, dest);
 		}
 		int yaobaoUseType = instance.yaobaoUseType;
 		if (yaobaoUseType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(yaobaoUseType, dest);
 		}
 	}
@@ -432,12 +432,12 @@ public sealed partial class MySerialize11 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Use_Item_Res), instance.GetType());
 		}
 		int errorCode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		int itemId = instance.itemId;
 		if (itemId != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 		}
 	}
@@ -492,7 +492,7 @@ public sealed partial class MySerialize11 : TypeModel
 		// roleWarshipId is always written as field 1, even when zero. In the reply the same value
 		// is field 2 and is left out when zero.
 		long roleWarshipId = instance.roleWarshipId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(roleWarshipId, dest);
 		List<rennotia.Item_Pack> itemPackList = instance.itemPackList;
 		if (itemPackList != null)
@@ -583,14 +583,14 @@ public sealed partial class MySerialize11 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Warship_Change_Equipment_Res), instance.GetType());
 		}
 		int errorCode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		// Field numbers shift in the reply: roleWarshipId is 2 and the list is 3 here, against 1
 		// and 2 in the request.
 		long roleWarshipId = instance.roleWarshipId;
 		if (roleWarshipId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(roleWarshipId, dest);
 		}
 		List<rennotia.Item_Pack> itemPackList = instance.itemPackList;
@@ -682,7 +682,7 @@ public sealed partial class MySerialize11 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Warship_Get_Clothes_Req), instance.GetType());
 		}
 		long roleGirlId = instance.roleGirlId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(roleGirlId, dest);
 	}
 
@@ -726,14 +726,14 @@ public sealed partial class MySerialize11 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Warship_Get_Clothes_Res), instance.GetType());
 		}
 		int errorCode = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(errorCode, dest);
 		// roleGirlId is field 2 here and is left out when zero, unlike the request, where it is
 		// field 1 and always written.
 		long roleGirlId = instance.roleGirlId;
 		if (roleGirlId != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(roleGirlId, dest);
 		}
 		List<rennotia.Item_Pack> itemPackList = instance.itemPackList;

@@ -61,14 +61,14 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
 
         // errorCode is written even when it is 0, so field 1 is always present on the wire.
         int num = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = obj.rankType;
         // rankType is omitted when 0. A reader then leaves the field at its default, which gives
         // the same value only if that default is 0.
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         // A null list and an empty list produce identical output: no field 3 at all. The reader
@@ -82,14 +82,14 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
                 int num3 = list2[i];
                 // Each element gets its own header, in unpacked form. The reader below also
                 // accepts packed input, so both forms round-trip.
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(num3, dest);
             }
         }
         int num4 = obj.girlId;
         if (num4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num4, dest);
         }
     }
@@ -142,7 +142,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
                             // StartSubItem and EndSubItem bound the packed block. Reading past its
                             // declared length, or stopping short, makes EndSubItem fail.
                             global::ProtoBuf.SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) itemId.Add(source.ReadInt32());
+                            while (ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) itemId.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(subItemToken, source);
                         }
                     }
@@ -171,7 +171,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::rennotia.Send_Item_Pack)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Send_Item_Pack), obj.GetType());
 
         int num = obj.reasonCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         List<global::rennotia.Item_Pack> list = obj.itemPackList;
         if (list != null)
@@ -231,7 +231,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::rennotia.Send_Player_Role)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Send_Player_Role), obj.GetType());
 
         int num = obj.reasonCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // A null role omits field 2 entirely, and a reader then keeps whatever playerRole it
         // already had.
@@ -290,7 +290,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::rennotia.Send_Role_Girl)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Send_Role_Girl), obj.GetType());
 
         int num = obj.reasonCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Same shape as the item pack writer: the count of field 2 entries equals the list length,
         // and a null list writes nothing.
@@ -348,7 +348,7 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::rennotia.WarShip_Info_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.WarShip_Info_Res), obj.GetType());
 
         int num = obj.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Each warship is written as its own field 2 sub-message. Order in the list is preserved
         // on the wire.
@@ -432,15 +432,15 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         int num = obj.errorCode;
         // All three fields are written even when zero, so a reader sees explicit zeros rather than
         // absent fields.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // remainingTime and watchNum share the Int32 varint encoding. A negative value takes ten
         // bytes on the wire.
         int num2 = obj.remainingTime;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = obj.watchNum;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
     }
     private static global::rennotia.Watch_Video_State_Res ReadWatch_Video_State_Res(global::rennotia.Watch_Video_State_Res obj, ProtoBuf.ProtoReader source)
@@ -486,10 +486,10 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::rennotia.Item_Pack)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Item_Pack), obj.GetType());
 
         int num = obj.packType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = obj.serialNumber;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         global::rennotia.Player_Item playerItem = obj.playerItem;
         if (playerItem != null)
@@ -558,26 +558,26 @@ public sealed partial class MySerialize11 : global::ProtoBuf.Meta.TypeModel
         if (obj.GetType() != typeof(global::rennotia.Role_Formation)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.Role_Formation), obj.GetType());
 
         int num = obj.roleFormationId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int num2 = obj.formationTypeId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
         int num3 = obj.formationDegree;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num3, dest);
         int num4 = obj.aiTacticsId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num4, dest);
         // The bool goes out as a varint, 0 or 1, under field 5 even when false.
         bool roleUsedFormaition = obj.roleUsedFormaition;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(roleUsedFormaition, dest);
         int shipLimit = obj.shipLimit;
         // A zero shipLimit is indistinguishable on the wire from an absent one.
         if (shipLimit != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(shipLimit, dest);
         }
         List<global::rennotia.Role_Formation_Location> formationLocationList = obj.formationLocationList;

@@ -192,20 +192,20 @@ public sealed partial class MySerialize11 : TypeModel
 		// Field 1 is written unconditionally, even when zero, so the id is always present on the
 		// wire.
 		long num = val.roleGirlId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		int num2 = val.roleCurrentLife;
 		// Zero is omitted for the int fields; a reader that sees no field 2 keeps whatever value
 		// the freshly constructed object holds.
 		if (num2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = val.evolutionLevel;
 		if (num3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		long num4 = val.generalListId;
@@ -214,7 +214,7 @@ public sealed partial class MySerialize11 : TypeModel
 		// written, as a header plus one varint byte.
 		if (num4 != -1L)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt64(num4, dest);
 		}
 		Role_Girl.Role_Girl_Base role_Girl_Base = val.roleGirlBase;
@@ -583,12 +583,12 @@ public sealed partial class MySerialize11 : TypeModel
 		}
 		// roleId is always written, even when zero. The other scalar fields are conditional.
 		long num = val.roleId;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 		global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
 		int num2 = val.portId;
 		if (num2 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
 		}
 		Player_Role.Player_Role_Base player_Role_Base = val.playerRoleBase;
@@ -636,7 +636,7 @@ public sealed partial class MySerialize11 : TypeModel
 		int num3 = val.modifyTon;
 		if (num3 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
 		}
 		Player_Role.Player_Role_Girl player_Role_Girl = val.playerRoleGirl;
@@ -650,7 +650,7 @@ public sealed partial class MySerialize11 : TypeModel
 		int num4 = val.buildingId;
 		if (num4 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
 		}
 		// Each equipment entry is a separate field-11 record. An empty list and a null list both
@@ -669,7 +669,7 @@ public sealed partial class MySerialize11 : TypeModel
 		int num5 = val.roomId;
 		if (num5 != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
 		}
 		Player_Role.Player_Role_Company player_Role_Company = val.playerCompany;

@@ -62,13 +62,13 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
     int itemType = instance.itemType;
     // The header byte is (field << 3) | wire type. For field 1 as Varint that is 0x08. A negative
     // int32 is sign-extended and takes 10 bytes on the wire.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(itemType, writer);
     int itemId = instance.itemId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
     int itemNum = instance.itemNum;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(itemNum, writer);
   }
 
@@ -104,13 +104,13 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
   private static void WriteGS2C_Pay_Card_Month_Res(global::rennotia.GS2C_Pay_Card_Month_Res instance, global::ProtoBuf.ProtoWriter writer) {
     if (((object)(instance)).GetType() != typeof(global::rennotia.GS2C_Pay_Card_Month_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Pay_Card_Month_Res), ((object)(instance)).GetType());
     int num = instance.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
     int type = instance.type;
     // Skipping the default value saves two bytes. This only works because the reader's default for
     // a missing int is also 0.
     if (type != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(type, writer);
     }
     // A null list writes nothing for field 3, and so does an empty list. A reader cannot tell the
@@ -188,7 +188,7 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
   private static void WriteGS2C_Pay_Confirm_Notify_Res(global::rennotia.GS2C_Pay_Confirm_Notify_Res instance, global::ProtoBuf.ProtoWriter writer) {
     if (((object)(instance)).GetType() != typeof(global::rennotia.GS2C_Pay_Confirm_Notify_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Pay_Confirm_Notify_Res), ((object)(instance)).GetType());
     int num = instance.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
     string text = instance.orderId;
     switch (text)
@@ -241,7 +241,7 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
   private static void WriteGS2C_Pay_Get_Dordano_Status_Res(global::rennotia.GS2C_Pay_Get_Dordano_Status_Res instance, global::ProtoBuf.ProtoWriter writer) {
     if (((object)(instance)).GetType() != typeof(global::rennotia.GS2C_Pay_Get_Dordano_Status_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Pay_Get_Dordano_Status_Res), ((object)(instance)).GetType());
     int num = instance.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
     string text = instance.orderId;
     switch (text)
@@ -255,7 +255,7 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
     }
     int payStatus = instance.payStatus;
     if (payStatus != default(int)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(payStatus, writer);
     }
   }
@@ -301,7 +301,7 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
   private static void WritePayGoodInfo(global::rennotia.GS2C_Pay_Get_Goods_Res.PayGoodInfo instance, global::ProtoBuf.ProtoWriter writer) {
     if (((object)(instance)).GetType() != typeof(global::rennotia.GS2C_Pay_Get_Goods_Res.PayGoodInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Pay_Get_Goods_Res.PayGoodInfo), ((object)(instance)).GetType());
     long num = instance.id;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
     string text = instance.name;
     switch (text)
@@ -404,23 +404,23 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
     // false is omitted. The reader's bool default is also false, so the value survives the round
     // trip.
     if (flag != default(bool)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(flag, writer);
     }
     int payPoint = instance.payPoint;
     // payPoint is always written, even when 0, unlike TimeLimit below, which is dropped at 0.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(payPoint, writer);
     bool isTimeLimit = instance.isTimeLimit;
     if (isTimeLimit != default(bool)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteBoolean(isTimeLimit, writer);
     }
     int timeLimit = instance.TimeLimit;
     if (timeLimit != default(int)) {
       // Field 14 as Varint has header byte 0x70 (14 << 3 = 112). A TimeLimit of 0 produces no
       // bytes.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
       global::ProtoBuf.ProtoWriter.WriteInt32(timeLimit, writer);
     }
   }
@@ -581,7 +581,7 @@ public sealed partial class MySerialize9 : ProtoBuf.Meta.TypeModel {
   private static void WriteGS2C_Pay_Get_Goods_Res(global::rennotia.GS2C_Pay_Get_Goods_Res instance, global::ProtoBuf.ProtoWriter writer) {
     if (((object)(instance)).GetType() != typeof(global::rennotia.GS2C_Pay_Get_Goods_Res)) TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Pay_Get_Goods_Res), ((object)(instance)).GetType());
     int num = instance.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
     global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
     global::System.Collections.Generic.List<global::rennotia.GS2C_Pay_Get_Goods_Res.PayGoodInfo> list = instance.goods;
     if (list != null) {

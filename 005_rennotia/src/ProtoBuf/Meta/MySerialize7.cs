@@ -125,7 +125,7 @@ namespace ProtoBuf.Meta
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // Reads varints until the packed block's declared length is used up.
                             // The block's length, not a count, decides how many items are added.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 values.Add(source.ReadInt32());
                             }
@@ -204,24 +204,24 @@ namespace ProtoBuf.Meta
             // errorCode has no zero check, so it is always present. Its header is the single byte
             // 08. A negative int32 is sign-extended to a 10-byte varint, so a code such as -1
             // costs 11 bytes with the header.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(errorCode, dest);
             int chartType = instance.chartType;
             if (chartType != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(chartType, dest);
             }
             int nowPage = instance.nowPage;
             if (nowPage != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(nowPage, dest);
             }
             int totalPage = instance.totalPage;
             if (totalPage != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(totalPage, dest);
             }
             // Null and empty themeName are both left out. The reader therefore can't tell the two
@@ -249,7 +249,7 @@ namespace ProtoBuf.Meta
             int remainVotingNum = instance.remainVotingNum;
             if (remainVotingNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(remainVotingNum, dest);
             }
             // A null list and an empty list both write nothing. Each element becomes its own
@@ -274,10 +274,10 @@ namespace ProtoBuf.Meta
             // dataType and viewType are written even when 0. Receivers can therefore count on
             // seeing fields 9 and 10 in every message from this writer.
             int dataType = instance.dataType;
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
             ProtoWriter.WriteInt32(dataType, dest);
             int viewType = instance.viewType;
-            ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
             ProtoWriter.WriteInt32(viewType, dest);
         }
         /// <summary>
@@ -456,18 +456,18 @@ namespace ProtoBuf.Meta
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Second_Reward_Res), instance.GetType());
             }
             int errorCode = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(errorCode, dest);
             int contestNumber = instance.contestNumber;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(contestNumber, dest);
             int rewardType = instance.rewardType;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(rewardType, dest);
             int rank = instance.rank;
             if (rank != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(rank, dest);
             }
             string girlName = instance.girlName;
@@ -482,37 +482,37 @@ namespace ProtoBuf.Meta
             int girlId = instance.girlId;
             if (girlId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(girlId, dest);
             }
             int auditionNum = instance.auditionNum;
             if (auditionNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(auditionNum, dest);
             }
             int score = instance.score;
             if (score != 0)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(score, dest);
             }
             int rewardIngot = instance.rewardIngot;
             if (rewardIngot != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(rewardIngot, dest);
             }
             int rewardMoney = instance.rewardMoney;
             if (rewardMoney != 0)
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(rewardMoney, dest);
             }
             int popularityNum = instance.popularityNum;
             if (popularityNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(popularityNum, dest);
             }
             // voteRoleId is an int64 written as a plain varint. It is compared with 0 as a long,
@@ -520,7 +520,7 @@ namespace ProtoBuf.Meta
             long voteRoleId = instance.voteRoleId;
             if (voteRoleId != 0)
             {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(voteRoleId, dest);
             }
             // voteRoleName and girlName follow the same rule as the other strings: null or empty
@@ -537,13 +537,13 @@ namespace ProtoBuf.Meta
             int totalVoteGirl = instance.totalVoteGirl;
             if (totalVoteGirl != 0)
             {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(totalVoteGirl, dest);
             }
             int totalJackpotNum = instance.totalJackpotNum;
             if (totalJackpotNum != 0)
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(totalJackpotNum, dest);
             }
         }
@@ -739,36 +739,36 @@ namespace ProtoBuf.Meta
                 TypeModel.ThrowUnexpectedSubtype(typeof(global::rennotia.GS2C_Beauty_Second_Stage_Res), instance.GetType());
             }
             int errorCode = instance.errorCode;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(errorCode, dest);
             int contestNumber = instance.contestNumber;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(contestNumber, dest);
             // remainTime is an int64 varint and is always written, including 0.
             long remainTime = instance.remainTime;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt64(remainTime, dest);
             // isEnter is always written, even when false. It goes out as a varint 0 or 1 under
             // header 20.
             bool isEnter = instance.isEnter;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(isEnter, dest);
             int score = instance.score;
             if (score != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(score, dest);
             }
             int rank = instance.rank;
             if (rank != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(rank, dest);
             }
             long roleGirlId = instance.roleGirlId;
             if (roleGirlId != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(roleGirlId, dest);
             }
         }

@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"C2LS_CY_Check_Token_Req")]
+    public class C2LS_CY_Check_Token_Req
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"C2LS_Login_BBS_Req")]
+    public class C2LS_Login_BBS_Req
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"Code_Active_Res")]
+    public class Code_Active_Res
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"Elite_Copy_Refresh_Req")]
+    public class Elite_Copy_Refresh_Req
+    {
+        private int _seaId;
+        [ProtoMember(1, IsRequired=true, Name=@"seaId", DataFormat=DataFormat.TwosComplement)]
+        public int seaId { get { return _seaId; } set { _seaId = value; } }
+    }
+}

@@ -1,0 +1,30 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"Explore_Manual_Res")]
+    public class Explore_Manual_Res
+    {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private bool _isBattle;
+        [ProtoMember(2, IsRequired=false, Name=@"isBattle", DataFormat=DataFormat.Default)]
+        public bool isBattle { get { return _isBattle; } set { _isBattle = value; } }
+        private bool _isBattleWin;
+        [ProtoMember(3, IsRequired=false, Name=@"isBattleWin", DataFormat=DataFormat.Default)]
+        public bool isBattleWin { get { return _isBattleWin; } set { _isBattleWin = value; } }
+        private int _currentExploreId;
+        [ProtoMember(4, IsRequired=false, Name=@"currentExploreId", DataFormat=DataFormat.TwosComplement)]
+        public int currentExploreId { get { return _currentExploreId; } set { _currentExploreId = value; } }
+        private int _farthestExploreId;
+        [ProtoMember(5, IsRequired=false, Name=@"farthestExploreId", DataFormat=DataFormat.TwosComplement)]
+        public int farthestExploreId { get { return _farthestExploreId; } set { _farthestExploreId = value; } }
+        private rennotia.Explore_Fall _exploreFall = null;
+        [ProtoMember(6, IsRequired=false, Name=@"exploreFall", DataFormat=DataFormat.Default), DefaultValue(null)]
+        public rennotia.Explore_Fall exploreFall { get { return _exploreFall; } set { _exploreFall = value; } }
+    }
+}

@@ -1,0 +1,18 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Can_Move_Res")]
+    public class GS2C_Can_Move_Res
+    {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private int _targetBuildingId;
+        [ProtoMember(2, IsRequired=false, Name=@"targetBuildingId", DataFormat=DataFormat.TwosComplement)]
+        public int targetBuildingId { get { return _targetBuildingId; } set { _targetBuildingId = value; } }
+    }
+}

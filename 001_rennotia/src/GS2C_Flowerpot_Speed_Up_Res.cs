@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Flowerpot_Speed_Up_Res")]
+    public class GS2C_Flowerpot_Speed_Up_Res
+    {
+    }
+}

@@ -1,0 +1,18 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Get_Apply_Company_List_Res")]
+    public class GS2C_Get_Apply_Company_List_Res
+    {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private readonly List<rennotia.Company_Info> _companyList = new List<rennotia.Company_Info>();
+        [ProtoMember(2, Name=@"companyList", DataFormat=DataFormat.Default)]
+        public List<rennotia.Company_Info> companyList { get { return _companyList; } }
+    }
+}

@@ -1,0 +1,18 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Get_GirlDating_Spend_Res")]
+    public class GS2C_Get_GirlDating_Spend_Res
+    {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private int _spendNum;
+        [ProtoMember(2, IsRequired=false, Name=@"spendNum", DataFormat=DataFormat.TwosComplement)]
+        public int spendNum { get { return _spendNum; } set { _spendNum = value; } }
+    }
+}

@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Notify_System_Send_Res")]
+    public class GS2C_Notify_System_Send_Res
+    {
+    }
+}

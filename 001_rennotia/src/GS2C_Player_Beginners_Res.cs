@@ -1,0 +1,18 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Player_Beginners_Res")]
+    public class GS2C_Player_Beginners_Res
+    {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private readonly List<int> _beginnerStatus = new List<int>();
+        [ProtoMember(2, Name=@"beginnerStatus", DataFormat=DataFormat.TwosComplement)]
+        public List<int> beginnerStatus { get { return _beginnerStatus; } }
+    }
+}

@@ -1,0 +1,17 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"GS2C_Send_Degree_Up_Res")]
+    public class GS2C_Send_Degree_Up_Res
+    {
+
+        [Serializable, ProtoContract(Name=@"WarShip_Basic_Info")]
+        public class WarShip_Basic_Info
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"LS2C_Channel_Verify_M4399_Res")]
+    public class LS2C_Channel_Verify_M4399_Res
+    {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private string _uid;
+        [ProtoMember(2, IsRequired=false, Name=@"uid", DataFormat=DataFormat.Default)]
+        public string uid { get { return _uid; } set { _uid = value; } }
+    }
+}
