@@ -8,5 +8,8 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"Code_Active_Res")]
     public class Code_Active_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
     }
 }

@@ -1,7 +1,7 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using sg = global::MyModel;
+using sg = global::rennotia;
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
 public sealed partial class MySerialize5 : TypeModel
