@@ -8,6 +8,15 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"BI_Chat_Detail")]
     public class BI_Chat_Detail
     {
+        private int _chatNum;
+        [ProtoMember(1, IsRequired=false, Name=@"chatNum", DataFormat=DataFormat.TwosComplement)]
+        public int chatNum { get { return _chatNum; } set { _chatNum = value; } }
+        private long _chatRoleId;
+        [ProtoMember(2, IsRequired=false, Name=@"chatRoleId", DataFormat=DataFormat.TwosComplement)]
+        public long chatRoleId { get { return _chatRoleId; } set { _chatRoleId = value; } }
+        private readonly List<rennotia.BI_Chat_Detail.BI_Chat_Message> _messages = new List<rennotia.BI_Chat_Detail.BI_Chat_Message>();
+        [ProtoMember(3, Name=@"messages", DataFormat=DataFormat.Default)]
+        public List<rennotia.BI_Chat_Detail.BI_Chat_Message> messages { get { return _messages; } }
 
         [Serializable, ProtoContract(Name=@"BI_Chat_Message")]
         public class BI_Chat_Message

@@ -14,7 +14,7 @@ public sealed partial class MySerialize1 : TypeModel {
     /// type at that key. Any other type makes the cast throw InvalidCastException before anything
     /// is read from the stream.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
+    protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source) {
         switch(key)
         {
             // A key with no case, including a negative key or one past the last entry (108 or more

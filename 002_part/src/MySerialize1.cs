@@ -1,6 +1,4 @@
 using rennotia;
-using sg.User_Info;
-using sg.Version_Update;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
