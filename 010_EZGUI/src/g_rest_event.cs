@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using bintalk;
+
+/// <summary>
+/// One rest event, keyed by Event_ID. The client reads nothing but the key.
+/// </summary>
+public class g_rest_event {
+public int       Event_ID;
+
+    public g_rest_event() {
+    }
+
+    public void    serialize(IWriter __w__) {
+        ProtocolWriter.write(__w__, Event_ID);
+    }
+
+    public bool    deserialize(IReader __r__) {
+        if (!ProtocolReader.read(__r__, ref Event_ID)) return false;
+        return true;
+    }
+}
+
+public class g_rest_event_table {
+
+    public List<g_rest_event>    records = new List<g_rest_event>();
+
+    public g_rest_event_table() {
+    }
+
+    public void    serialize(IWriter __w__) {
+        ProtocolWriter.writeDynSize(__w__, (uint)records.Count);
+        foreach (g_rest_event __v__ in records) {
+            ProtocolWriter.write(__w__, __v__);
+        }
+    }
+
+    public bool    deserialize(IReader __r__) {
+        uint __s__;
+        if (!ProtocolReader.readDynSize(__r__, out __s__) || __s__ > uint.MaxValue) return false;
+        for (uint __i__ = 0; __i__ < __s__; ++__i__) {
+            g_rest_event  __v__ = new g_rest_event();
+            if (!ProtocolReader.read(__r__, ref __v__, 0)) return false;
+            records.Add(__v__);
+        }
+        return true;
+    }
+}

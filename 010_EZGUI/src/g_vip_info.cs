@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using bintalk;
+
+/// <summary>
+/// One VIP welfare, keyed by Welfare_ID. The client reads nothing but the key.
+/// </summary>
+public class g_vip_info {
+public int       Welfare_ID;
+
+    public g_vip_info() {
+    }
+
+    public void    serialize(IWriter __w__) {
+        ProtocolWriter.write(__w__, Welfare_ID);
+    }
+
+    public bool    deserialize(IReader __r__) {
+        if (!ProtocolReader.read(__r__, ref Welfare_ID)) return false;
+        return true;
+    }
+}
+
+public class g_vip_info_table {
+
+    public List<g_vip_info>    records = new List<g_vip_info>();
+
+    public g_vip_info_table() {
+    }
+
+    public void    serialize(IWriter __w__) {
+        ProtocolWriter.writeDynSize(__w__, (uint)records.Count);
+        foreach (g_vip_info __v__ in records) {
+            ProtocolWriter.write(__w__, __v__);
+        }
+    }
+
+    public bool    deserialize(IReader __r__) {
+        uint __s__;
+        if (!ProtocolReader.readDynSize(__r__, out __s__) || __s__ > uint.MaxValue) return false;
+        for (uint __i__ = 0; __i__ < __s__; ++__i__) {
+            g_vip_info  __v__ = new g_vip_info();
+            if (!ProtocolReader.read(__r__, ref __v__, 0)) return false;
+            records.Add(__v__);
+        }
+        return true;
+    }
+}
