@@ -8,5 +8,11 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Friend_AddMessage_List_Res")]
     public class GS2C_Friend_AddMessage_List_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private readonly List<rennotia.Friend_Res> _friendRes = new List<rennotia.Friend_Res>();
+        [ProtoMember(2, Name=@"friendRes", DataFormat=DataFormat.Default)]
+        public List<rennotia.Friend_Res> friendRes { get { return _friendRes; } }
     }
 }

@@ -8,5 +8,8 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Notify_Get_Cache_Target_Res")]
     public class GS2C_Notify_Get_Cache_Target_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
     }
 }

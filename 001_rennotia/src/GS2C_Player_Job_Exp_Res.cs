@@ -8,6 +8,12 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Player_Job_Exp_Res")]
     public class GS2C_Player_Job_Exp_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private readonly List<rennotia.GS2C_Player_Job_Exp_Res.Job_Exp> _job_exp = new List<rennotia.GS2C_Player_Job_Exp_Res.Job_Exp>();
+        [ProtoMember(2, Name=@"job_exp", DataFormat=DataFormat.Default)]
+        public List<rennotia.GS2C_Player_Job_Exp_Res.Job_Exp> job_exp { get { return _job_exp; } }
 
         [Serializable, ProtoContract(Name=@"Job_Exp")]
         public class Job_Exp

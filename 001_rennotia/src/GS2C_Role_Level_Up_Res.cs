@@ -8,5 +8,11 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Role_Level_Up_Res")]
     public class GS2C_Role_Level_Up_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private int _newRoleRank;
+        [ProtoMember(2, IsRequired=false, Name=@"newRoleRank", DataFormat=DataFormat.TwosComplement)]
+        public int newRoleRank { get { return _newRoleRank; } set { _newRoleRank = value; } }
     }
 }

@@ -8,5 +8,14 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Room_Buy_Res")]
     public class GS2C_Room_Buy_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private int _apartmentId;
+        [ProtoMember(2, IsRequired=false, Name=@"apartmentId", DataFormat=DataFormat.TwosComplement)]
+        public int apartmentId { get { return _apartmentId; } set { _apartmentId = value; } }
+        private int _roomId;
+        [ProtoMember(3, IsRequired=false, Name=@"roomId", DataFormat=DataFormat.TwosComplement)]
+        public int roomId { get { return _roomId; } set { _roomId = value; } }
     }
 }

@@ -8,5 +8,11 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Search_Company_Res")]
     public class GS2C_Search_Company_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private readonly List<rennotia.Company_Info> _companyList = new List<rennotia.Company_Info>();
+        [ProtoMember(2, Name=@"companyList", DataFormat=DataFormat.Default)]
+        public List<rennotia.Company_Info> companyList { get { return _companyList; } }
     }
 }

@@ -8,6 +8,9 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Subject_Get_Buddy_Res")]
     public class GS2C_Subject_Get_Buddy_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
 
         [Serializable, ProtoContract(Name=@"Buddy")]
         public class Buddy

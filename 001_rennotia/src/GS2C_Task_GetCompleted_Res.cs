@@ -8,5 +8,11 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"GS2C_Task_GetCompleted_Res")]
     public class GS2C_Task_GetCompleted_Res
     {
+        private int _errorCode;
+        [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
+        public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private readonly List<int> _taskIds = new List<int>();
+        [ProtoMember(2, Name=@"taskIds", DataFormat=DataFormat.TwosComplement)]
+        public List<int> taskIds { get { return _taskIds; } }
     }
 }

@@ -281,7 +281,7 @@ public sealed partial class MySerialize9 : TypeModel
     /// Sends a value to its writer by the key from GetKeyImpl. Each cast throws
     /// InvalidCastException if the value's type does not match the type at that key.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         switch (key) {
         // An unmatched key, including -1 for an unknown type, writes nothing and does not throw,

@@ -9,7 +9,7 @@ sealed public partial class MySerialize9 : global::ProtoBuf.Meta.TypeModel
     /// starting a new one, and returns the result. The key must be the index of the type in
     /// knownTypes set by the constructor.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Apart from key 101, every case casts value straight to the target type. A null value
         // passes through for reference types, but a value of the wrong type throws
