@@ -119,7 +119,7 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel {
 	/// pass either null or an instance of exactly that type. Any other object makes the cast throw
 	/// InvalidCastException before any bytes are read.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
 	{
 
 		// Keys run from 0 to 101 with no gaps, one per entry in knownTypes, so a key of 102 or
