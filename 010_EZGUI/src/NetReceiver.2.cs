@@ -1,6 +1,4 @@
 using rennotia;
-using Settings;
-using protocol.message;
 using DG.Tweening;
 using Debug = UnityEngine.Debug;
 

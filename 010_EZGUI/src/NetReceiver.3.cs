@@ -1,4 +1,3 @@
-using com.u6.framework;
 using UnityEngine;
 using System.Collections.Generic;
 using rennotia;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using com.game.module.test;
-using game.main;
 using UnityEngine;
 using rennotia;
 using ProtoBuf;

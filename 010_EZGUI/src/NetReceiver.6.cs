@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using rennotia;
-using SchLove;
 
 public partial class NetReceiver : Singleton<NetReceiver>
 {

@@ -1,6 +1,5 @@
 using System;
 using rennotia;
-using Logic;
 
 public partial class NetReceiver : Singleton<NetReceiver>
 {

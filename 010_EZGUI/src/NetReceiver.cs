@@ -1,10 +1,5 @@
 using System;
-using com.game.module;
-using ItemConfig;
-using MM;
-using SchoolLove;
 using rennotia;
-using mnetwork;
 using UnityEngine;
 public partial class NetReceiver : Singleton<NetReceiver>
 {

@@ -2,7 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
-using LuaInterface;
 using rennotia;
 
 public partial class NetReceiver : Singleton<NetReceiver>
@@ -173,7 +172,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
             
         }
         // Listeners are notified once after the whole list has been applied, not once per item.
-        _mPublisher.NotifyUpdatePackageItem(response.reasonCode);
+        _mPublisher.NotifyUpdatePackageItem(response.reasonCode, null);
         Singleton<Globals>.Instance.MGameDataManager.MPlayerData.NotifyWorthUpdate();
         Debug.Log("[NetReceiver]: ReceiveSendItemPack and the reasonCode is " + response.reasonCode);
     }

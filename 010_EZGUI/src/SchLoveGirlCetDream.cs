@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using rennotia;
 using System.Linq;
 using DG.Tweening;
-using Sunny;
 
 /// <summary>
 /// Screen for gifting items to one girl, picked by war-ship id. It shows her affection level,

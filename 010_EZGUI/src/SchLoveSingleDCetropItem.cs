@@ -1,10 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using CommonProto;
-using CommonProto.SchLove;
-using Proto3;
-using Proto3.PE2;
 /// <summary>
 /// Floating pop-up for one reward entry. It fills its texts and icons from the attribute type, and
 /// the drop manager then animates it upward and destroys it.

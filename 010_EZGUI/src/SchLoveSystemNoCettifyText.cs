@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using Games.GlobalDefine;
-using Games.Events;
-using ClientServerCommon;
 
 /// <summary>
 /// System notice panel that lives across scene loads. The static members reach it through Instance.

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using LitJson;
 #if UNITY_IPHONE
 #endif
 

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Att;
 
 /// <summary>
 /// Static bridge to the Android activity. Every method looks up UnityPlayer.currentActivity and

@@ -1,8 +1,5 @@
 using UnityEngine;
-using Dalvalix.Utils;
 using rennotia;
-using cmd;
-using spriteStudio;
 
 /// <summary>
 /// Scene root for the town: boots the game, opens login over a hidden dormitory hall and reports

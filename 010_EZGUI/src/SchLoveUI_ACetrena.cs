@@ -1,5 +1,4 @@
 using System;
-using Att;
 using rennotia;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Att;
 using rennotia;
 using UnityEngine;
 using UnityEngine.UI;

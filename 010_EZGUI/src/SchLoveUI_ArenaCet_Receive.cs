@@ -1,4 +1,3 @@
-using Att;
 using rennotia;
 using UnityEngine;
 using UnityEngine.UI;

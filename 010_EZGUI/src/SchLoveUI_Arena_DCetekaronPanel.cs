@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using rennotia;
 using System.Collections.Generic;
-using DarkTonic.MasterAudio;
 /// <summary>
 /// 试炼场
 /// </summary>

@@ -5,7 +5,6 @@ using UnityEngine.UI;
 using DG.Tweening;
 using System.Linq;
 using rennotia;
-using Table;
 using UnityEngine.EventSystems;
 
 

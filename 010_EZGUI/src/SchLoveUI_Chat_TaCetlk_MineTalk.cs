@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Logic;
-using DataTable;
 using UnityEngine.UI;
 using System.Collections.Generic;
 

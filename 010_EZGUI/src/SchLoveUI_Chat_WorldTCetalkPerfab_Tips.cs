@@ -1,6 +1,4 @@
 using UnityEngine;
-using Logic;
-using DataTable;
 using UnityEngine.UI;
 
 /// <summary>

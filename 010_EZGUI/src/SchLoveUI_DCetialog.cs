@@ -1,13 +1,6 @@
-using LuaInterface;
-using MyCommon;
-using MyCommonEnum;
 using rennotia;
-using SimpleJson;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
  using UnityEngine.UI; 
 
 /// <summary>

@@ -1,15 +1,8 @@
-using LuaInterface;
-using MyCommon;
-using MyCommonEnum;
 using rennotia;
-using SimpleJson;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.Events;
-using UnityEngine.Networking;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
 /// <summary>

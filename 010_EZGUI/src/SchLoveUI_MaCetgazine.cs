@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using rennotia;
-using spriteStudio;
 
 /// <summary>
 /// Poses one or two characters at a time point with camera animation, renders them into a render

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using UnityEngine.UI;
-using UnityEngine.Events;
 using DG.Tweening;
 
 public class SchLoveUI_Pot_SCeteedPanel : MonoBehaviour {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using UnityEngine.Events;
 using UnityEngine.UI;
 
 public class SchLoveUI_ReCetcharge : MonoBehaviour {

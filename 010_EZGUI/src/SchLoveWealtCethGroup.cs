@@ -1,5 +1,4 @@
 using UnityEngine;
-using Games.GlobalDefine;
 using UnityEngine.UI;
 
 /// <summary>

@@ -63,7 +63,7 @@ namespace UnityEngine
     public class TextAsset : Object
     {
         readonly byte[] m_Bytes;
-        internal TextAsset(byte[] bytes) { m_Bytes = bytes; }
+        public TextAsset(byte[] bytes) { m_Bytes = bytes; }
         public byte[] bytes { get { return m_Bytes; } }
         public string text { get { return DecodeText(m_Bytes); } }
 
