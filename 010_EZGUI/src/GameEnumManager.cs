@@ -223,6 +223,7 @@ public class GameEnumManager
 		ZhouRen = 2,
 		KangShan = 3, //内网
         SERVER189 = 4,
+        HuangYing = 5,
 	}
 
     /// <summary>
@@ -310,6 +311,14 @@ public class GameEnumManager
     /// </summary>
     public enum PlayerAtrtrEnum
     {
+        /// <summary>
+        /// The reward and cost items' second names for values below (Coin is Money 1, PVPCoin is
+        /// JingJiBi 7). Keep these and the ones at the end where they are: this order makes
+        /// ToString() give the first names (Money, not Coin) on .NET's sorted lookup.
+        /// </summary>
+        PVPScore = PvPScore,
+        WaterEle = Water,
+        WindEle = Wind,
         Money = 1,                  //游戏币
         Diamond = 2,                //钻石
         Energy = 3,                 //电池
@@ -393,6 +402,17 @@ public class GameEnumManager
         FirePowerLimitAdd = 104,//火属性上限
         WaterPowerLimitAdd = 105,//水属性上限
         LandPowerLimitAdd = 106,//土属性上限
+
+        FireEle = Fire,
+        Coin = Money,
+        LandEle = Land,
+        DarkEle = Dark,
+        Medals = Medal,
+        Experience = Exp,
+        LightEle = Light,
+        SP = Sp,
+        PVPCoin = JingJiBi,
+        Callig = Energy,
     }
 
     /// <summary>
@@ -718,5 +738,189 @@ public class GameEnumManager
         BUILDING_MAP=1,
         SHOP=2,
         CHEST=3
+    }
+
+    /// <summary>
+    /// 奖励类型, PlayerAtrtrEnum numbers: TYPE_MONEY 1 = Money, TYPE_ROLE_EXP 50 = Exp; the combat
+    /// stats use the 201-215 range of the Add* values.
+    /// </summary>
+    public static class PLAYERREWARD_TYPE
+    {
+        public const int TYPE_MONEY = 1;          //游戏币
+        public const int TYPE_INGOT = 2;          //钻石
+        public const int TYPE_RIGOUR = 13;
+        public const int TYPE_HONOUR = 14;
+        public const int TYPE_METTLE = 15;
+        public const int TYPE_GIRL_KAIXIN = 32;   //少女亲密度
+        public const int TYPE_ROLE_EXP = 50;      //经验
+        public const int TYPE_PHYSIQUE = 51;      //血
+        public const int TYPE_ENERGY = 52;        //魔
+        public const int TYPE_ENERY_MAX = 53;     //体力
+        public const int TYPE_FIREPOWER = 201;
+        public const int TYPE_DEFENSE = 202;
+        public const int TYPE_SPEED = 203;
+        public const int TYPE_DODGE = 204;
+        public const int TYPE_CRITICAL = 205;
+        public const int TYPE_LUCK = 206;
+        public const int TYPE_HIT = 207;
+        public const int TYPE_RESIST = 208;
+        public const int TYPE_ANTI_SOILDER = 211;
+        public const int TYPE_ANTI_AIR = 212;
+        public const int TYPE_ANTI_SHIP = 213;
+        public const int TYPE_ANTI_TORPEDO = 214;
+        public const int TYPE_ANTI_MACHINE = 215;
+    }
+
+    /// <summary>
+    /// 奖励来源, RewardSourceType numbers.
+    /// </summary>
+    public static class REWARD_SOURCE_TYPE
+    {
+        public const int REWARD_SOURCE_TYPE_TASK = (int)RewardSourceType.Task;
+        public const int REWARD_SOURCE_TYPE_GIFT = (int)RewardSourceType.Give;
+        public const int REWARD_SOURCE_TYPE_GIFT_FIRST = (int)RewardSourceType.IsFristGive;
+    }
+
+    /// <summary>
+    /// 打工行业 (client side)
+    /// </summary>
+    public static class SCH_WORK_INDUSTRY_UNCLIENT
+    {
+        public const int normal = 1;   //普通打工
+        public const int company = 2;  //公司打工
+    }
+
+    /// <summary>
+    /// 打工行业 (server side); NONE is a job without industry.
+    /// </summary>
+    public static class SCH_WORK_TYPE_INDUSTRY_UN
+    {
+        public const int NONE = 0;
+        public const int NORMAL = 1;
+        public const int COMPANY = 2;
+    }
+
+    /// <summary>
+    /// 打工状态
+    /// </summary>
+    public static class SCH_WORK_STATE
+    {
+        public const int START = 0;    //未开始
+        public const int WORKING = 1;  //打工中
+        public const int FINISH = 2;   //已完成
+    }
+
+    /// <summary>
+    /// Job state of a job item; Normal is SCH_WORK_STATE.START, no job running.
+    /// </summary>
+    public enum JobState
+    {
+        Normal = SCH_WORK_STATE.START,
+    }
+
+    /// <summary>
+    /// Job time given to a job the server finished at once.
+    /// </summary>
+    public enum ForceCompleteJobTimeEnum
+    {
+        ForceFinishTime = -1,
+    }
+
+    /// <summary>
+    /// Keys of g_flower_order_open per job.
+    /// </summary>
+    public static class TaskConditionEnum
+    {
+        public const int Favor = 1;  //好感
+        public const int Staff = 2;  //职位
+    }
+
+    /// <summary>
+    /// Keys of g_system_property.
+    /// </summary>
+    public enum System_Property_Type
+    {
+        JoinCompanySpend = 80,   //创建公司花费
+        ApplyJobMaxLimit = 81,   //申请公司上限
+    }
+
+    /// <summary>
+    /// Company list kinds; 2 and below grey a full or closed company.
+    /// </summary>
+    public enum Company_Org_Search_Filter_type
+    {
+        Ordinary = 1,  //普通列表
+        Search = 2,    //搜索
+        Apply = 3,     //已申请
+    }
+
+    public enum Company_Org_Filter
+    {
+        All = 0,            //全部
+        AllowJoinOnly = 1,  //只显示可加入
+    }
+
+    /// <summary>
+    /// The list a join or cancel came from: CreateNew the ordinary list, RejoinNew the applied list.
+    /// </summary>
+    public enum Company_New_Apply_Plan_Type
+    {
+        CreateNew = (int)Company_Org_Search_Filter_type.Ordinary,
+        RejoinNew = (int)Company_Org_Search_Filter_type.Apply,
+    }
+
+    /// <summary>
+    /// 公司身份
+    /// </summary>
+    public enum Company_Org_identify
+    {
+        CreateCompanyMan = 1,  //董事长
+        DongShi = 2,           //董事
+    }
+
+    /// <summary>
+    /// 部门
+    /// </summary>
+    public enum Department_Tpye
+    {
+        Company = 26501,  //公司
+    }
+
+    /// <summary>
+    /// Panel ids sent with the shop and job list requests.
+    /// </summary>
+    public static class System_Panel_Tpye
+    {
+        public const int CompanyShop = (int)ShopIDEnum.COMPANYSHOP;
+        public const int CompanyJobList = SCH_WORK_INDUSTRY_UNCLIENT.company;
+    }
+
+    /// <summary>
+    /// g_activity ids.
+    /// </summary>
+    public enum Activity_Panel_Tpye
+    {
+        FlowerShow = 9,  //鲜花秀
+    }
+
+    /// <summary>
+    /// g_help ids.
+    /// </summary>
+    public enum Help_Content_Tpye
+    {
+        CompanyMain = 104,  //公司
+    }
+
+    /// <summary>
+    /// Company notice types; TimeConfigTask notices are not listed.
+    /// </summary>
+    public enum Important_Info_Tpye
+    {
+        TimeConfigTask = 13,
+    }
+
+    public static class LanguageType
+    {
+        public const Localization.Lang CHINESE = Localization.Lang.Chinese;
     }
 }

@@ -1,4 +1,4 @@
-using GameEnumManager;
+using static GameEnumManager;
 using System;
 using UnityEngine;
 using UnityEngine.EventSystems;

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using GameEnumManager;
+using static GameEnumManager;
 
 public class SchLoveMessageBCetoxTwoIcon : MonoBehaviour {
     public GameObject messageBoxTwoIcon;

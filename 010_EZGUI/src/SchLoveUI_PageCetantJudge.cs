@@ -546,7 +546,7 @@ public class SchLoveUI_PageCetantJudge : MonoBehaviour {
             SchLovePoolMCetanager.inst.DestoryCharacterCustomOne(gCharacterTwo);
             gCharacterTwo = null;
         }
-        SchLoveUIWinCetdowMgr.close(this, true, IsCheckMain: IsCheckMain);
+        SchLoveUIWinCetdowMgr.close(this, true, IsCheckMainScene: IsCheckMain);
     }
 
     private void OnDestroy() {

@@ -1,0 +1,23 @@
+/// <summary>
+/// Holds the coarse game state; MGameNextState is the state the game is heading for.
+/// </summary>
+public class GameStatusManager : Singleton<GameStatusManager>
+{
+    private GameState mGameState = GameState.GAME_STATE_NONE;
+
+    public GameState MGameState
+    {
+        get { return mGameState; }
+    }
+
+    public GameState MGameNextState { get; set; }
+
+    /// <summary>
+    /// The state is reached, so it is also the next state from now on.
+    /// </summary>
+    public void SetGameState(GameState state)
+    {
+        mGameState = state;
+        MGameNextState = state;
+    }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// g_help ids.
+/// </summary>
+public enum HelpType
+{
+    Pageant = 102,  //选美决赛
+}

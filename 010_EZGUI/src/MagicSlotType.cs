@@ -1,0 +1,7 @@
+/// <summary>
+/// The player's magic slot set.
+/// </summary>
+public enum MagicSlotType
+{
+    Default = 0,
+}
