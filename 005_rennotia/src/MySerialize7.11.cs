@@ -12,7 +12,7 @@ public  sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
     /// unnoticed here. Keys are positional, so inserting, removing or reordering a type shifts
     /// every later key; Serialize and Deserialize must be changed together.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         // Each case casts value to the type bound to that key before calling its writer. A null
         // value passes the cast, so the writer is what receives the null.
@@ -580,7 +580,7 @@ public  sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
     /// filled in place. As in Serialize, a mismatch between key and the type of value fails at the
     /// cast.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         // Every case returns directly, so there is no fall-through between cases and no break is
         // needed.

@@ -2,6 +2,7 @@ using ProtoBuf.Meta;
 
 public sealed partial class MySerialize7 : TypeModel
 {
+    private readonly System.Type[] knownTypes;
 #pragma warning disable
     /// <summary>
     /// The constructor does nothing but fill the known-type list. Every new instance allocates its

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using MyModel;
 
 public sealed partial class MySerialize7 : TypeModel
 {

@@ -315,7 +315,7 @@ public sealed partial class MySerialize8 : TypeModel {
 	/// there without changing these cases sends a value to the wrong writer, and the cast then
 	/// throws InvalidCastException.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter writer) {
+	protected override void Serialize(int key, object value, ProtoWriter writer) {
 		switch (key) {
 			// Nested message types, such as Flowerpot inside GS2C_Flowerpot_List_Res, have their
 			// own keys and writers, apart from the outer message.

@@ -1,6 +1,7 @@
 using ProtoBuf.Meta;
 public sealed partial class MySerialize8 : TypeModel
 {
+    private readonly System.Type[] knownTypes;
     /// <summary>
     /// Dispatches on lookupKey, which is the index of the target type in knownTypes as built by the
     /// constructor. Key 0 reads Flowerpot, the first entry, and key 104 reads Department_Info, the
@@ -8,7 +9,7 @@ public sealed partial class MySerialize8 : TypeModel
     /// reordering a type in one place without doing the same in the other makes a key read into the
     /// wrong type and the cast throw InvalidCastException.
     /// </summary>
-    protected internal override object Deserialize(int lookupKey, object value, global::ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int lookupKey, object value, global::ProtoBuf.ProtoReader source)
     {
 		// The value passed in is the existing instance to merge into. It can be null when the
 		// reader is to create a fresh object, so each Read method has to cope with both a null and

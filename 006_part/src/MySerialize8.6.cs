@@ -3,7 +3,7 @@ using System;
 /// Hand-written protobuf-net serializer for the shop and job messages. Each Write method emits
 /// fields in ascending field-number order, and each Read method accepts them in any order.
 /// </summary>
-public sealed class MySerialize8 : ProtoBuf.Meta.TypeModel
+public sealed partial class MySerialize8 : ProtoBuf.Meta.TypeModel
 {
 
 	/// <summary>

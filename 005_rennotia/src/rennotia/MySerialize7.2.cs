@@ -1,5 +1,3 @@
-namespace rennotia
-{
 
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
     #region Designer generated code
@@ -435,4 +433,3 @@ namespace rennotia
     #endregion
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
 
-}

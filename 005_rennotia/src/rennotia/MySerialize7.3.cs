@@ -1,5 +1,3 @@
-namespace rennotia 
-{
 using System;
 using System.Collections.Generic;
 using ProtoBuf;
@@ -664,5 +662,4 @@ public sealed partial class MySerialize7 : global::ProtoBuf.Meta.TypeModel {
 		}
 		return (global::rennotia.GS2C_Flowerpot_Get_Speedup_Ingot_Res)obj;
 	}
-}
 }

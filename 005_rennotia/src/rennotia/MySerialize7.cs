@@ -1,5 +1,3 @@
-namespace rennotia
-{
 
 	public sealed partial class MySerialize7 : ProtoBuf.Meta.TypeModel
 	{
@@ -523,4 +521,3 @@ namespace rennotia
 
 	}
 
-}

@@ -5,8 +5,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using global::rennotia;
 
-namespace ProtoBuf.Meta
-{
     public sealed partial class MySerialize7 : TypeModel
     {
         /// <summary>
@@ -869,5 +867,4 @@ namespace ProtoBuf.Meta
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
