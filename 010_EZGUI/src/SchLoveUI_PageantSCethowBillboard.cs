@@ -351,7 +351,7 @@ public class SchLoveUI_PageantSCethowBillboard : MonoBehaviour
 		{
 			if (obj)
 			{
-				if (Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond < (ulong)((long)payMoney))
+				if (Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.wealthlyDetailData.Diamond < (long)payMoney)
 				{
 					SchLoveUIWinCetdowMgr.showErrorTips("50004", true);
 					return;

@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using rennotia;
 
 /// <summary>
 /// One pot slot. Its state comes from the pot data: null means not owned (locked or buyable), and
