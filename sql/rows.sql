@@ -71,10 +71,10 @@ INSERT INTO `g_maps` (`buildingId`, `mapId`, `name`, `mapDesc`, `picture`, `floo
   (11, 1, 'Test map 11-1', '', '', 1, 9, 4);
 
 DELETE FROM `g_random_dialog`;
-INSERT INTO `g_random_dialog` (`dialogId`, `content`) VALUES
-  (1, '90001'),
-  (2, '90002'),
-  (3, '90003');
+INSERT INTO `g_random_dialog` (`dialogId`, `content`, `dialogType`) VALUES
+  (1, '90001', 1),
+  (2, '90002', 1),
+  (3, '90003', 2);
 
 DELETE FROM `g_role_rank_feat`;
 INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defence`) VALUES

@@ -77,7 +77,8 @@ CREATE TABLE `g_battle_npc` (
 DROP TABLE IF EXISTS `g_beauty_theme`;
 CREATE TABLE `g_beauty_theme` (
   `Theme_ID` INT NOT NULL DEFAULT 0,
-  `Theme_Name` TEXT NOT NULL DEFAULT ''
+  `Theme_Name` TEXT NOT NULL DEFAULT '',
+  `Theme_Nature` TEXT NOT NULL DEFAULT ''
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 DROP TABLE IF EXISTS `g_beauty_theme_last`;
@@ -312,7 +313,8 @@ CREATE TABLE `g_follow_reward` (
 
 DROP TABLE IF EXISTS `g_girl_dream`;
 CREATE TABLE `g_girl_dream` (
-  `Dream_ID` INT NOT NULL DEFAULT 0
+  `Dream_ID` INT NOT NULL DEFAULT 0,
+  `Dream_Items` TEXT NOT NULL DEFAULT ''
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 DROP TABLE IF EXISTS `g_girl_explv_lock`;
@@ -327,7 +329,9 @@ DROP TABLE IF EXISTS `g_girlactionandsoundconfig`;
 CREATE TABLE `g_girlactionandsoundconfig` (
   `ID` INT NOT NULL DEFAULT 0,
   `IsAgree` INT NOT NULL DEFAULT 0,
-  `Prob` FLOAT NOT NULL DEFAULT 0
+  `Prob` FLOAT NOT NULL DEFAULT 0,
+  `Girl_ID` INT NOT NULL DEFAULT 0,
+  `Part_ID` INT NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 DROP TABLE IF EXISTS `g_help`;
@@ -576,7 +580,8 @@ CREATE TABLE `g_push` (
 DROP TABLE IF EXISTS `g_random_dialog`;
 CREATE TABLE `g_random_dialog` (
   `dialogId` INT NOT NULL DEFAULT 0,
-  `content` TEXT NOT NULL DEFAULT ''
+  `content` TEXT NOT NULL DEFAULT '',
+  `dialogType` INT NOT NULL DEFAULT 0
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4;
 
 DROP TABLE IF EXISTS `g_rest_animation`;

@@ -8,5 +8,8 @@ namespace rennotia
     [Serializable, ProtoContract(Name=@"Code_Redeem_Req")]
     public class Code_Redeem_Req
     {
+        private string _code;
+        [ProtoMember(1, IsRequired=false, Name=@"code", DataFormat=DataFormat.Default)]
+        public string code { get { return _code; } set { _code = value; } }
     }
 }

@@ -26,5 +26,8 @@ namespace rennotia
         private string _deviceUniqueId;
         [ProtoMember(6, IsRequired=false, Name=@"deviceUniqueId", DataFormat=DataFormat.Default)]
         public string deviceUniqueId { get { return _deviceUniqueId; } set { _deviceUniqueId = value; } }
+        private string _sessionKey;
+        [ProtoMember(7, IsRequired=false, Name=@"sessionKey", DataFormat=DataFormat.Default)]
+        public string sessionKey { get { return _sessionKey; } set { _sessionKey = value; } }
     }
 }

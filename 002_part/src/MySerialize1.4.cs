@@ -969,6 +969,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Accept_Apply_Req(rennotia.C2GS_Accept_Apply_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Accept_Apply_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Accept_Apply_Req), a.GetType());
+        if (a.isAccept) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteBoolean(a.isAccept, b); }
+        if (a.roleId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt64(a.roleId, b); }
     }
     private static rennotia.C2GS_Accept_Apply_Req ReadC2GS_Accept_Apply_Req(rennotia.C2GS_Accept_Apply_Req a, ProtoReader b)
     {
@@ -976,7 +978,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.isAccept = b.ReadBoolean(); break;
+                case 2: a.roleId = b.ReadInt64(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -984,6 +991,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Activity_Info_Req(rennotia.C2GS_Activity_Info_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Activity_Info_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Activity_Info_Req), a.GetType());
+        if (a.activityType != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.activityType, b); }
     }
     private static rennotia.C2GS_Activity_Info_Req ReadC2GS_Activity_Info_Req(rennotia.C2GS_Activity_Info_Req a, ProtoReader b)
     {
@@ -991,7 +999,11 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.activityType = b.ReadInt32(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }

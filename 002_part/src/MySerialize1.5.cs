@@ -51,6 +51,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Add_Friend_Req(rennotia.C2GS_Add_Friend_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Add_Friend_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Add_Friend_Req), a.GetType());
+        if (a.roleName != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, b); ProtoWriter.WriteString(a.roleName, b); }
+        if (a.roleId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt64(a.roleId, b); }
     }
     private static rennotia.C2GS_Add_Friend_Req ReadC2GS_Add_Friend_Req(rennotia.C2GS_Add_Friend_Req a, ProtoReader b)
     {
@@ -58,7 +60,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.roleName = b.ReadString(); break;
+                case 2: a.roleId = b.ReadInt64(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -156,6 +163,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Arena_Battle_Log_Req(rennotia.C2GS_Arena_Battle_Log_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Arena_Battle_Log_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Battle_Log_Req), a.GetType());
+        if (a.logType != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.logType, b); }
     }
     private static rennotia.C2GS_Arena_Battle_Log_Req ReadC2GS_Arena_Battle_Log_Req(rennotia.C2GS_Arena_Battle_Log_Req a, ProtoReader b)
     {
@@ -163,7 +171,11 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.logType = b.ReadInt32(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -171,6 +183,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Arena_Battle_Playback_Req(rennotia.C2GS_Arena_Battle_Playback_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Arena_Battle_Playback_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Battle_Playback_Req), a.GetType());
+        if (a.battleTime != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt64(a.battleTime, b); }
+        if (a.roleId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(a.roleId, b); }
     }
     private static rennotia.C2GS_Arena_Battle_Playback_Req ReadC2GS_Arena_Battle_Playback_Req(rennotia.C2GS_Arena_Battle_Playback_Req a, ProtoReader b)
     {
@@ -178,7 +192,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.battleTime = b.ReadInt64(); break;
+                case 2: a.roleId = b.ReadInt32(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -231,6 +250,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Arena_Magic_Battle_Req(rennotia.C2GS_Arena_Magic_Battle_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Arena_Magic_Battle_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Magic_Battle_Req), a.GetType());
+        if (a.ranking != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.ranking, b); }
+        if (a.roleId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt64(a.roleId, b); }
     }
     private static rennotia.C2GS_Arena_Magic_Battle_Req ReadC2GS_Arena_Magic_Battle_Req(rennotia.C2GS_Arena_Magic_Battle_Req a, ProtoReader b)
     {
@@ -238,7 +259,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.ranking = b.ReadInt32(); break;
+                case 2: a.roleId = b.ReadInt64(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -276,6 +302,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Arena_Ranking_Reward_Req(rennotia.C2GS_Arena_Ranking_Reward_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Arena_Ranking_Reward_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Arena_Ranking_Reward_Req), a.GetType());
+        if (a.rewardType != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.rewardType, b); }
     }
     private static rennotia.C2GS_Arena_Ranking_Reward_Req ReadC2GS_Arena_Ranking_Reward_Req(rennotia.C2GS_Arena_Ranking_Reward_Req a, ProtoReader b)
     {
@@ -283,7 +310,11 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.rewardType = b.ReadInt32(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -336,6 +367,9 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_BattleLevelMap_Req(rennotia.C2GS_BattleLevelMap_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_BattleLevelMap_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_BattleLevelMap_Req), a.GetType());
+        if (a.buildingId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.buildingId, b); }
+        if (a.mapType != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(a.mapType, b); }
+        if (a.isNext) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteBoolean(a.isNext, b); }
     }
     private static rennotia.C2GS_BattleLevelMap_Req ReadC2GS_BattleLevelMap_Req(rennotia.C2GS_BattleLevelMap_Req a, ProtoReader b)
     {
@@ -343,7 +377,13 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.buildingId = b.ReadInt32(); break;
+                case 2: a.mapType = b.ReadInt32(); break;
+                case 3: a.isNext = b.ReadBoolean(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }

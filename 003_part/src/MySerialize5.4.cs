@@ -130,33 +130,73 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2GS_Task_Accept_Req(sg::C2GS_Task_Accept_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2GS_Task_Accept_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Task_Accept_Req), obj.GetType());
+		if (obj.taskId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.taskId, dest); }
+		if (obj.girlId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.girlId, dest); }
+		if (obj.isTrigger) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.isTrigger, dest); }
+		if (obj.cellId != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.cellId, dest); }
+		if (obj.mapType != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.mapType, dest); }
 	}
 
 	private static sg::C2GS_Task_Accept_Req ReadC2GS_Task_Accept_Req(sg::C2GS_Task_Accept_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.taskId = reader.ReadInt32(); break;
+				case 2: obj.girlId = reader.ReadInt32(); break;
+				case 3: obj.isTrigger = reader.ReadBoolean(); break;
+				case 4: obj.cellId = reader.ReadInt32(); break;
+				case 5: obj.mapType = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2GS_Task_Complete_Req(sg::C2GS_Task_Complete_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2GS_Task_Complete_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Task_Complete_Req), obj.GetType());
+		if (obj.taskId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.taskId, dest); }
+		if (obj.girlId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.girlId, dest); }
 	}
 
 	private static sg::C2GS_Task_Complete_Req ReadC2GS_Task_Complete_Req(sg::C2GS_Task_Complete_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.taskId = reader.ReadInt32(); break;
+				case 2: obj.girlId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2GS_Task_Delete_Req(sg::C2GS_Task_Delete_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2GS_Task_Delete_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Task_Delete_Req), obj.GetType());
+		if (obj.taskId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.taskId, dest); }
 	}
 
 	private static sg::C2GS_Task_Delete_Req ReadC2GS_Task_Delete_Req(sg::C2GS_Task_Delete_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.taskId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -257,11 +297,39 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Account_Register_Req(sg::C2LS_Account_Register_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Account_Register_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Account_Register_Req), obj.GetType());
+		if (obj.account != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.account, dest); }
+		if (obj.password != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.password, dest); }
+		if (obj.mail != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.mail, dest); }
+		if (obj.deviceId != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.deviceId, dest); }
+		if (obj.platform != null) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); ProtoWriter.WriteString(obj.platform, dest); }
+		if (obj.version != null) { ProtoWriter.WriteFieldHeader(6, WireType.String, dest); ProtoWriter.WriteString(obj.version, dest); }
+		if (obj.accountType != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.accountType, dest); }
+		if (obj.registerFlag != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.registerFlag, dest); }
+		if (obj.isBind) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.isBind, dest); }
+		if (obj.guestAccount != null) { ProtoWriter.WriteFieldHeader(10, WireType.String, dest); ProtoWriter.WriteString(obj.guestAccount, dest); }
 	}
 
 	private static sg::C2LS_Account_Register_Req ReadC2LS_Account_Register_Req(sg::C2LS_Account_Register_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.account = reader.ReadString(); break;
+				case 2: obj.password = reader.ReadString(); break;
+				case 3: obj.mail = reader.ReadString(); break;
+				case 4: obj.deviceId = reader.ReadString(); break;
+				case 5: obj.platform = reader.ReadString(); break;
+				case 6: obj.version = reader.ReadString(); break;
+				case 7: obj.accountType = reader.ReadInt32(); break;
+				case 8: obj.registerFlag = reader.ReadInt32(); break;
+				case 9: obj.isBind = reader.ReadBoolean(); break;
+				case 10: obj.guestAccount = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -279,11 +347,23 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Channel_And_Version_Req(sg::C2LS_Channel_And_Version_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_And_Version_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_And_Version_Req), obj.GetType());
+		if (obj.channel != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.channel, dest); }
+		if (obj.version != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.version, dest); }
 	}
 
 	private static sg::C2LS_Channel_And_Version_Req ReadC2LS_Channel_And_Version_Req(sg::C2LS_Channel_And_Version_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.channel = reader.ReadString(); break;
+				case 2: obj.version = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -301,44 +381,98 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Channel_Verify_DL_Req(sg::C2LS_Channel_Verify_DL_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_DL_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_DL_Req), obj.GetType());
+		if (obj.umid != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.umid, dest); }
+		if (obj.token != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.token, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_DL_Req ReadC2LS_Channel_Verify_DL_Req(sg::C2LS_Channel_Verify_DL_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.umid = reader.ReadString(); break;
+				case 2: obj.token = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Channel_Verify_HuaWei_Req(sg::C2LS_Channel_Verify_HuaWei_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_HuaWei_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_HuaWei_Req), obj.GetType());
+		if (obj.playerId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.playerId, dest); }
+		if (obj.ts != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.ts, dest); }
+		if (obj.gameAuthSign != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.gameAuthSign, dest); }
+		if (obj.playerLevel != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.playerLevel, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_HuaWei_Req ReadC2LS_Channel_Verify_HuaWei_Req(sg::C2LS_Channel_Verify_HuaWei_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.playerId = reader.ReadString(); break;
+				case 2: obj.ts = reader.ReadString(); break;
+				case 3: obj.gameAuthSign = reader.ReadString(); break;
+				case 4: obj.playerLevel = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Channel_Verify_JuanYi_Req(sg::C2LS_Channel_Verify_JuanYi_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_JuanYi_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_JuanYi_Req), obj.GetType());
+		if (obj.uid != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.uid, dest); }
+		if (obj.token != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.token, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_JuanYi_Req ReadC2LS_Channel_Verify_JuanYi_Req(sg::C2LS_Channel_Verify_JuanYi_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.uid = reader.ReadString(); break;
+				case 2: obj.token = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Channel_Verify_LY_Req(sg::C2LS_Channel_Verify_LY_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_LY_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_LY_Req), obj.GetType());
+		if (obj.username != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.username, dest); }
+		if (obj.sign != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.sign, dest); }
+		if (obj.memkey != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.memkey, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_LY_Req ReadC2LS_Channel_Verify_LY_Req(sg::C2LS_Channel_Verify_LY_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.username = reader.ReadString(); break;
+				case 2: obj.sign = reader.ReadString(); break;
+				case 3: obj.memkey = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -367,44 +501,88 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Channel_Verify_Oppo_Req(sg::C2LS_Channel_Verify_Oppo_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_Oppo_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_Oppo_Req), obj.GetType());
+		if (obj.tokenId != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.tokenId, dest); }
+		if (obj.ssoid != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.ssoid, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_Oppo_Req ReadC2LS_Channel_Verify_Oppo_Req(sg::C2LS_Channel_Verify_Oppo_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.tokenId = reader.ReadString(); break;
+				case 2: obj.ssoid = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Channel_Verify_Qihoo_Req(sg::C2LS_Channel_Verify_Qihoo_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_Qihoo_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_Qihoo_Req), obj.GetType());
+		if (obj.accessToken != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.accessToken, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_Qihoo_Req ReadC2LS_Channel_Verify_Qihoo_Req(sg::C2LS_Channel_Verify_Qihoo_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.accessToken = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Channel_Verify_UC_Req(sg::C2LS_Channel_Verify_UC_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_UC_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_UC_Req), obj.GetType());
+		if (obj.sid != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.sid, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_UC_Req ReadC2LS_Channel_Verify_UC_Req(sg::C2LS_Channel_Verify_UC_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.sid = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Channel_Verify_XiaoMi_Req(sg::C2LS_Channel_Verify_XiaoMi_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Channel_Verify_XiaoMi_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Channel_Verify_XiaoMi_Req), obj.GetType());
+		if (obj.uid != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.uid, dest); }
+		if (obj.session != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.session, dest); }
 	}
 
 	private static sg::C2LS_Channel_Verify_XiaoMi_Req ReadC2LS_Channel_Verify_XiaoMi_Req(sg::C2LS_Channel_Verify_XiaoMi_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.uid = reader.ReadString(); break;
+				case 2: obj.session = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -422,22 +600,44 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Check_Server_Can_Enter_Req(sg::C2LS_Check_Server_Can_Enter_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Check_Server_Can_Enter_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Check_Server_Can_Enter_Req), obj.GetType());
+		if (obj.serverId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.serverId, dest); }
 	}
 
 	private static sg::C2LS_Check_Server_Can_Enter_Req ReadC2LS_Check_Server_Can_Enter_Req(sg::C2LS_Check_Server_Can_Enter_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.serverId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
 	private static void WriteC2LS_Confirm_Server_Req(sg::C2LS_Confirm_Server_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Confirm_Server_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Confirm_Server_Req), obj.GetType());
+		if (obj.accountID != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(obj.accountID, dest); }
+		if (obj.serverID != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.serverID, dest); }
 	}
 
 	private static sg::C2LS_Confirm_Server_Req ReadC2LS_Confirm_Server_Req(sg::C2LS_Confirm_Server_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.accountID = reader.ReadInt64(); break;
+				case 2: obj.serverID = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -488,11 +688,31 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Login_Challenge_Req(sg::C2LS_Login_Challenge_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Login_Challenge_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Login_Challenge_Req), obj.GetType());
+		if (obj.account != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.account, dest); }
+		if (obj.password != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(obj.password, dest); }
+		if (obj.deviceUID != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(obj.deviceUID, dest); }
+		if (obj.channelID != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.channelID, dest); }
+		if (obj.isFirstLogin != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.isFirstLogin, dest); }
+		if (obj.isFacebookLogin) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.isFacebookLogin, dest); }
 	}
 
 	private static sg::C2LS_Login_Challenge_Req ReadC2LS_Login_Challenge_Req(sg::C2LS_Login_Challenge_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.account = reader.ReadString(); break;
+				case 2: obj.password = reader.ReadString(); break;
+				case 3: obj.deviceUID = reader.ReadString(); break;
+				case 4: obj.channelID = reader.ReadString(); break;
+				case 5: obj.isFirstLogin = reader.ReadInt32(); break;
+				case 6: obj.isFacebookLogin = reader.ReadBoolean(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -510,11 +730,25 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2LS_Login_Proof_New_Req(sg::C2LS_Login_Proof_New_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2LS_Login_Proof_New_Req)) ThrowUnexpectedSubtype(typeof(sg::C2LS_Login_Proof_New_Req), obj.GetType());
+		if (obj.a != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteBytes(obj.a, dest); }
+		if (obj.m1 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteBytes(obj.m1, dest); }
+		if (obj.isFacebookLogin) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteBoolean(obj.isFacebookLogin, dest); }
 	}
 
 	private static sg::C2LS_Login_Proof_New_Req ReadC2LS_Login_Proof_New_Req(sg::C2LS_Login_Proof_New_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.a = ProtoReader.AppendBytes(null, reader); break;
+				case 2: obj.m1 = ProtoReader.AppendBytes(null, reader); break;
+				case 3: obj.isFacebookLogin = reader.ReadBoolean(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -597,11 +831,21 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteCode_Redeem_Req(sg::Code_Redeem_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::Code_Redeem_Req)) ThrowUnexpectedSubtype(typeof(sg::Code_Redeem_Req), obj.GetType());
+		if (obj.code != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.code, dest); }
 	}
 
 	private static sg::Code_Redeem_Req ReadCode_Redeem_Req(sg::Code_Redeem_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.code = reader.ReadString(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 
@@ -640,11 +884,29 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteCreate_Player_Req(sg::Create_Player_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::Create_Player_Req)) ThrowUnexpectedSubtype(typeof(sg::Create_Player_Req), obj.GetType());
+		if (obj.roleName != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(obj.roleName, dest); }
+		if (obj.admiralGender != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.admiralGender, dest); }
+		if (obj.campId != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.campId, dest); }
+		if (obj.admiralAvatar != null) { ProtoWriter.WriteFieldHeader(4, WireType.String, dest); ProtoWriter.WriteString(obj.admiralAvatar, dest); }
+		if (obj.schoolId != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.schoolId, dest); }
 	}
 
 	private static sg::Create_Player_Req ReadCreate_Player_Req(sg::Create_Player_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.roleName = reader.ReadString(); break;
+				case 2: obj.admiralGender = reader.ReadInt32(); break;
+				case 3: obj.campId = reader.ReadInt32(); break;
+				case 4: obj.admiralAvatar = reader.ReadString(); break;
+				case 5: obj.schoolId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 }

@@ -244,6 +244,12 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(deviceUniqueId, writer);
         }
+        string sessionKey = value.sessionKey;
+        if (sessionKey != null && sessionKey != "")
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(sessionKey, writer);
+        }
     }
 
     private static rennotia.Enter_Game_Req ReadEnter_Game_Req(rennotia.Enter_Game_Req value, ProtoBuf.ProtoReader reader)
@@ -316,6 +322,20 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
                     if (deviceUniqueIdValue != null)
                     {
                         deviceUniqueIdTarget.deviceUniqueId = deviceUniqueIdValue;
+                    }
+                    continue;
+                case 7:
+                    if (value == null)
+                    {
+                        rennotia.Enter_Game_Req created = new rennotia.Enter_Game_Req();
+                        ProtoReader.NoteObject(created, reader);
+                        value = created;
+                    }
+                    rennotia.Enter_Game_Req sessionKeyTarget = value;
+                    string sessionKeyValue = reader.ReadString();
+                    if (sessionKeyValue != null)
+                    {
+                        sessionKeyTarget.sessionKey = sessionKeyValue;
                     }
                     continue;
                 default:

@@ -8,19 +8,23 @@ using bintalk;
 public class g_beauty_theme {
 public int       Theme_ID;
 public string    Theme_Name;
+public string    Theme_Nature;
 
     public g_beauty_theme() {
+        Theme_Nature = string.Empty;
         Theme_Name = string.Empty;
     }
 
     public void    serialize(IWriter __w__) {
         ProtocolWriter.write(__w__, Theme_ID);
         ProtocolWriter.write(__w__, Theme_Name);
+        ProtocolWriter.write(__w__, Theme_Nature);
     }
 
     public bool    deserialize(IReader __r__) {
         if (!ProtocolReader.read(__r__, ref Theme_ID)) return false;
         if (!ProtocolReader.read(__r__, ref Theme_Name, uint.MaxValue)) return false;
+        if (!ProtocolReader.read(__r__, ref Theme_Nature, uint.MaxValue)) return false;
         return true;
     }
 }

@@ -7,16 +7,20 @@ using bintalk;
 /// </summary>
 public class g_girl_dream {
 public int       Dream_ID;
+public string    Dream_Items;
 
     public g_girl_dream() {
+        Dream_Items = string.Empty;
     }
 
     public void    serialize(IWriter __w__) {
         ProtocolWriter.write(__w__, Dream_ID);
+        ProtocolWriter.write(__w__, Dream_Items);
     }
 
     public bool    deserialize(IReader __r__) {
         if (!ProtocolReader.read(__r__, ref Dream_ID)) return false;
+        if (!ProtocolReader.read(__r__, ref Dream_Items, uint.MaxValue)) return false;
         return true;
     }
 }

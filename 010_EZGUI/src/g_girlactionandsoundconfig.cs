@@ -9,6 +9,8 @@ public class g_girlactionandsoundconfig {
 public int       ID;
 public int       IsAgree;
 public float     Prob;
+public int       Girl_ID;
+public int       Part_ID;
 
     public g_girlactionandsoundconfig() {
     }
@@ -17,12 +19,16 @@ public float     Prob;
         ProtocolWriter.write(__w__, ID);
         ProtocolWriter.write(__w__, IsAgree);
         ProtocolWriter.write(__w__, Prob);
+        ProtocolWriter.write(__w__, Girl_ID);
+        ProtocolWriter.write(__w__, Part_ID);
     }
 
     public bool    deserialize(IReader __r__) {
         if (!ProtocolReader.read(__r__, ref ID)) return false;
         if (!ProtocolReader.read(__r__, ref IsAgree)) return false;
         if (!ProtocolReader.read(__r__, ref Prob)) return false;
+        if (!ProtocolReader.read(__r__, ref Girl_ID)) return false;
+        if (!ProtocolReader.read(__r__, ref Part_ID)) return false;
         return true;
     }
 }

@@ -8,6 +8,7 @@ using bintalk;
 public class g_random_dialog {
 public int       dialogId;
 public string    content;
+public int       dialogType;
 
     public g_random_dialog() {
         content = string.Empty;
@@ -16,11 +17,13 @@ public string    content;
     public void    serialize(IWriter __w__) {
         ProtocolWriter.write(__w__, dialogId);
         ProtocolWriter.write(__w__, content);
+        ProtocolWriter.write(__w__, dialogType);
     }
 
     public bool    deserialize(IReader __r__) {
         if (!ProtocolReader.read(__r__, ref dialogId)) return false;
         if (!ProtocolReader.read(__r__, ref content, uint.MaxValue)) return false;
+        if (!ProtocolReader.read(__r__, ref dialogType)) return false;
         return true;
     }
 }

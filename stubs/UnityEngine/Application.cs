@@ -126,6 +126,11 @@ namespace UnityEngine
     {
         public static Vector3 acceleration { get { return Vector3.zero; } }
         public static bool GetKeyUp(string name) { return false; }
+        // There is no pointer device: the mouse stays at the origin with no button down.
+        public static Vector3 mousePosition { get { return Vector3.zero; } }
+        public static bool GetMouseButton(int button) { return false; }
+        public static bool GetMouseButtonDown(int button) { return false; }
+        public static bool GetMouseButtonUp(int button) { return false; }
     }
 
     /// <summary>String preferences kept in a JSON file, written on every change.</summary>

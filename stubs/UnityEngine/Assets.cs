@@ -75,7 +75,16 @@ namespace UnityEngine
         public static RenderTexture active { get; set; }
     }
 
-    public sealed class Sprite : Object { }
+    public sealed class Sprite : Object
+    {
+        public Texture2D texture { get; private set; }
+
+        /// <summary>The part of the texture at rect; nothing is drawn, so only the texture is kept.</summary>
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot)
+        {
+            return new Sprite { texture = texture };
+        }
+    }
 
     public class Material : Object { }
 
@@ -91,7 +100,11 @@ namespace UnityEngine
         public float length { get { return 0f; } }
     }
 
-    public class AnimationCurve { }
+    /// <summary>Holds no keys (none are authored without the editor), so it evaluates to 0, as an empty curve does in Unity.</summary>
+    public class AnimationCurve
+    {
+        public float Evaluate(float time) { return 0f; }
+    }
 
     public class ScriptableObject : Object { }
 

@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"C2GS_Beauty_First_Stage_Pass_Record_Req")]
+    public class C2GS_Beauty_First_Stage_Pass_Record_Req
+    {
+    }
+}

@@ -1,0 +1,15 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"C2GS_Job_Stop_Req")]
+    public class C2GS_Job_Stop_Req
+    {
+        private int _workId;
+        [ProtoMember(1, IsRequired=false, Name=@"workId", DataFormat=DataFormat.TwosComplement)]
+        public int workId { get { return _workId; } set { _workId = value; } }
+    }
+}
