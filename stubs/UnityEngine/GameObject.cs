@@ -72,7 +72,7 @@ namespace UnityEngine
 
         // ---- components ----
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-        internal Component AddComponent(Type type)
+        public Component AddComponent(Type type)
         {
             if (type == typeof(Transform) || type == typeof(RectTransform)) return m_Transform;
             foreach (RequireComponent r in type.GetCustomAttributes(typeof(RequireComponent), true))
