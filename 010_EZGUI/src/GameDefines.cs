@@ -8,8 +8,9 @@
 //   login_port    SCHLOVE_LOGIN_PORT     LOGIN_SERVER_PORT  login server port          7000
 //   web_url       SCHLOVE_WEB_URL        WebUrl             hot-update file server     http://127.0.0.1:8080/
 //   db_host       SCHLOVE_DB_HOST        ConfigDbHost       config database (editor)   127.0.0.1
-//   db_user       SCHLOVE_DB_USER        ConfigDbUser       config database user       root
-//   db_password   SCHLOVE_DB_PASSWORD    ConfigDbPassword   config database password   (empty)
+//   db_name       SCHLOVE_DB_NAME        ConfigDbName       config database name       gameconfig
+//   db_user       SCHLOVE_DB_USER        ConfigDbUser       config database user       game
+//   db_password   SCHLOVE_DB_PASSWORD    ConfigDbPassword   config database password   game
 //   editor        SCHLOVE_EDITOR         EditorMode         editor mode, true/false    false
 // GameMgr keeps LOGIN_SERVER_IP only with GatewayServer set (mOuterServer); otherwise it puts in
 // one of its fixed addresses.
@@ -47,6 +48,7 @@ public static class GameDefines
     /// <summary>Ends with "/".</summary>
     public static string WebUrl;
     public static string ConfigDbHost;
+    public static string ConfigDbName;
     public static string ConfigDbUser;
     public static string ConfigDbPassword;
     /// <summary>The start program sets Application.isEditor from it.</summary>
@@ -82,8 +84,9 @@ public static class GameDefines
         if (!WebUrl.EndsWith("/"))
             WebUrl += "/";
         ConfigDbHost = Setting(values, "db_host", "SCHLOVE_DB_HOST", "127.0.0.1");
-        ConfigDbUser = Setting(values, "db_user", "SCHLOVE_DB_USER", "root");
-        ConfigDbPassword = Setting(values, "db_password", "SCHLOVE_DB_PASSWORD", string.Empty);
+        ConfigDbName = Setting(values, "db_name", "SCHLOVE_DB_NAME", "gameconfig");
+        ConfigDbUser = Setting(values, "db_user", "SCHLOVE_DB_USER", "game");
+        ConfigDbPassword = Setting(values, "db_password", "SCHLOVE_DB_PASSWORD", "game");
         EditorMode = IsTrue(Setting(values, "editor", "SCHLOVE_EDITOR", "false"));
     }
 

@@ -657,6 +657,8 @@ public class GameMgr : MonoBehaviour
 		if (Application.isEditor || (Application.isEditor && inst != null && !inst.Enable_Hot_Update))
 		{
 			string variable = "Server=192.168.0.106;Database=mygirlconfig_fanjianhebing;User ID=<db_user>;Password=<db_password>";
+			// This machine's config database (GameDefines' settings) replaces the fixed address above.
+			variable = new MySqlConnectionStringBuilder { Server = GameDefines.ConfigDbHost, Database = GameDefines.ConfigDbName, UserID = GameDefines.ConfigDbUser, Password = GameDefines.ConfigDbPassword }.ConnectionString;
 			try
 			{
 				MySqlConnection myConn = new MySqlConnection(variable);// 创建链接
