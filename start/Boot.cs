@@ -45,13 +45,16 @@ public static class Boot
             ui.ResourceUpdate = Part<SchLoveResourceUpCetdateManager>(ui, "ResourceUpdate");
             ui.MThirdPartyPlatformLogo = Part<SchLoveThirdPartyPCetlatformLogo>(ui, "ThirdPartyPlatformLogo");
         });
-        Build<SchLoveUIS_CetTown>("Town", null);
-        return Build<GameMgr>("GameMgr", gm =>
+        // GameMgr before the town: its Start names the version's resources before the town's
+        // Start begins the boot with them.
+        GameMgr gameMgr = Build<GameMgr>("GameMgr", gm =>
         {
             gm.GatewayServer = true;
             gm.Enable_Hot_Update = options.HotUpdate;
             gm.IsOpenDebug = true;
         });
+        Build<SchLoveUIS_CetTown>("Town", null);
+        return gameMgr;
     }
 
     /// <summary>A root object, inactive until its fields are set, so Awake sees them set.</summary>

@@ -372,12 +372,6 @@ public class NetManager
 
     private void ReceiveFrame(Incoming item)
     {
-        Type responseType;
-        if (!ResponseTypes.TryGetValue(item.Opcode, out responseType))
-        {
-            Debug.LogWarning("[" + GetType().Name + "] no handler for opcode " + item.Opcode + ", dropped");
-            return;
-        }
         if (item.Encrypted)
         {
             if (!IsCrypting)
@@ -385,7 +379,13 @@ public class NetManager
                 Debug.LogError("[" + GetType().Name + "] encrypted packet " + item.Opcode + " before the crypt started, dropped");
                 return;
             }
-            OnDecrypt(item.Body);
+            OnDecrypt(item.Body);   // also for a packet dropped below: the cipher runs over every encrypted body
+        }
+        Type responseType;
+        if (!ResponseTypes.TryGetValue(item.Opcode, out responseType))
+        {
+            Debug.LogWarning("[" + GetType().Name + "] no handler for opcode " + item.Opcode + ", dropped");
+            return;
         }
         object message;
         try
