@@ -21,10 +21,10 @@ public static class Boot
 
     public static GameMgr Setup(Options options)
     {
-        Application.isEditor = options.Editor;
+        if (options.SettingsFile != null) GameDefines.SettingsFile = options.SettingsFile;
+        Application.isEditor = options.Editor || GameDefines.EditorMode;
         if (options.DataPath != null) Application.dataPath = options.DataPath;
         if (options.PersistentPath != null) Application.persistentDataPath = options.PersistentPath;
-        if (options.SettingsFile != null) GameDefines.SettingsFile = options.SettingsFile;
         Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
         Screen.width = 1280;
         Screen.height = 720;

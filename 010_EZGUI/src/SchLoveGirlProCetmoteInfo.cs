@@ -48,10 +48,4 @@ public class SchLoveGirlProCetmoteInfo : MonoBehaviour
 		NameText.text = girl.BasicData.Name;
 		RankText.text = newRank.ToString();
 	}
-
-	public void OnClickClose()
-	{
-		InfoPanel.SetActive(false);
-		gameObject.SetActive(false);
-	}
 }

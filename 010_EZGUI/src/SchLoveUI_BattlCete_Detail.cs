@@ -27,11 +27,6 @@ public class SchLoveUI_BattlCete_Detail : MonoBehaviour
 			Remaining.text = info.RemainingNumber.ToString();
 			SelfMark.SetActive(isSelf);
 		}
-
-		public void OnClickClose()
-		{
-			gameObject.SetActive(false);
-		}
 	}
 
 	public BufferTipsPanel BufferTips;

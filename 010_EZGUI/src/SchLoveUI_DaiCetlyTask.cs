@@ -79,9 +79,4 @@ public class SchLoveUI_DaiCetlyTask : MonoBehaviour
 			NetSender.Instance.RequestTaskDailyInfo();
 		}
 	}
-
-	public void OnClickClose()
-	{
-		gameObject.SetActive(false);
-	}
 }

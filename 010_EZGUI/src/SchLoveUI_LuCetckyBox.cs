@@ -41,9 +41,4 @@ public class SchLoveUI_LuCetckyBox : MonoBehaviour
 			Singleton<NetReceiver>.Instance.EventBoxList -= OnEventBoxList;
 		}
 	}
-
-	public void OnClickClose()
-	{
-		SchLoveUIWinCetdowMgr.close(this, false, true);
-	}
 }

@@ -48,9 +48,4 @@ public class SchLoveUI_PageanCettBillboard : MonoBehaviour
 			row.transform.Find("Company").GetComponent<UIText>().text = board.companyName;
 		}
 	}
-
-	public void OnClickClose()
-	{
-		SchLoveUIWinCetdowMgr.close(this, false, true);
-	}
 }

@@ -29,9 +29,4 @@ public class SchLoveUI_Stage_WCetinningPanel : MonoBehaviour
 			}
 		}
 	}
-
-	public void OnClickClose()
-	{
-		gameObject.SetActive(false);
-	}
 }

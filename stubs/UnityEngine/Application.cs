@@ -9,13 +9,13 @@ namespace UnityEngine
 {
     public enum NetworkReachability { NotReachable = 0, ReachableViaCarrierDataNetwork = 1, ReachableViaLocalAreaNetwork = 2 }
 
-    public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13, LinuxEditor = 16 }
+    public enum RuntimePlatform { Android = 11 }
 
     public static class SleepTimeout { public const int NeverSleep = -1; internal const int SystemSetting = -2; }
 
     public static class Application
     {
-        static string s_DataPath, s_PersistentDataPath, s_StreamingAssetsPath;
+        static string s_DataPath, s_PersistentDataPath;
 
         /// <summary>False unless set: the game then reads its tables through Resources.</summary>
         public static bool isEditor { get; set; }
@@ -32,12 +32,6 @@ namespace UnityEngine
         {
             get { return s_DataPath ?? (s_DataPath = FindAssets()); }
             set { s_DataPath = value; }
-        }
-        /// <summary>Default: dataPath/StreamingAssets.</summary>
-        public static string streamingAssetsPath
-        {
-            get { return s_StreamingAssetsPath ?? Path.Combine(dataPath, "StreamingAssets"); }
-            set { s_StreamingAssetsPath = value; }
         }
         /// <summary>Default: &lt;local application data&gt;/unity-standin/persistent (created on first use).</summary>
         public static string persistentDataPath

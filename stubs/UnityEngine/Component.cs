@@ -55,7 +55,6 @@ namespace UnityEngine
         public void InvokeRepeating(string methodName, float time, float repeatRate) { Scene.AddInvoke(this, methodName, time, repeatRate); }
         public void CancelInvoke() { Scene.CancelInvoke(this, null); }
         public void CancelInvoke(string methodName) { Scene.CancelInvoke(this, methodName); }
-        public bool IsInvoking(string methodName) { return Scene.IsInvoking(this, methodName); }
     }
 
     /// <summary>Base of the objects a coroutine can yield to wait.</summary>

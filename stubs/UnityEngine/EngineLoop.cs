@@ -12,7 +12,6 @@
 //                                       Application.Quit() was called; returns the frames run
 //     bool RunUntil(Func<bool> done, int maxFrames)  runs frames until done() is true (checked before each
 //                                       frame), Quit or maxFrames; returns done()
-//     void SetFocus(bool focused)       sends OnApplicationFocus(focused) to the active scripts
 //     void Reset()                      destroys every object (OnDisable/OnDestroy run), drops coroutines and
 //                                       Invokes, zeroes Time and clears the quit flag: a clean scene for a test
 //
@@ -67,8 +66,6 @@ namespace UnityEngine
             double left = FrameSeconds - (Stopwatch.GetTimestamp() - start) / (double)Stopwatch.Frequency;
             if (left > 0) System.Threading.Thread.Sleep(TimeSpan.FromSeconds(left));
         }
-
-        public static void SetFocus(bool focused) { Scene.Broadcast("OnApplicationFocus", focused); }
 
         public static void Reset() { Scene.Reset(); }
     }
@@ -274,12 +271,6 @@ namespace UnityEngine
         {
             foreach (InvokeEntry e in s_Invokes)
                 if (ReferenceEquals(e.owner, owner) && (name == null || e.name == name)) e.cancelled = true;
-        }
-        internal static bool IsInvoking(MonoBehaviour owner, string name)
-        {
-            foreach (InvokeEntry e in s_Invokes)
-                if (!e.cancelled && ReferenceEquals(e.owner, owner) && e.name == name) return true;
-            return false;
         }
 
         // ---- destruction ----

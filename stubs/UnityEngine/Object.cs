@@ -31,7 +31,6 @@ namespace UnityEngine
 
         // ---- copies ----
         public static T Instantiate<T>(T original) where T : Object { return (T)Cloner.Clone(original, null, null); }
-        public static Object Instantiate(Object original) { return Cloner.Clone(original, null, null); }
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             return Cloner.Clone(original, position, rotation);

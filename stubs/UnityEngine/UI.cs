@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine (UnityEngine.UI): the UI components hold their values and raise their
-// events (Button.onClick, Toggle.onValueChanged, Slider.onValueChanged); nothing is laid out or drawn.
+// events (Button.onClick, Toggle.onValueChanged); nothing is laid out or drawn.
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
@@ -136,24 +136,14 @@ namespace UnityEngine.UI
 
     public class Slider : Selectable
     {
-        public class SliderEvent : UnityEvent<float> { }
-
-        [System.NonSerialized] readonly SliderEvent m_OnValueChanged = new SliderEvent();
         float m_MaxValue = 1f, m_Value;
 
-        public SliderEvent onValueChanged { get { return m_OnValueChanged; } }
         public float maxValue { get { return m_MaxValue; } set { m_MaxValue = value; this.value = m_Value; } }
-        /// <summary>Clamped to [0, maxValue]; raises onValueChanged when it changes.</summary>
+        /// <summary>Clamped to [0, maxValue].</summary>
         public float value
         {
             get { return m_Value; }
-            set
-            {
-                float v = value < 0f ? 0f : value > m_MaxValue ? m_MaxValue : value;
-                if (v == m_Value) return;
-                m_Value = v;
-                m_OnValueChanged.Invoke(v);
-            }
+            set { m_Value = value < 0f ? 0f : value > m_MaxValue ? m_MaxValue : value; }
         }
     }
 
