@@ -23,6 +23,18 @@ public static class GameEvent
             sListeners[eventType] = Delegate.Combine(d, handler);
         }
 
+        public static void RemoveEventListener<T1, T2>(string eventType, Action<T1, T2> handler)
+        {
+            Delegate d;
+            if (!sListeners.TryGetValue(eventType, out d))
+                return;
+            d = Delegate.Remove(d, handler);
+            if (d == null)
+                sListeners.Remove(eventType);
+            else
+                sListeners[eventType] = d;
+        }
+
         public static void TriggerEvent<T1, T2>(string eventType, T1 arg1, T2 arg2)
         {
             Delegate d;

@@ -93,6 +93,8 @@ public class NetManager
     public ConnectionState State { get { return mState; } }
     public bool IsConnected { get { return mState == ConnectionState.Connected; } }
     public bool IsConnecting { get { return mState == ConnectionState.Connecting; } }
+    public string Host { get { return mHost; } }
+    public int Port { get { return mPort; } }
     protected bool IsCrypting { get { return mCryptKey != null; } }
 
     /// <summary>
@@ -285,6 +287,10 @@ public class NetManager
         }
         lock (mSendLock)
         {
+            // Entered again on the same connection (the guide replays the entry reply): the
+            // running crypt goes on, as the server's does.
+            if (mCryptKey != null && ((ReadOnlySpan<byte>)mCryptKey).SequenceEqual(key))
+                return;
             mCryptKey = (byte[])key.Clone();
             mSendI = mSendJ = mRecvI = mRecvJ = 0;
         }
@@ -547,6 +553,15 @@ public class NetManager
     }
 
     // ---- models and handlers, built once ----
+
+    private static TypeModel[] Models
+    {
+        get
+        {
+            BuildModels();
+            return sModels;
+        }
+    }
 
     private static void BuildModels()
     {

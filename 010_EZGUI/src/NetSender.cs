@@ -1290,4 +1290,59 @@ public class NetSender
     }
 
     #endregion
+
+    #region Added after the inventory
+
+    public void RequestApartmentRestStart()
+    {
+        C2GS_Apartment_Rest_Start_Req req = new C2GS_Apartment_Rest_Start_Req();
+        SendToGameServer(PacketOpcode.APARTMENT_REST_START_REQ, req);
+    }
+
+    public void RequestApartmentRestStop()
+    {
+        C2GS_Apartment_Rest_Stop_Req req = new C2GS_Apartment_Rest_Stop_Req();
+        SendToGameServer(PacketOpcode.APARTMENT_REST_STOP_REQ, req);
+    }
+
+    public void RequestInviteOrChangeGirl(int roomId, long girlId)
+    {
+        C2GS_Room_InviteOrChangeGirl_Req req = new C2GS_Room_InviteOrChangeGirl_Req();
+        req.roomId = roomId;
+        req.girlId = girlId;
+        SendToGameServer(PacketOpcode.ROOM_INVITEORCHANGEGIRL_REQ, req);
+    }
+
+    public void RequestCombinesItem(int blueprintId)
+    {
+        C2GS_Combines_Item_Req req = new C2GS_Combines_Item_Req();
+        req.blueprintId = blueprintId;
+        SendToGameServer(PacketOpcode.COMBINES_ITEM_REQ, req);
+    }
+
+    public void RequestOpenItemPackage(ItemSlotData item)
+    {
+        Open_ItemPackage_Req req = new Open_ItemPackage_Req();
+        req.itemPack = ToItemPack(item);
+        SendToGameServer(PacketOpcode.OPEN_ITEMPACKAGE_REQ, req);
+    }
+
+    public void RequestSellItem(ItemSlotData item, int itemNum)
+    {
+        Pack_Sell_Item_Req req = new Pack_Sell_Item_Req();
+        req.itemPack = ToItemPack(item);
+        req.itemNum = itemNum;
+        SendToGameServer(PacketOpcode.C2GS_SELL_ITEM, req);
+    }
+
+    public void RequestUseItem(ItemSlotData item, int useNum)
+    {
+        Pack_Use_Item_Req req = new Pack_Use_Item_Req();
+        req.itemPack = ToItemPack(item);
+        if (req.itemPack != null && req.itemPack.playerItem != null)
+            req.itemPack.playerItem.playerItemBase.amount = useNum;
+        SendToGameServer(PacketOpcode.C2GS_USE_ITEM, req);
+    }
+
+    #endregion
 }

@@ -160,6 +160,9 @@ public class SchLoveGameDatCetaManager
 
     #region TalkingData
     private string mTDAccountId = string.Empty;
+    private string mTDAccountName = string.Empty;
+    private int mTDLevel;
+    private string mTDServerName = string.Empty;
     private List<KeyValuePair<string, Dictionary<string, object>>> mTalkingDataEvents = new List<KeyValuePair<string, Dictionary<string, object>>>();
 
     /// <summary>
@@ -179,11 +182,15 @@ public class SchLoveGameDatCetaManager
     public void InitTalkingData(string accountId, string accountName, int level, string serverName)
     {
         mTDAccountId = accountId;
+        mTDAccountName = accountName;
+        mTDLevel = level;
+        mTDServerName = serverName;
         RecordTalkingData("SetAccount", "name", accountName, "level", level, "server", serverName);
     }
 
     public void TDGASetUserLevel(int level)
     {
+        mTDLevel = level;
         RecordTalkingData("SetLevel", "level", level);
     }
 

@@ -48,4 +48,10 @@ public class SchLoveGirlProCetmoteInfo : MonoBehaviour
 		NameText.text = girl.BasicData.Name;
 		RankText.text = newRank.ToString();
 	}
+
+	public void OnClickClose()
+	{
+		InfoPanel.SetActive(false);
+		gameObject.SetActive(false);
+	}
 }

@@ -38,7 +38,9 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 
 	private ForBattle mBattle;
 	private GS2C_BattleNew_Res mRes;
+	private SchLoveUI_ACetrena mArena;
 	private bool mIsWin;
+	private bool mPlaying;
 
 	void Awake()
 	{
@@ -55,6 +57,7 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 	public void OpenPve(ForBattle battle, bool allowSkip = false)
 	{
 		mBattle = battle;
+		mArena = null;
 		SkipBtn.SetActive(allowSkip);
 		RankText.gameObject.SetActive(false);
 		Begin(battle.battleDataNew, battle.battleDataNew.result != 1);
@@ -64,6 +67,7 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 	public void OpenPvp(GS2C_Arena_Magic_Battle_Res res, SchLoveUI_ACetrena arena)
 	{
 		mBattle = null;
+		mArena = arena;
 		SkipBtn.SetActive(true);
 		ShowRank(res.rankLast, res.rankNow);
 		Begin(res.battleRes, res.isWin);
@@ -77,6 +81,7 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 	public void LookVideo(GS2C_BattleNew_Res battleRes, int currentRank, int changeRank, bool isMineAtt)
 	{
 		mBattle = null;
+		mArena = null;
 		SkipBtn.SetActive(true);
 		ShowRank(currentRank, changeRank);
 		Begin(battleRes, isMineAtt == (battleRes.result != 1));
@@ -130,6 +135,7 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 
 	private IEnumerator PlaySteps()
 	{
+		mPlaying = true;
 		foreach (BattleStepInfo step in mRes.battleInfo)
 		{
 			SetBars(true, step.selfhp, mRes.selfInfo.hpMax, step.selfmp, mRes.selfInfo.mpMax);
@@ -147,11 +153,21 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 
 	private void ShowEnd()
 	{
+		mPlaying = false;
 		SetBars(true, mRes.finalSelfhp, mRes.selfInfo.hpMax, mRes.finalSelfmp, mRes.selfInfo.mpMax);
 		SetBars(false, mRes.finalOtherhp, mRes.enemyInfo.hpMax, mRes.finalOthermp, mRes.enemyInfo.mpMax);
 		WinObj.SetActive(mIsWin);
 		LoseObj.SetActive(!mIsWin);
 		Singleton<Globals>.Instance.MSoundManager.PlaySoundEffect(mIsWin ? "Sounds/UISounds/SoundAward" : "Sounds/UISounds/SoundNotPass");
+	}
+
+	public void OnClickSkip()
+	{
+		if (mPlaying)
+		{
+			StopAllCoroutines();
+			ShowEnd();
+		}
 	}
 
 	/// <summary>
@@ -170,5 +186,21 @@ public class SchLoveUI_BatCettleNew : MonoBehaviour
 	private void OnBattleResult(GS2C_Battle_Result_Res res)
 	{
 		ResultPanel.Init(res);
+	}
+
+	public void OnClickExit()
+	{
+		StopAllCoroutines();
+		ForBattle battle = mBattle;
+		mBattle = null;
+		SchLoveUIWinCetdowMgr.close(this, true, true);
+		if (battle != null && battle.callback != null)
+		{
+			battle.callback();
+		}
+		if (mArena != null)
+		{
+			mArena.gameObject.SetActive(true);
+		}
 	}
 }

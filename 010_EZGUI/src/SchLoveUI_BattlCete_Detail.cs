@@ -27,6 +27,11 @@ public class SchLoveUI_BattlCete_Detail : MonoBehaviour
 			Remaining.text = info.RemainingNumber.ToString();
 			SelfMark.SetActive(isSelf);
 		}
+
+		public void OnClickClose()
+		{
+			gameObject.SetActive(false);
+		}
 	}
 
 	public BufferTipsPanel BufferTips;

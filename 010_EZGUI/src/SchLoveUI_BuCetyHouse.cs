@@ -33,4 +33,15 @@ public class SchLoveUI_BuCetyHouse : MonoBehaviour
 		UITools.SetButtonGreyYN(BuyBtn, true);
 		BuyBtn.interactable = false;
 	}
+
+	/// <summary>
+	/// Buying goes through the apartment chooser, which shows the first apartment.
+	/// </summary>
+	public void OnClickBuy()
+	{
+		SchLoveUIWinCetdowMgr.open<SchLoveUI_DormitCetoryChoose>((obj) =>
+		{
+			obj.FlowerPotEnter(FirstApartmentId);
+		});
+	}
 }

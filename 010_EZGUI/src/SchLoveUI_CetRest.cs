@@ -29,4 +29,15 @@ public class SchLoveUI_CetRest : MonoBehaviour
 		}
 		return string.Format("{0}:{1:00}:{2:00}", seconds / 3600, seconds / 60 % 60, seconds % 60);
 	}
+
+	public void OnClickStartRest()
+	{
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestApartmentRestStart();
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -79,4 +79,9 @@ public class SchLoveUI_DaiCetlyTask : MonoBehaviour
 			NetSender.Instance.RequestTaskDailyInfo();
 		}
 	}
+
+	public void OnClickClose()
+	{
+		gameObject.SetActive(false);
+	}
 }

@@ -92,6 +92,12 @@ public class SchLoveUI_DormiCettory_Rest : MonoBehaviour
 		EventObj.SetActive(false);
 	}
 
+	public void OnClickStopRest()
+	{
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestApartmentRestStop();
+	}
+
 	/// <summary>
 	/// The rest is over: the time rested and the reward are shown until the reward button.
 	/// </summary>

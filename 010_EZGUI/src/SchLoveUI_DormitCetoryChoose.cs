@@ -101,4 +101,15 @@ public class SchLoveUI_DormitCetoryChoose : MonoBehaviour
 		mCurrentApartmentId = apartmentId;
 		ShowHouseInfo();
 	}
+
+	public void OnClickRest()
+	{
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestApartmentRestReq();
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -14,6 +14,7 @@ public class SchLoveUI_DormitorCetyChangeGirl : MonoBehaviour
 	public GameObject NoBackHome;
 
 	private int mRoomId;
+	private long mChoiceGirlId;
 
 	public void OnOpen(object initParam)
 	{
@@ -24,6 +25,7 @@ public class SchLoveUI_DormitorCetyChangeGirl : MonoBehaviour
 		{
 			currentGirl = room.girlId;
 		}
+		mChoiceGirlId = 0;
 		HelpUtil.DelListInfo(GirlGrid.transform);
 		foreach (KeyValuePair<long, GirlData> kv in Singleton<Globals>.Instance.MGameDataManager.MPlayerData.GetWarshipDataList())
 		{
@@ -37,7 +39,24 @@ public class SchLoveUI_DormitorCetyChangeGirl : MonoBehaviour
 			item.gameObject.SetActive(true);
 			item.InitialItem(girlId);
 			item.toggle.group = GirlGrid;
+			item.toggle.onValueChanged.AddListener((bool isOn) =>
+			{
+				if (isOn)
+				{
+					mChoiceGirlId = girlId;
+				}
+			});
 		}
+	}
+
+	public void OnClickConfirm()
+	{
+		if (mChoiceGirlId <= 0)
+		{
+			return;
+		}
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestInviteOrChangeGirl(mRoomId, mChoiceGirlId);
 	}
 
 	public void Close()

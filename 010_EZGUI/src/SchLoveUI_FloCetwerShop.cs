@@ -13,6 +13,7 @@ public class SchLoveUI_FloCetwerShop : MonoBehaviour
 	public Image InvitationGirlIcon;
 	public UIText InvitationGirlName;
 
+	private GS2C_Flower_Shop_Info_Res mInfo;
 	private bool isInstance;
 
 	public void InitFlowerShopInfo(GS2C_Flower_Shop_Info_Res res)
@@ -22,6 +23,7 @@ public class SchLoveUI_FloCetwerShop : MonoBehaviour
 			isInstance = true;
 			Singleton<Globals>.Instance.MGameDataManager.CreateWealthGroup(transform);
 		}
+		mInfo = res;
 		OrderPanel.SetActive(true);
 		RewardPanel.SetActive(false);
 	}
@@ -55,5 +57,15 @@ public class SchLoveUI_FloCetwerShop : MonoBehaviour
 		{
 			InvitationGirlIcon.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getPlayerIcon(GameMgr.inst.g_war_ship_k[girlId].WarShip_Icon);
 		}
+	}
+
+	public void OnClickCloseReward()
+	{
+		RewardPanel.SetActive(false);
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
 	}
 }

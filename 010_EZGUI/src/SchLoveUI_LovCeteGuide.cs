@@ -145,4 +145,9 @@ public class SchLoveUI_LovCeteGuide : MonoBehaviour
 		});
 		SchLoveUIWinCetdowMgr.SetActive<SchLoveUI_LovCeteGuide>(false, null);
 	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -41,4 +41,9 @@ public class SchLoveUI_LuCetckyBox : MonoBehaviour
 			Singleton<NetReceiver>.Instance.EventBoxList -= OnEventBoxList;
 		}
 	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -103,6 +103,50 @@ public class SchLoveUI_MCetagic : MonoBehaviour
 		}
 	}
 
+	public void OnClickUpgrade()
+	{
+		if (currentMagicGameObject == null)
+		{
+			return;
+		}
+		ListPanel.SetActive(false);
+		UpgradePanel.Init(this, currentMagicId);
+	}
+
+	public void OnClickAdvance()
+	{
+		if (currentMagicGameObject == null)
+		{
+			return;
+		}
+		ListPanel.SetActive(false);
+		AdvancePanel.Init(this, currentMagicId);
+	}
+
+	public void OnClickHandbook()
+	{
+		ListPanel.SetActive(false);
+		HandbookPanel.Init(this);
+	}
+
+	public void OnClickAddMagic()
+	{
+		ListPanel.SetActive(false);
+		AddMagicPanel.gameObject.SetActive(true);
+		AddMagicPanel.Init();
+	}
+
+	/// <summary>
+	/// Puts the selected spell into the first free memory slot.
+	/// </summary>
+	public void OnClickEquip()
+	{
+		if (currentMagicGameObject != null)
+		{
+			MemoryPanel.OnClickMagicMemoryBtn(currentMagicId);
+		}
+	}
+
 	/// <summary>
 	/// The manager already holds the merged spell; the panel that asked (reqType 1 combine, 2
 	/// advance, 3 upgrade) shows it.
@@ -159,5 +203,10 @@ public class SchLoveUI_MCetagic : MonoBehaviour
 				item.UpdateMemoryStatus();
 			}
 		}
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using rennotia;
@@ -72,5 +73,34 @@ public class SchLoveUI_MoCetnthVip : MonoBehaviour
 				item.InitResouce(reward.itemType, reward.itemNum);
 			}
 		}
+	}
+
+	public void OnClickBuyVip()
+	{
+		Buy(CommodityType.MonthVip);
+	}
+
+	public void OnClickBuyCard()
+	{
+		Buy(CommodityType.MonthCard);
+	}
+
+	private void Buy(CommodityType type)
+	{
+		List<CommodityData> list = SchLoveShopDatCetaManager.GetCommodityList(type);
+		if (list != null && list.Count > 0)
+		{
+			SchLoveUIWinCetdowMgr.ShowRechargeChannel(list[0]);
+		}
+	}
+
+	public void OnClickCloseReward()
+	{
+		RewardPanel.SetActive(false);
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
 	}
 }

@@ -29,4 +29,9 @@ public class SchLoveUI_PagCeteantEnd : MonoBehaviour
 		Jackpot.text = res.totalJackpotNum.ToString();
 		Singleton<Globals>.Instance.MSoundManager.PlaySoundEffect("Sounds/UISounds/SoundAward");
 	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -48,4 +48,9 @@ public class SchLoveUI_PageanCettBillboard : MonoBehaviour
 			row.transform.Find("Company").GetComponent<UIText>().text = board.companyName;
 		}
 	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

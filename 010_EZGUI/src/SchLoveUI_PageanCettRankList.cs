@@ -18,11 +18,13 @@ public class SchLoveUI_PageanCettRankList : MonoBehaviour
 	public Transform RankGrid;
 	public GameObject RowPrefab;
 
+	private GS2C_Beauty_Second_Rank_Res mRes;
 	private long mCurrentVoteRoleId;
 	private Dictionary<long, GameObject> mRows = new Dictionary<long, GameObject>();
 
 	public void LoadRankingInfo(GS2C_Beauty_Second_Rank_Res res)
 	{
+		mRes = res;
 		ThemeName.text = res.themeName;
 		PageText.text = res.nowPage + "/" + res.totalPage;
 		FreeNum.text = res.remainVotingNum.ToString();
@@ -52,6 +54,28 @@ public class SchLoveUI_PageanCettRankList : MonoBehaviour
 			});
 			mRows[roleId] = row;
 		}
+	}
+
+	public void OnClickPrevPage()
+	{
+		if (mRes != null && mRes.nowPage > 1)
+		{
+			RequestPage(mRes.nowPage - 1);
+		}
+	}
+
+	public void OnClickNextPage()
+	{
+		if (mRes != null && mRes.nowPage < mRes.totalPage)
+		{
+			RequestPage(mRes.nowPage + 1);
+		}
+	}
+
+	private void RequestPage(int page)
+	{
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestBeautySecondRank(page, 1, mRes.viewType, mRes.dataType);
 	}
 
 	public void UpdateVoteInfo(GS2C_Beauty_Second_Vote_Res res)
@@ -95,5 +119,11 @@ public class SchLoveUI_PageanCettRankList : MonoBehaviour
 	public void OnClose(bool isCheckMainScene)
 	{
 		SchLoveUIWinCetdowMgr.close(this, false, isCheckMainScene);
+	}
+
+	public void OnClickBack()
+	{
+		NetSender.Instance.RequestPageant();
+		OnClose(true);
 	}
 }

@@ -24,4 +24,26 @@ public class SchLoveUI_PageantCetSecondStage : MonoBehaviour
 		GirlName.text = girl != null ? girl.BasicData.Name : string.Empty;
 		RemainTime.setRefreshTimeLengthseconds(res.remainTime);
 	}
+
+	public void OnClickRank()
+	{
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestBeautySecondRank(1, 1, 2, 1);
+	}
+
+	public void OnClickBillboard()
+	{
+		NetSender.Instance.RequestBeautyBillBoardShow();
+	}
+
+	public void OnClickHistory()
+	{
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestBeautyHistoryRecord();
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

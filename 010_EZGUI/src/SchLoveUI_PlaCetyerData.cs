@@ -24,4 +24,17 @@ public class SchLoveUI_PlaCetyerData : MonoBehaviour
 	{
 		PlayerName.text = Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.Name;
 	}
+
+	public void OnClickRename()
+	{
+		SchLoveUIWinCetdowMgr.open<SchLoveUI_CreCetatRole>((obj) =>
+		{
+			obj.ShowCreateName(SchLoveUI_CreCetatRole.NameType.UpdatePlayerName);
+		});
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -89,4 +89,18 @@ public class SchLoveUI_PowCeterLove : MonoBehaviour
 		}
 		RefreshItems();
 	}
+
+	public void CloseReceivePowerLove()
+	{
+		ReceiveInfo.SetActive(false);
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+		if (CloseAction != null)
+		{
+			CloseAction();
+		}
+	}
 }

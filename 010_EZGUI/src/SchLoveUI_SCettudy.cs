@@ -56,4 +56,19 @@ public class SchLoveUI_SCettudy : MonoBehaviour
 	{
 		NetSender.Instance.C2GSRequestStudySubjectList(1101);
 	}
+
+	public void OnClickCloseBuddy()
+	{
+		BuddyPanel.SetActive(false);
+	}
+
+	public void OnClickCloseReward()
+	{
+		RewardPanel.SetActive(false);
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

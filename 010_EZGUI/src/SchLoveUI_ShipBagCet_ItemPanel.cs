@@ -111,4 +111,35 @@ public class SchLoveUI_ShipBagCet_ItemPanel : MonoBehaviour
 		OpenBtn.gameObject.SetActive(item.Package_Info != string.Empty);
 		SellBtn.gameObject.SetActive(item.Is_Sell == 1);
 	}
+
+	public void OnClickUse()
+	{
+		if (mCurrentItem == null)
+		{
+			return;
+		}
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestUseItem(mCurrentItem, 1);
+	}
+
+	public void OnClickOpen()
+	{
+		if (mCurrentItem == null)
+		{
+			return;
+		}
+		NetSender.Instance.RequestOpenItemPackage(mCurrentItem);
+	}
+
+	public void OnClickSell()
+	{
+		if (mCurrentItem == null)
+		{
+			return;
+		}
+		SchLoveUIWinCetdowMgr.ShowSellDialog(mCurrentItem, (ItemSlotData data, int num) =>
+		{
+			NetSender.Instance.RequestSellItem(data, num);
+		});
+	}
 }

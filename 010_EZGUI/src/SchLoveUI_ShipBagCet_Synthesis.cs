@@ -177,4 +177,20 @@ public class SchLoveUI_ShipBagCet_Synthesis : MonoBehaviour
 		UITools.SetButtonGreyYN(SynthesisBtn, !enough);
 		return true;
 	}
+
+	public void OnClickSynthesis()
+	{
+		foreach (KeyValuePair<int, int> material in AnalysisUseOrGetItem(mCurrentBlueprintId, true))
+		{
+			if (GetItemCount(material.Key) < material.Value)
+			{
+				SchLoveUIWinCetdowMgr.showErrorTips("55001", true);
+				return;
+			}
+		}
+		if (mCurrentBlueprintId > 0)
+		{
+			NetSender.Instance.RequestCombinesItem(mCurrentBlueprintId);
+		}
+	}
 }

@@ -44,6 +44,12 @@ public class SchLoveUI_SpaCet_Login : MonoBehaviour
 			RewardObj.SetActive(true);
 			NetSender.Instance.RequestActivityInfo((int)SchLoveUI_CetSpa.ActivityTypeEnum.ACTIVITYCOUNT);
 		}
+
+		public void OnClickClose()
+		{
+			RewardObj.SetActive(false);
+			gameObject.SetActive(false);
+		}
 	}
 
 	public ToggleGroup GirlGrid;

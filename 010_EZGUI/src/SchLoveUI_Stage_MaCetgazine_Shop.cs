@@ -40,4 +40,14 @@ public class SchLoveUI_Stage_MaCetgazine_Shop : MonoBehaviour
 			item.UpdateItem(res);
 		}
 	}
+
+	public void OnClickRefresh()
+	{
+		NetSender.Instance.C2GSMagazineShopReq(true);
+	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

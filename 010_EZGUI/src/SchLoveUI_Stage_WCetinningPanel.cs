@@ -29,4 +29,9 @@ public class SchLoveUI_Stage_WCetinningPanel : MonoBehaviour
 			}
 		}
 	}
+
+	public void OnClickClose()
+	{
+		gameObject.SetActive(false);
+	}
 }

@@ -60,4 +60,9 @@ public class SchLoveUI_TCetower : MonoBehaviour
 		});
 		SchLoveUIWinCetdowMgr.SetActive<SchLoveUI_TCetower>(false, null);
 	}
+
+	public void OnClickClose()
+	{
+		SchLoveUIWinCetdowMgr.close(this, false, true);
+	}
 }

@@ -29,6 +29,13 @@ namespace Servers
         /// <summary>replyJson: the text of a reply file.</summary>
         public GameServer(int port, string replyJson, Action<string> log = null) : base("game", port, log)
         {
+            Load(replyJson);
+        }
+
+        /// <summary>Takes the entries of a reply file, each in place of the entry of its opcode:
+        /// what the server answers from now on, as its state changes.</summary>
+        public void Load(string replyJson)
+        {
             using JsonDocument doc = JsonDocument.Parse(replyJson, new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true });
             foreach (JsonProperty entry in doc.RootElement.EnumerateObject())
             {
@@ -43,7 +50,7 @@ namespace Servers
                     Build(reply.Type, reply.Fields);   // a bad entry fails now, not when it is asked for
                     list.Add(reply);
                 }
-                replies[opcode] = list;
+                lock (replies) replies[opcode] = list;
             }
         }
 
@@ -54,7 +61,8 @@ namespace Servers
 
         protected override void Handle(Link link, Dictionary<string, object> state, ushort opcode, byte[] body)
         {
-            replies.TryGetValue(opcode, out List<Reply> list);
+            List<Reply> list;
+            lock (replies) replies.TryGetValue(opcode, out list);
             object req = DecodeAndLog(opcode, body, Protocol.RequestType(opcode, list != null ? list[0].Type : null));
             if (list == null)
             {

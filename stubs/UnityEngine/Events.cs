@@ -1,5 +1,5 @@
-// Stand-in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent; the
-// Invoke of UnityEvent<T0> runs the listeners added with AddListener, in order.
+// Stand-in for the Unity engine (UnityEngine.Events): UnityAction delegates and UnityEvent, whose
+// Invoke runs the listeners added with AddListener, in order.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
@@ -17,6 +17,7 @@ namespace UnityEngine.Events
     {
         readonly List<UnityAction> m_Calls = new List<UnityAction>();
         public void AddListener(UnityAction call) { m_Calls.Add(call); }
+        public void Invoke() { foreach (UnityAction a in m_Calls.ToArray()) a(); }
         internal override void Clear() { m_Calls.Clear(); }
     }
 
