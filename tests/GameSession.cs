@@ -35,6 +35,7 @@ public sealed class GameSession : IDisposable
     readonly string folder = Path.Combine(Path.GetTempPath(), "schlove-session-" + Guid.NewGuid().ToString("N"));
     public readonly GameServer Game;
     public readonly LoginServer Login;
+    static GameSession current;
 
     /// <summary>
     /// replies: reply-file entries (JSON object) for the job, each in place of the login replies'
@@ -43,6 +44,7 @@ public sealed class GameSession : IDisposable
     public GameSession(string replies = null, string account = "tester")
     {
         GameProcess.Reset();
+        current = this;
         Console.SetOut(new Tee(console, clientLog));
         Directory.CreateDirectory(folder);
         Action<string> log = line => { lock (serverLog) serverLog.AppendLine(line); };
@@ -145,11 +147,15 @@ public sealed class GameSession : IDisposable
 
     public static T Window<T>() where T : MonoBehaviour { return SchLoveUIWinCetdowMgr.GetUIWindow<T>(); }
 
-    /// <summary>Runs frames until done, at most seconds of wall time.</summary>
+    /// <summary>Runs frames until done, at most seconds of wall time. A reply handler that threw
+    /// (the network layer logs it and goes on) fails the test here.</summary>
     public static bool Run(Func<bool> done, double seconds = 15)
     {
         Stopwatch clock = Stopwatch.StartNew();
         EngineLoop.RunUntil(() => { Thread.Sleep(1); return done() || clock.Elapsed.TotalSeconds > seconds; }, int.MaxValue);
+        string log = current?.ClientLog ?? string.Empty;
+        int failed = log.IndexOf("] handler of opcode ", StringComparison.Ordinal);
+        Assert.True(failed < 0, failed < 0 ? null : log.Substring(failed));
         return done();
     }
 
@@ -176,6 +182,7 @@ public sealed class GameSession : IDisposable
         Game.Dispose();
         Login.Dispose();
         Console.SetOut(console);
+        current = null;
         GameProcess.Reset();
         try { Directory.Delete(folder, true); } catch (IOException) { }
     }

@@ -8,9 +8,10 @@ using UnityEngine.UI;
 /// What a window's prefab would hold, made blank: the window's component on an inactive root and
 /// each of its serialized fields given an object of its own, as a prefab wires them. GameObject
 /// and Transform fields get a child named after the field; a component field a child with that
-/// component (the game's own scripts filled the same way, a few levels down); a SpriteDatabase an
-/// empty database; an array or list is empty. Children whose field name says they are templates (…Prefab, …Perfab, …Item,
-/// …Template) start inactive.
+/// component (the game's own scripts filled the same way, a few levels down; a field of one of the
+/// game's scripts that the owner or a panel around it has points back to it); a SpriteDatabase an
+/// empty database; an array or list is empty. Children whose field name says they are templates
+/// (…Prefab, …Perfab, …Item, …Template) start inactive.
 /// </summary>
 public static class Layout
 {
@@ -52,6 +53,10 @@ public static class Layout
         bool isGameObject = type == typeof(GameObject), isTransform = typeof(Transform).IsAssignableFrom(type);
         if (!isGameObject && !isTransform && !(typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && depth > 0))
             return null;
+        if (type.Assembly == typeof(GameMgr).Assembly)
+            for (Transform up = owner.transform; up != null; up = up.parent)
+                foreach (Component c in up.GetComponents<Component>())
+                    if (type.IsInstanceOfType(c)) return c;   // a reference back to the window or a panel around it
         GameObject child = new GameObject(name);
         child.SetActive(false);   // Awake once its fields are set, as when a prefab is loaded
         child.transform.SetParent(owner.transform, false);
