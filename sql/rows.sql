@@ -70,6 +70,16 @@ INSERT INTO `g_maps` (`buildingId`, `mapId`, `name`, `mapDesc`, `picture`, `floo
   (10, 2, 'Test map 10-2', '', '', 2, 8, 3),
   (11, 1, 'Test map 11-1', '', '', 1, 9, 4);
 
+DELETE FROM `g_model_round_level`;
+INSERT INTO `g_model_round_level` (`Level`, `Finish_Num`) VALUES
+  (1, 5),
+  (2, 5);
+
+DELETE FROM `g_model_round_theme`;
+INSERT INTO `g_model_round_theme` (`Theme_ID`, `Level_ID`, `Theme_Name`, `Posture_Group`, `CameraAnimition`) VALUES
+  (17001, 1, 'Spring garden (test)', 1, 'camera_test_1'),
+  (17001, 2, 'Spring garden, hard (test)', 1, 'camera_test_1');
+
 DELETE FROM `g_push`;
 INSERT INTO `g_push` (`ID`, `PushType`, `Param1`, `Param2`, `UI_Path1`, `UIName1`, `Postion1`, `UI_Path2`, `UIName2`, `Postion2`, `UI_Path3`, `UIName3`, `Postion3`) VALUES
   (19, 4, 0, 0, 'UI_Dormitory', 'UI_Dormitory/ButtonMail', '30,30,0', '', '', '', '', '', '');
@@ -83,7 +93,20 @@ INSERT INTO `g_random_dialog` (`dialogId`, `content`, `dialogType`) VALUES
 DELETE FROM `g_role_rank_feat`;
 INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defence`) VALUES
   (1, 100, 50, 10, 8),
-  (2, 120, 60, 12, 9);
+  (2, 120, 60, 12, 9),
+  (3, 140, 70, 14, 10),
+  (4, 160, 80, 16, 11),
+  (5, 180, 90, 18, 12),
+  (6, 200, 100, 20, 13),
+  (7, 220, 110, 22, 14),
+  (8, 240, 120, 24, 15),
+  (9, 260, 130, 26, 16),
+  (10, 280, 140, 28, 17);
+
+DELETE FROM `g_subject`;
+INSERT INTO `g_subject` (`Subject_ID`, `Subject_Name`, `Subject_Icon`, `Subject_Level`, `Total_Score`, `ArtGet`, `LiteratureGet`, `MathGet`, `LanguageGet`, `TechnologyGet`, `SportsGet`, `HpGet`, `MpGet`, `AttackGet`, `DefenceGet`, `SpeedGet`, `CritGet`) VALUES
+  (17001, 'Poetry (test)', 'subject_poetry', 1, 100, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0),
+  (17002, 'Algebra (test)', 'subject_algebra', 2, 200, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES

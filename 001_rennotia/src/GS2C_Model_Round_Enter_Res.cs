@@ -11,5 +11,8 @@ namespace rennotia
         private int _errorCode;
         [ProtoMember(1, IsRequired=true, Name=@"errorCode", DataFormat=DataFormat.TwosComplement)]
         public int errorCode { get { return _errorCode; } set { _errorCode = value; } }
+        private int _needScore;
+        [ProtoMember(2, IsRequired=false, Name=@"needScore", DataFormat=DataFormat.TwosComplement)]
+        public int needScore { get { return _needScore; } set { _needScore = value; } }
     }
 }

@@ -18,6 +18,12 @@ namespace rennotia
         [Serializable, ProtoContract(Name=@"Subject")]
         public class Subject
         {
+            private int _subjectId;
+            [ProtoMember(1, IsRequired=true, Name=@"subjectId", DataFormat=DataFormat.TwosComplement)]
+            public int subjectId { get { return _subjectId; } set { _subjectId = value; } }
+            private int _score;
+            [ProtoMember(2, IsRequired=false, Name=@"score", DataFormat=DataFormat.TwosComplement)]
+            public int score { get { return _score; } set { _score = value; } }
         }
     }
 }

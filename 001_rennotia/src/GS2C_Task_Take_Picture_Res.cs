@@ -30,6 +30,15 @@ namespace rennotia
         [Serializable, ProtoContract(Name=@"RewardInfo")]
         public class RewardInfo
         {
+            private int _type;
+            [ProtoMember(1, IsRequired=true, Name=@"type", DataFormat=DataFormat.TwosComplement)]
+            public int type { get { return _type; } set { _type = value; } }
+            private int _id;
+            [ProtoMember(2, IsRequired=true, Name=@"id", DataFormat=DataFormat.TwosComplement)]
+            public int id { get { return _id; } set { _id = value; } }
+            private int _num;
+            [ProtoMember(3, IsRequired=true, Name=@"num", DataFormat=DataFormat.TwosComplement)]
+            public int num { get { return _num; } set { _num = value; } }
         }
     }
 }

@@ -194,6 +194,9 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: WriteC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, dest); break;
 			case 177: WriteC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, dest); break;
 			case 178: WriteGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, dest); break;
+			case 179: WriteC2GS_Subject_Get_Buddy_Req((rennotia.C2GS_Subject_Get_Buddy_Req)value, dest); break;
+			case 180: WriteC2GS_Model_Round_Challenge_Req((rennotia.C2GS_Model_Round_Challenge_Req)value, dest); break;
+			case 181: WriteC2GS_Model_Round_Invite_List_Req((rennotia.C2GS_Model_Round_Invite_List_Req)value, dest); break;
 		}
 	}
 
@@ -382,6 +385,9 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: return ReadC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, source);
 			case 177: return ReadC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, source);
 			case 178: return ReadGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, source);
+			case 179: return ReadC2GS_Subject_Get_Buddy_Req((rennotia.C2GS_Subject_Get_Buddy_Req)value, source);
+			case 180: return ReadC2GS_Model_Round_Challenge_Req((rennotia.C2GS_Model_Round_Challenge_Req)value, source);
+			case 181: return ReadC2GS_Model_Round_Invite_List_Req((rennotia.C2GS_Model_Round_Invite_List_Req)value, source);
 		}
 	}
 }

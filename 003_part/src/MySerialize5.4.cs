@@ -31,11 +31,23 @@ public sealed partial class MySerialize5 : TypeModel
 	private static void WriteC2GS_Subject_Study_Req(sg::C2GS_Subject_Study_Req obj, ProtoWriter dest)
 	{
 		if (obj.GetType() != typeof(sg::C2GS_Subject_Study_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Subject_Study_Req), obj.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.subjectId, dest);
+		if (obj.buddyId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(obj.buddyId, dest); }
 	}
 
 	private static sg::C2GS_Subject_Study_Req ReadC2GS_Subject_Study_Req(sg::C2GS_Subject_Study_Req obj, ProtoReader reader)
 	{
-		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.subjectId = reader.ReadInt32(); break;
+				case 2: obj.buddyId = reader.ReadInt64(); break;
+				default: reader.SkipField(); break;
+			}
+		}
 		return CreateNoted(obj, reader);
 	}
 

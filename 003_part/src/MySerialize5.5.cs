@@ -2127,4 +2127,59 @@ public sealed partial class MySerialize5 : TypeModel
 		}
 		return CreateNoted(obj, reader);
 	}
+
+	private static void WriteC2GS_Subject_Get_Buddy_Req(sg::C2GS_Subject_Get_Buddy_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Subject_Get_Buddy_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Subject_Get_Buddy_Req), obj.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.subjectId, dest);
+	}
+
+	private static sg::C2GS_Subject_Get_Buddy_Req ReadC2GS_Subject_Get_Buddy_Req(sg::C2GS_Subject_Get_Buddy_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.subjectId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Model_Round_Challenge_Req(sg::C2GS_Model_Round_Challenge_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Model_Round_Challenge_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Model_Round_Challenge_Req), obj.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(obj.roleGirlId, dest);
+		if (obj.partnerRoleId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt64(obj.partnerRoleId, dest); }
+	}
+
+	private static sg::C2GS_Model_Round_Challenge_Req ReadC2GS_Model_Round_Challenge_Req(sg::C2GS_Model_Round_Challenge_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.roleGirlId = reader.ReadInt64(); break;
+				case 2: obj.partnerRoleId = reader.ReadInt64(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Model_Round_Invite_List_Req(sg::C2GS_Model_Round_Invite_List_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Model_Round_Invite_List_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Model_Round_Invite_List_Req), obj.GetType());
+	}
+
+	private static sg::C2GS_Model_Round_Invite_List_Req ReadC2GS_Model_Round_Invite_List_Req(sg::C2GS_Model_Round_Invite_List_Req obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		return CreateNoted(obj, reader);
+	}
 }

@@ -71,6 +71,9 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(rennotia.GS2C_Subject_Get_Buddy_Res.Buddy))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Subject_Get_Buddy_Res.Buddy), value.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt64(value.roleId, dest);
+		if (value.roleName != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(value.roleName, dest); }
 	}
 
 	private static rennotia.GS2C_Subject_Get_Buddy_Res.Buddy ReadBuddy(rennotia.GS2C_Subject_Get_Buddy_Res.Buddy value, ProtoReader source)
@@ -79,7 +82,12 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Subject_Get_Buddy_Res.Buddy(), source);
-			source.SkipField();
+			switch (field)
+			{
+			case 1: value.roleId = source.ReadInt64(); break;
+			case 2: value.roleName = source.ReadString(); break;
+			default: source.SkipField(); break;
+			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Subject_Get_Buddy_Res.Buddy(), source);
 		return value;
@@ -91,6 +99,14 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Subject_Get_Buddy_Res), value.GetType());
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value.errorCode, dest);
+		if (value.buddies != null)
+			foreach (rennotia.GS2C_Subject_Get_Buddy_Res.Buddy item in value.buddies)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				SubItemToken tok = ProtoWriter.StartSubItem(item, dest);
+				WriteBuddy(item, dest);
+				ProtoWriter.EndSubItem(tok, dest);
+			}
 	}
 
 	private static rennotia.GS2C_Subject_Get_Buddy_Res ReadGS2C_Subject_Get_Buddy_Res(rennotia.GS2C_Subject_Get_Buddy_Res value, ProtoReader source)
@@ -102,6 +118,13 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 			switch (field)
 			{
 			case 1: value.errorCode = source.ReadInt32(); break;
+			case 2:
+				{
+					SubItemToken tok = ProtoReader.StartSubItem(source);
+					value.buddies.Add(ReadBuddy(null, source));
+					ProtoReader.EndSubItem(tok, source);
+				}
+				break;
 			default: source.SkipField(); break;
 			}
 		}
@@ -113,6 +136,9 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(rennotia.GS2C_Subject_Get_Res.Subject))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Subject_Get_Res.Subject), value.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(value.subjectId, dest);
+		if (value.score != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(value.score, dest); }
 	}
 
 	private static rennotia.GS2C_Subject_Get_Res.Subject ReadSubject(rennotia.GS2C_Subject_Get_Res.Subject value, ProtoReader source)
@@ -121,7 +147,12 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Subject_Get_Res.Subject(), source);
-			source.SkipField();
+			switch (field)
+			{
+			case 1: value.subjectId = source.ReadInt32(); break;
+			case 2: value.score = source.ReadInt32(); break;
+			default: source.SkipField(); break;
+			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Subject_Get_Res.Subject(), source);
 		return value;

@@ -454,6 +454,12 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(rennotia.GS2C_Task_Take_Picture_Res.RewardInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Task_Take_Picture_Res.RewardInfo), value.GetType());
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(value.type, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(value.id, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(value.num, dest);
 	}
 
 	private static rennotia.GS2C_Task_Take_Picture_Res.RewardInfo ReadRewardInfo(rennotia.GS2C_Task_Take_Picture_Res.RewardInfo value, ProtoReader source)
@@ -462,7 +468,13 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Task_Take_Picture_Res.RewardInfo(), source);
-			source.SkipField();
+			switch (field)
+			{
+			case 1: value.type = source.ReadInt32(); break;
+			case 2: value.id = source.ReadInt32(); break;
+			case 3: value.num = source.ReadInt32(); break;
+			default: source.SkipField(); break;
+			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Task_Take_Picture_Res.RewardInfo(), source);
 		return value;

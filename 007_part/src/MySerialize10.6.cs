@@ -555,6 +555,9 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 	{
 		if (value.GetType() != typeof(rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo), value.GetType());
+		if (value.roleName != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest); ProtoWriter.WriteString(value.roleName, dest); }
+		if (value.girlName != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(value.girlName, dest); }
+		if (value.circulation != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest); ProtoWriter.WriteInt32(value.circulation, dest); }
 	}
 
 	private static rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo ReadWeekMagazineInfo(rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo value, ProtoReader source)
@@ -563,7 +566,13 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 		while ((field = source.ReadFieldHeader()) > 0)
 		{
 			if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo(), source);
-			source.SkipField();
+			switch (field)
+			{
+			case 1: value.roleName = source.ReadString(); break;
+			case 2: value.girlName = source.ReadString(); break;
+			case 3: value.circulation = source.ReadInt32(); break;
+			default: source.SkipField(); break;
+			}
 		}
 		if (value == null) ProtoReader.NoteObject(value = new rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo(), source);
 		return value;
@@ -575,6 +584,14 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Week_Magazine_Ranking_Res), value.GetType());
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(value.errorCode, dest);
+		if (value.info != null)
+			foreach (rennotia.GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo item in value.info)
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				SubItemToken tok = ProtoWriter.StartSubItem(item, dest);
+				WriteWeekMagazineInfo(item, dest);
+				ProtoWriter.EndSubItem(tok, dest);
+			}
 	}
 
 	private static rennotia.GS2C_Week_Magazine_Ranking_Res ReadGS2C_Week_Magazine_Ranking_Res(rennotia.GS2C_Week_Magazine_Ranking_Res value, ProtoReader source)
@@ -586,6 +603,13 @@ public sealed partial class MySerialize10 : ProtoBuf.Meta.TypeModel
 			switch (field)
 			{
 			case 1: value.errorCode = source.ReadInt32(); break;
+			case 2:
+				{
+					SubItemToken tok = ProtoReader.StartSubItem(source);
+					value.info.Add(ReadWeekMagazineInfo(null, source));
+					ProtoReader.EndSubItem(tok, source);
+				}
+				break;
 			default: source.SkipField(); break;
 			}
 		}

@@ -28,6 +28,7 @@ public sealed partial class MySerialize9 : TypeModel
     {
         if (value.GetType() != typeof(rennotia.GS2C_Model_Round_Enter_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Model_Round_Enter_Res), value.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(value.errorCode, dest);
+        if (value.needScore != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(value.needScore, dest); }
     }
 
     private static rennotia.GS2C_Model_Round_Enter_Res ReadGS2C_Model_Round_Enter_Res(rennotia.GS2C_Model_Round_Enter_Res value, ProtoReader source)
@@ -39,6 +40,7 @@ public sealed partial class MySerialize9 : TypeModel
             switch (num)
             {
                 case 1: value.errorCode = source.ReadInt32(); break;
+                case 2: value.needScore = source.ReadInt32(); break;
                 default: source.SkipField(); break;
             }
         }
@@ -48,6 +50,9 @@ public sealed partial class MySerialize9 : TypeModel
     private static void WritecanInviteGirl(rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl value, ProtoWriter dest)
     {
         if (value.GetType() != typeof(rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl), value.GetType());
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt64(value.roleId, dest);
+        if (value.roleName != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); ProtoWriter.WriteString(value.roleName, dest); }
+        if (value.girlName != null) { ProtoWriter.WriteFieldHeader(3, WireType.String, dest); ProtoWriter.WriteString(value.girlName, dest); }
     }
 
     private static rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl ReadcanInviteGirl(rennotia.GS2C_Model_Round_Invite_List_Res.canInviteGirl value, ProtoReader source)
@@ -56,7 +61,13 @@ public sealed partial class MySerialize9 : TypeModel
         while ((num = source.ReadFieldHeader()) > 0)
         {
             value = Noted(value, source);
-            source.SkipField();
+            switch (num)
+            {
+                case 1: value.roleId = source.ReadInt64(); break;
+                case 2: value.roleName = source.ReadString(); break;
+                case 3: value.girlName = source.ReadString(); break;
+                default: source.SkipField(); break;
+            }
         }
         return Noted(value, source);
     }
@@ -65,6 +76,7 @@ public sealed partial class MySerialize9 : TypeModel
     {
         if (value.GetType() != typeof(rennotia.GS2C_Model_Round_Invite_List_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Model_Round_Invite_List_Res), value.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(value.errorCode, dest);
+        if (value.canInviteGirls != null) foreach (var e in value.canInviteGirls) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken tk = ProtoWriter.StartSubItem(e, dest); WritecanInviteGirl(e, dest); ProtoWriter.EndSubItem(tk, dest); }
     }
 
     private static rennotia.GS2C_Model_Round_Invite_List_Res ReadGS2C_Model_Round_Invite_List_Res(rennotia.GS2C_Model_Round_Invite_List_Res value, ProtoReader source)
@@ -76,6 +88,7 @@ public sealed partial class MySerialize9 : TypeModel
             switch (num)
             {
                 case 1: value.errorCode = source.ReadInt32(); break;
+                case 2: { SubItemToken tk = ProtoReader.StartSubItem(source); value.canInviteGirls.Add(ReadcanInviteGirl(null, source)); ProtoReader.EndSubItem(tk, source); } break;
                 default: source.SkipField(); break;
             }
         }

@@ -231,6 +231,11 @@ public partial class NetReceiver : Singleton<NetReceiver>
         if (res.errorCode == 10000)
         {
             SchLoveUI_CreCetatRole ui = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CreCetatRole>();
+            // The reply carries no name: the accepted one is the name the create-role window sent.
+            if (ui != null)
+            {
+                Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.Name = ui.InputName.text;
+            }
             // The create-role window is closed even when GetUIWindow returned null; how close
             // handles a null window is decided inside close.
             SchLoveUIWinCetdowMgr.close(ui, false, true);

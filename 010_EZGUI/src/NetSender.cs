@@ -777,6 +777,43 @@ public class NetSender
         SendToGameServer(PacketOpcode.MODELROUND_ENTER_REQ, req);
     }
 
+    public void C2GSRequestStudyBuddy(int subjectId)
+    {
+        C2GS_Subject_Get_Buddy_Req req = new C2GS_Subject_Get_Buddy_Req();
+        req.subjectId = subjectId;
+        SendToGameServer(PacketOpcode.C2GS_SUBJECT_GET_BUDDY_REQ, req);
+    }
+
+    public void C2GSRequestStudy(int subjectId, long buddyId)
+    {
+        C2GS_Subject_Study_Req req = new C2GS_Subject_Study_Req();
+        req.subjectId = subjectId;
+        req.buddyId = buddyId;
+        SendToGameServer(PacketOpcode.C2GS_SUBJECT_STUDY_REQ, req);
+    }
+
+    public void RequestModelRoundChallenge(long roleGirlId, long partnerRoleId)
+    {
+        C2GS_Model_Round_Challenge_Req req = new C2GS_Model_Round_Challenge_Req();
+        req.roleGirlId = roleGirlId;
+        req.partnerRoleId = partnerRoleId;
+        SendToGameServer(PacketOpcode.MODELROUND_CHALLENGE_REQ, req);
+    }
+
+    public void RequestModelRoundPhotograph(int nowProgress, float posTiming)
+    {
+        C2GS_Task_Take_Picture_Req req = new C2GS_Task_Take_Picture_Req();
+        req.nowProgress = nowProgress;
+        req.posTiming = posTiming;
+        SendToGameServer(PacketOpcode.MODELROUND_PHOTOGRAPH_REQ, req);
+    }
+
+    public void RequestModelRoundInviteList()
+    {
+        C2GS_Model_Round_Invite_List_Req req = new C2GS_Model_Round_Invite_List_Req();
+        SendToGameServer(PacketOpcode.MODELROUND_INVITE_LIST_REQ, req);
+    }
+
     #endregion
 
     #region Mail, friends and chat

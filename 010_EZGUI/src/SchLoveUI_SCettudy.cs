@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using UnityEngine.UI;
 using rennotia;
 
 /// <summary>
@@ -12,9 +13,14 @@ public class SchLoveUI_SCettudy : MonoBehaviour
 	public GameObject NoSubject;
 	public GameObject BuddyPanel;
 	public GameObject RewardPanel;
+	public Transform SubjectGrid;
+	public GameObject SubjectItem;
+	public Transform BuddyGrid;
+	public GameObject BuddyItem;
 
 	private List<GS2C_Subject_Get_Res.Subject> mSubjects = new List<GS2C_Subject_Get_Res.Subject>();
 	private bool isInstance;
+	private int mSubjectId;
 
 	public void OnOpen(object initParam)
 	{
@@ -36,11 +42,53 @@ public class SchLoveUI_SCettudy : MonoBehaviour
 		mSubjects.AddRange(subjects);
 		SubjectCount.text = mSubjects.Count.ToString();
 		NoSubject.SetActive(mSubjects.Count == 0);
+		HelpUtil.DelListInfo(SubjectGrid);
+		foreach (GS2C_Subject_Get_Res.Subject subject in mSubjects)
+		{
+			g_subject config = GameMgr.inst.g_subject_k[subject.subjectId];
+			GameObject item = AddItem(SubjectItem, SubjectGrid, config.Subject_Name, () => OnClickSubject(subject.subjectId));
+			item.transform.Find("Score").GetComponent<UIText>().text = subject.score + "/" + config.Total_Score;
+		}
+	}
+
+	/// <summary>
+	/// A subject was picked: the buddies who can study it with the player are asked for.
+	/// </summary>
+	public void OnClickSubject(int subjectId)
+	{
+		mSubjectId = subjectId;
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.C2GSRequestStudyBuddy(subjectId);
 	}
 
 	public void RestBuddydDetailData(GS2C_Subject_Get_Buddy_Res res)
 	{
 		BuddyPanel.SetActive(true);
+		HelpUtil.DelListInfo(BuddyGrid);
+		foreach (GS2C_Subject_Get_Buddy_Res.Buddy buddy in res.buddies)
+		{
+			AddItem(BuddyItem, BuddyGrid, buddy.roleName, () => OnClickStudy(buddy.roleId));
+		}
+	}
+
+	/// <summary>
+	/// Studies the picked subject with the buddy.
+	/// </summary>
+	public void OnClickStudy(long buddyId)
+	{
+		BuddyPanel.SetActive(false);
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.C2GSRequestStudy(mSubjectId, buddyId);
+	}
+
+	private GameObject AddItem(GameObject prefab, Transform grid, string name, UnityEngine.Events.UnityAction onClick)
+	{
+		GameObject item = Instantiate(prefab);
+		item.transform.SetParent(grid, false);
+		item.SetActive(true);
+		item.transform.Find("Name").GetComponent<UIText>().text = name;
+		item.GetComponent<Button>().onClick.AddListener(onClick);
+		return item;
 	}
 
 	public void ShowRewardDetailData(GS2C_Subject_Study_Res res)

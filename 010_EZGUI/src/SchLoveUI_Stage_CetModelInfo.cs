@@ -13,6 +13,7 @@ public class SchLoveUI_Stage_CetModelInfo : MonoBehaviour
 	public UIText GirlName;
 	public UIText NeedScoreText;
 	public UIText ProgressText;
+	public UIText PartnerName;
 	public RawImage ScreenShot;
 	public GameObject ShootBtn;
 
@@ -22,6 +23,8 @@ public class SchLoveUI_Stage_CetModelInfo : MonoBehaviour
 	private long mCurrentGirlWarshipId;
 	private int mProgress;
 	private bool mGameRunning;
+	private float mPoseTime;
+	private long mPartnerRoleId;
 
 	public long CurrentGirlWarshipId
 	{
@@ -50,6 +53,7 @@ public class SchLoveUI_Stage_CetModelInfo : MonoBehaviour
 			mCurrentGirlWarshipId = girl.WarShipID;
 			GirlName.text = girl.BasicData.Name;
 		}
+		NeedScore = res.needScore;
 		NeedScoreText.text = NeedScore.ToString();
 		if (callback != null)
 		{
@@ -75,17 +79,46 @@ public class SchLoveUI_Stage_CetModelInfo : MonoBehaviour
 		if (mGameRunning)
 		{
 			ScreenShot.gameObject.SetActive(false);
+			mPoseTime = Time.time;
 		}
 	}
 
 	/// <summary>
-	/// A shot was scored; the shoot goes on at the next progress.
+	/// A shot was scored; the shoot goes on at the next progress once the stage's ShootContinue runs.
 	/// </summary>
 	public void ShootEvent(int nextProgress)
 	{
 		mProgress = nextProgress;
 		ProgressText.text = mProgress.ToString();
-		SetGameStatus(false);
+	}
+
+	/// <summary>
+	/// Challenges the round with the girl on show and the partner picked, if any.
+	/// </summary>
+	public void OnClickChallenge()
+	{
+		NetSender.Instance.RequestModelRoundChallenge(mCurrentGirlWarshipId, mPartnerRoleId);
+	}
+
+	/// <summary>
+	/// Takes the shot of this progress, timed from when the pose began; the shoot waits for its score.
+	/// </summary>
+	public void OnClickShoot()
+	{
+		SetGameStatus(true);
+		ScreenShot.gameObject.SetActive(true);
+		NetSender.Instance.RequestModelRoundPhotograph(mProgress, Time.time - mPoseTime);
+	}
+
+	public void OnClickPartner()
+	{
+		NetSender.Instance.RequestModelRoundInviteList();
+	}
+
+	public void SetPartner(GS2C_Model_Round_Invite_List_Res.canInviteGirl partner)
+	{
+		mPartnerRoleId = partner.roleId;
+		PartnerName.text = partner.girlName;
 	}
 
 	public void Reset()

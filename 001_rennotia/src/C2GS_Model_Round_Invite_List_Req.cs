@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"C2GS_Model_Round_Invite_List_Req")]
+    public class C2GS_Model_Round_Invite_List_Req
+    {
+    }
+}
