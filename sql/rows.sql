@@ -6,7 +6,12 @@ DELETE FROM `g_beginners_guide`;
 INSERT INTO `g_beginners_guide` (`Guide_ID`, `Guide_Step`) VALUES
   (1, 1),
   (1, 2),
-  (2, 1);
+  (2, 1),
+  (30, 1),
+  (34, 1),
+  (35, 1),
+  (37, 1),
+  (43, 1);
 
 DELETE FROM `g_character`;
 INSERT INTO `g_character` (`Character_ID`) VALUES
@@ -18,6 +23,16 @@ DELETE FROM `g_character_nature`;
 INSERT INTO `g_character_nature` (`Character_ID`, `Nature_Type`, `Nature_Weight`) VALUES
   (1, 1, 0.5),
   (1, 2, 1.25);
+
+DELETE FROM `g_chest_show`;
+INSERT INTO `g_chest_show` (`Fall_Item_ID`, `Chest_Type`, `Item_ID`, `Item_Mumber`) VALUES
+  (1, 1, 18001, 1),
+  (2, 1, 18002, 2),
+  (1, 10, 18001, 10),
+  (2, 10, 18002, 20),
+  (1, 2, 18002, 1),
+  (2, 2, 1001, 1),
+  (1, 20, 18002, 10);
 
 DELETE FROM `g_combines_magic`;
 INSERT INTO `g_combines_magic` (`magicId`, `magicStone1`, `magicStone2`, `magicStone3`) VALUES
@@ -45,18 +60,52 @@ INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
   ('7', 'Test fixed text 7: {0}', '测试固定文本7：{0}'),
   ('8', 'Test fixed text 8: {0}/{1}', '测试固定文本8：{0}/{1}');
 
+DELETE FROM `g_follow_reward`;
+INSERT INTO `g_follow_reward` (`id`, `needLoveValue`, `rewardType`, `rewardId`, `rewadNum`) VALUES
+  (18001, 100, 1, 1, 1000),
+  (18002, 500, 2, 2, 50),
+  (18003, 1000, 901, 18001, 1);
+
+DELETE FROM `g_help`;
+INSERT INTO `g_help` (`Id`, `LabelIds`) VALUES
+  (101, '18101,18102'),
+  (102, '18103'),
+  (103, '18104'),
+  (104, '18104'),
+  (108, '18104'),
+  (109, '18104'),
+  (110, '18104'),
+  (111, '18104');
+
 DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (18001, 2, 'Test prize A', 1, 1, 'A made-up prize', 'icon_prize_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
+  (18002, 3, 'Test prize B', 1, 1, 'Another made-up prize', 'icon_prize_b', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3);
 
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
   ('21018', 'Test account', '测试账号'),
   ('90001', 'Test line one', '测试第一句'),
   ('90002', 'Test line two', '测试第二句'),
-  ('90003', 'Test line three', '测试第三句');
+  ('90003', 'Test line three', '测试第三句'),
+  ('18101', 'Test help 1&How the test works', '测试帮助1&测试说明'),
+  ('18102', 'Test help 2&More of the test', '测试帮助2&更多说明'),
+  ('18103', 'Test help 3&The final', '测试帮助3&决赛说明'),
+  ('18104', 'Test help 4&A help text', '测试帮助4&帮助说明');
+
+DELETE FROM `g_love_guide`;
+INSERT INTO `g_love_guide` (`guideId`, `name`, `openCondition`, `completeDesc`, `girlId`, `isOpen`) VALUES
+  (18001, 'Test chapter 1', '', 'Test chapter 1 cleared', 101, 1),
+  (18002, 'Test chapter 2', 'Test chapter 1 cleared', 'Test chapter 2 cleared', 101, 0);
+
+DELETE FROM `g_love_guide_level`;
+INSERT INTO `g_love_guide_level` (`levelId`, `guideId`, `levelName`, `levelType`, `mapId`, `taskId`, `openCondition`, `completeTaskId`, `isLast`, `buildingId`, `bossId`) VALUES
+  (1, 18001, 'Test level 1-1', 1, 1, 0, '', 0, 0, 10, 0),
+  (2, 18001, 'Test level 1-2', 1, 2, 0, 'Test level 1-1 cleared', 0, 1, 10, 0),
+  (1, 18002, 'Test level 2-1', 1, 1, 0, '', 0, 1, 11, 0);
 
 DELETE FROM `g_magic_new`;
 INSERT INTO `g_magic_new` (`magicId`, `level`, `name`, `icon`, `magicDesc`, `levelDesc`, `isPassive`, `needMP`, `Damage`, `buffeDamage1`, `buffeDamage2`, `buffeDamage3`, `levelUpNeedMoney`) VALUES

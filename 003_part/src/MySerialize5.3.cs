@@ -194,6 +194,7 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: WriteC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, dest); break;
 			case 177: WriteC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, dest); break;
 			case 178: WriteGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, dest); break;
+			case 179: WriteC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, dest); break;
 		}
 	}
 
@@ -382,6 +383,7 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: return ReadC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, source);
 			case 177: return ReadC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, source);
 			case 178: return ReadGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, source);
+			case 179: return ReadC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, source);
 		}
 	}
 }

@@ -2127,4 +2127,15 @@ public sealed partial class MySerialize5 : TypeModel
 		}
 		return CreateNoted(obj, reader);
 	}
+
+	private static void WriteC2GS_LoveGuide_BaseInfo_Req(sg::C2GS_LoveGuide_BaseInfo_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_LoveGuide_BaseInfo_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_LoveGuide_BaseInfo_Req), obj.GetType());
+	}
+
+	private static sg::C2GS_LoveGuide_BaseInfo_Req ReadC2GS_LoveGuide_BaseInfo_Req(sg::C2GS_LoveGuide_BaseInfo_Req obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		return CreateNoted(obj, reader);
+	}
 }

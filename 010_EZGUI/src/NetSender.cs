@@ -412,6 +412,12 @@ public class NetSender
         SendToGameServer(PacketOpcode.LOVEGUIDE_GETGUIDEIDS_REQ, req);
     }
 
+    public void LoveGuideBaseInfoReq()
+    {
+        C2GS_LoveGuide_BaseInfo_Req req = new C2GS_LoveGuide_BaseInfo_Req();
+        SendToGameServer(PacketOpcode.LOVEGUIDE_BASEINFO_REQ, req);
+    }
+
     #endregion
 
     #region Girls, dating and rooms

@@ -88,6 +88,7 @@ public class SchLoveUI_DaiCetlyDraw : MonoBehaviour
 
     public void ShowResultInfo(GS2C_Receive_Login_Package_Res res)
     {
+        SchLoveUIWinCetdowMgr.hideWaiting();
         // Slot order in DailyItemDic decides where the arrow stops; an unknown rewardId falls back
         // to slot 0.
         mEndIndex = getEndIndex(res.rewardId);

@@ -19,6 +19,11 @@ public class SchLoveUI_LovCeteGuide : MonoBehaviour
 	private int mCurrentGuideId;
 	private g_love_guide_level mStoryLevel;
 
+	public void OnOpen()
+	{
+		NetSender.Instance.LoveGuideBaseInfoReq();
+	}
+
 	public void GetResDate(GS2C_LoveGuide_BaseInfo_Res res)
 	{
 		mStates.Clear();

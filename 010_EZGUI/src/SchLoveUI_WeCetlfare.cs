@@ -171,6 +171,7 @@ public class SchLoveUI_WeCetlfare : MonoBehaviour
     }
     public void DailyLoginInResPonse(GS2C_Login_Package_List_Res res)
     {
+        SchLoveUIWinCetdowMgr.hideWaiting();
         uiDailyDraw.InitDailyReward(res);
     }
     #endregion

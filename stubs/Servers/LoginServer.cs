@@ -1,7 +1,7 @@
 // Stands in for the game's login server: answers the login flow of LSNetManager for real.
 //   CHANNEL_AND_VERSION_REQ      every channel and version is accepted (10000)
 //   GET_SERVERLIST_REQ           one game server, id 1, recommended, at 127.0.0.1 and the game port
-//   GET_BBS_REQ                  10000 and no notices
+//   GET_BBS_REQ                  10000 and the notices of Notices (none unless a test adds them)
 //   C2GS_CHECK_SERVER_CAN_ENTER  10000 for server 1, else 10001 with a tip
 //   LOGIN_CHALLENGE_REQ          SRP-6 (Cryptography.SecureRemotePassword): salt and B for the account
 //   LOGIN_PROOF_NEW_REQ          checks the client's M; 10000 with M2 and the account id, or 10002
@@ -30,6 +30,9 @@ namespace Servers
 
         /// <summary>Session key bytes (as the client's SessionKeyRaw.getBytes()) by account id.</summary>
         public static readonly ConcurrentDictionary<long, byte[]> Sessions = new ConcurrentDictionary<long, byte[]>();
+
+        /// <summary>The notices that GET_BBS_REQ answers with.</summary>
+        public readonly List<LS2C_Login_BBS_Res.LoginBBS> Notices = new List<LS2C_Login_BBS_Res.LoginBBS>();
 
         readonly Dictionary<string, (long id, string hash)> accounts = new Dictionary<string, (long, string)>();
         readonly int gamePort;
@@ -75,7 +78,9 @@ namespace Servers
                     res = list;
                     break;
                 case PacketOpcode.GET_BBS_REQ:
-                    res = new LS2C_Login_BBS_Res { errorCode = OK };
+                    LS2C_Login_BBS_Res bbs = new LS2C_Login_BBS_Res { errorCode = OK };
+                    lock (Notices) bbs.bbsList.AddRange(Notices);
+                    res = bbs;
                     break;
                 case PacketOpcode.C2GS_CHECK_SERVER_CAN_ENTER:
                     bool known = ((C2LS_Check_Server_Can_Enter_Req)req).serverId == SERVER_ID;
