@@ -217,6 +217,7 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel{
                 typeof(rennotia.C2GS_Subject_Get_Buddy_Req),
                 typeof(rennotia.C2GS_Model_Round_Challenge_Req),
                 typeof(rennotia.C2GS_Model_Round_Invite_List_Req),
+                typeof(rennotia.C2GS_LoveGuide_BaseInfo_Req),
         };
     }
 }

@@ -197,6 +197,7 @@ public sealed partial class MySerialize5 : TypeModel
 			case 179: WriteC2GS_Subject_Get_Buddy_Req((rennotia.C2GS_Subject_Get_Buddy_Req)value, dest); break;
 			case 180: WriteC2GS_Model_Round_Challenge_Req((rennotia.C2GS_Model_Round_Challenge_Req)value, dest); break;
 			case 181: WriteC2GS_Model_Round_Invite_List_Req((rennotia.C2GS_Model_Round_Invite_List_Req)value, dest); break;
+			case 182: WriteC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, dest); break;
 		}
 	}
 
@@ -388,6 +389,7 @@ public sealed partial class MySerialize5 : TypeModel
 			case 179: return ReadC2GS_Subject_Get_Buddy_Req((rennotia.C2GS_Subject_Get_Buddy_Req)value, source);
 			case 180: return ReadC2GS_Model_Round_Challenge_Req((rennotia.C2GS_Model_Round_Challenge_Req)value, source);
 			case 181: return ReadC2GS_Model_Round_Invite_List_Req((rennotia.C2GS_Model_Round_Invite_List_Req)value, source);
+			case 182: return ReadC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, source);
 		}
 	}
 }
