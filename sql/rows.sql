@@ -24,6 +24,25 @@ INSERT INTO `g_combines_magic` (`magicId`, `magicStone1`, `magicStone2`, `magicS
   (500, 1, 2, 3),
   (501, 4, 5, 6);
 
+DELETE FROM `g_company_department`;
+INSERT INTO `g_company_department` (`Department_ID`, `Department_Rank`, `Department_Type`, `Department_Name`, `Max_Staff`, `Max_Director`, `Max_Work_Rank`, `Max_Work`, `Max_Staff_Rank`, `Max_Goods_Num`, `Add_Company_Exp`, `Need_Company_Rank`, `Need_Company_Capital`, `OpenOrderSlot`) VALUES
+  (26501, 1, 1, 'Test department 26501', 2, 1, 1, 2, 2, 2, 0, 1, 0, '1'),
+  (26501, 2, 1, 'Test department 26501', 4, 2, 2, 4, 3, 4, 200, 2, 1000, '1|2'),
+  (26502, 1, 2, 'Test department 26502', 2, 1, 1, 2, 2, 2, 0, 1, 0, '1'),
+  (26502, 2, 2, 'Test department 26502', 4, 2, 2, 4, 3, 4, 200, 2, 1000, '1|2'),
+  (26503, 1, 3, 'Test department 26503', 2, 1, 1, 2, 2, 2, 0, 1, 0, '1'),
+  (26503, 2, 3, 'Test department 26503', 4, 2, 2, 4, 3, 4, 200, 2, 1000, '1|2'),
+  (26504, 1, 4, 'Test department 26504', 2, 1, 1, 2, 2, 2, 0, 1, 0, '1'),
+  (26504, 2, 4, 'Test department 26504', 4, 2, 2, 4, 3, 4, 200, 2, 1000, '1|2'),
+  (26505, 1, 5, 'Test department 26505', 2, 1, 1, 2, 2, 2, 0, 1, 0, '1'),
+  (26505, 2, 5, 'Test department 26505', 4, 2, 2, 4, 3, 4, 200, 2, 1000, '1|2');
+
+DELETE FROM `g_company_rank`;
+INSERT INTO `g_company_rank` (`Company_Rank`, `Need_Exp`, `Max_Capital`) VALUES
+  (1, 0, 5000),
+  (2, 500, 10000),
+  (3, 1500, 20000);
+
 DELETE FROM `g_error_code`;
 INSERT INTO `g_error_code` (`id`, `english`, `chinese`) VALUES
   ('50004', 'Test error 50004', '测试错误50004'),
@@ -45,18 +64,37 @@ INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
   ('7', 'Test fixed text 7: {0}', '测试固定文本7：{0}'),
   ('8', 'Test fixed text 8: {0}/{1}', '测试固定文本8：{0}/{1}');
 
+DELETE FROM `g_flower_order_open`;
+INSERT INTO `g_flower_order_open` (`order_id`, `order_type`, `openTips`) VALUES
+  (3, 1, '11001'),
+  (3, 2, '11002');
+
+DELETE FROM `g_identity`;
+INSERT INTO `g_identity` (`Identity_ID`, `Identity_Name`, `Identity_Icon`) VALUES
+  (11001, 'Test student', 'avatar_01'),
+  (11002, 'Test idol', 'avatar_02');
+
 DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
+DELETE FROM `g_liveness_reward`;
+INSERT INTO `g_liveness_reward` (`Liveness`, `Ratio`, `Reward_Info`) VALUES
+  (20, 0.5, ''),
+  (50, 1, ''),
+  (100, 1.5, ''),
+  (150, 2, '');
+
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
   ('21018', 'Test account', '测试账号'),
   ('90001', 'Test line one', '测试第一句'),
   ('90002', 'Test line two', '测试第二句'),
-  ('90003', 'Test line three', '测试第三句');
+  ('90003', 'Test line three', '测试第三句'),
+  ('11001', 'Test unlock by favor', '测试好感解锁'),
+  ('11002', 'Test unlock by staff rank', '测试职位解锁');
 
 DELETE FROM `g_magic_new`;
 INSERT INTO `g_magic_new` (`magicId`, `level`, `name`, `icon`, `magicDesc`, `levelDesc`, `isPassive`, `needMP`, `Damage`, `buffeDamage1`, `buffeDamage2`, `buffeDamage3`, `levelUpNeedMoney`) VALUES
@@ -72,7 +110,11 @@ INSERT INTO `g_maps` (`buildingId`, `mapId`, `name`, `mapDesc`, `picture`, `floo
 
 DELETE FROM `g_push`;
 INSERT INTO `g_push` (`ID`, `PushType`, `Param1`, `Param2`, `UI_Path1`, `UIName1`, `Postion1`, `UI_Path2`, `UIName2`, `Postion2`, `UI_Path3`, `UIName3`, `Postion3`) VALUES
-  (19, 4, 0, 0, 'UI_Dormitory', 'UI_Dormitory/ButtonMail', '30,30,0', '', '', '', '', '', '');
+  (19, 4, 0, 0, 'UI_Dormitory', 'UI_Dormitory/ButtonMail', '30,30,0', '', '', '', '', '', ''),
+  (11001, 5, -1, -1, 'UI_Dormitory', 'UI_Dormitory/ButtonFriend', '30,30,0', '', '', '', '', '', ''),
+  (11002, 21, -1, -1, 'UI_Dormitory', 'UI_Dormitory/ButtonChat', '30,30,0', '', '', '', '', '', ''),
+  (11003, 22, -1, -1, 'UI_Dormitory', 'UI_Dormitory/ButtonChat', '30,30,0', '', '', '', '', '', ''),
+  (11004, 20, -1, -1, 'UI_Dormitory', 'UI_Dormitory/BottomGongsi', '30,30,0', 'UI_Company', 'UIWindows/SchLoveUI_CoCetmpany/CompanyEmployee', '30,30,0', '', '', '');
 
 DELETE FROM `g_random_dialog`;
 INSERT INTO `g_random_dialog` (`dialogId`, `content`, `dialogType`) VALUES
@@ -85,6 +127,29 @@ INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defenc
   (1, 100, 50, 10, 8),
   (2, 120, 60, 12, 9);
 
+DELETE FROM `g_sign_reward`;
+INSERT INTO `g_sign_reward` (`Sign_Type`, `Need_Diamond`, `Liveness`, `Contribution`, `Company_Exp`) VALUES
+  (1, 0, 10, 5, 5),
+  (2, 0, 20, 10, 10),
+  (3, 20, 40, 20, 20);
+
+DELETE FROM `g_sound_config`;
+INSERT INTO `g_sound_config` (`SoundName`) VALUES
+  ('UI_Dormitory'),
+  ('SchLoveUI_LCetogin');
+
+DELETE FROM `g_staff_rank`;
+INSERT INTO `g_staff_rank` (`Staff_Rank`, `Staff_Name`, `Staff_Base_Money`, `Max_Liveness`, `Need_Contribution`) VALUES
+  (1, 'Test staff 1', 100, 100, 50),
+  (2, 'Test staff 2', 150, 150, 120),
+  (3, 'Test staff 3', 200, 200, 300);
+
+DELETE FROM `g_system_property`;
+INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
+  (62, 100),
+  (63, 50),
+  (81, 5);
+
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES
   (1, 1, 1, 10, 'Test need', 'Test reward', 1),
@@ -96,3 +161,11 @@ INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
   (100, 1, 'Test label 1', '测试标签1'),
   (100, 2, 'Test label 2', '测试标签2'),
   (101, 3, 'Test label 3', '测试标签3');
+
+DELETE FROM `g_work`;
+INSERT INTO `g_work` (`Job_ID`, `Job_Name`, `Job_Icon`, `Rarity_Level`, `Industry`, `Need_RoleLv`, `Need_Staff`, `Need_Energy`, `Cost_Time`, `Limit_Cont`, `Reward_Money`, `Reward_Exp`, `Reward_Company_Money`, `Reward_Company_Exp`, `Reward_Contribution`, `Reward_Liveness`) VALUES
+  (11001, 'Test job cafe', 'work_icon_1', '1', 801, 1, 0, 10, 600, 3, 120, 15, 0, 0, 0, 0),
+  (11002, 'Test job studio', 'work_icon_2', '2', 801, 5, 0, 50, 3700, 2, 400, 40, 0, 0, 0, 0),
+  (11011, 'Test company errand', 'work_icon_3', '1', 2, 1, 1, 10, 1800, 2, 0, 0, 100, 20, 10, 15),
+  (11012, 'Test company deal', 'work_icon_4', '3', 2, 3, 2, 20, 7200, 1, 0, 0, 300, 60, 30, 40),
+  (11003, 'Test job shop', 'work_icon_5', '1', 801, 8, 0, 5, 300, 5, 60, 8, 0, 0, 0, 0);

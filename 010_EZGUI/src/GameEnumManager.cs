@@ -786,7 +786,7 @@ public class GameEnumManager
     /// </summary>
     public static class SCH_WORK_INDUSTRY_UNCLIENT
     {
-        public const int normal = 1;   //普通打工
+        public const int normal = 801; //普通打工
         public const int company = 2;  //公司打工
     }
 
@@ -840,7 +840,7 @@ public class GameEnumManager
     /// </summary>
     public enum System_Property_Type
     {
-        JoinCompanySpend = 80,   //创建公司花费
+        JoinCompanySpend = 62,   //创建公司花费
         ApplyJobMaxLimit = 81,   //申请公司上限
     }
 

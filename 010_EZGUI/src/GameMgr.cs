@@ -834,6 +834,9 @@ public class GameMgr : MonoBehaviour
         {
             Localization.lang = Localization.Lang.Chinese;
         }
+        Singleton<Globals>.Instance.MSoundManager.SetSoundVoice(GameDefines.Setting_MusicVol, GameEnumManager.SoundType.BGMusic);
+        Singleton<Globals>.Instance.MSoundManager.SetSoundVoice(GameDefines.Setting_SoundVol, GameEnumManager.SoundType.EffectMusic);
+        Singleton<Globals>.Instance.MSoundManager.SetSoundVoice(GameDefines.Setting_Language, GameEnumManager.SoundType.LanguageMusic);
         if (IsForApple)
         {
             if (GameDefines.IsFirstLogin)

@@ -136,8 +136,8 @@ public class Globals : Singleton<Globals>
 
     /// <summary>
     /// Back to the login: both connections closed, every window and the dormitory closed, the
-    /// player data dropped, and the login flow started again; with IsRestart set, the server list
-    /// reply reopens the login window.
+    /// player data, its push messages and the guide's buffered login replies dropped, and the
+    /// login flow started again; with IsRestart set, the server list reply reopens the login window.
     /// </summary>
     public void Restart()
     {
@@ -151,6 +151,10 @@ public class Globals : Singleton<Globals>
 
         mGameDataManager = new SchLoveGameDatCetaManager();
         MTeachManager.ClearCacheTeachDataDic();
+        MTeachManager.m_bufferEnterGamePacket = null;
+        MTeachManager.m_bufferCreatePlayerPacket = null;
+        mPushMessageManager.ClearPushMessage();
+        mPushMessageManager.LoadConfigure();
         GameStatusManager.Instance.SetGameState(GameState.GAME_STATE_NONE);
 
         MLSNetManager.RequestCheckChannelAndVersion(GameDefines.GameSDKPlatform, GameDefines.GameVersion);

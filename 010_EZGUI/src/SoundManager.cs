@@ -81,7 +81,8 @@ public class SoundManager
     }
 
     /// <summary>
-    /// Sets the volume (0 to 1) of the music, the effects, the voices or all of them.
+    /// Sets the volume (0 to 1) of the music, the effects, the voices or all of them, and keeps
+    /// each as on or off in the player's settings (GameDefines.Setting_*, the config file).
     /// </summary>
     public void SetSoundVoice(float volume, GameEnumManager.SoundType type)
     {
@@ -89,14 +90,17 @@ public class SoundManager
         if (type == GameEnumManager.SoundType.BGMusic || type == GameEnumManager.SoundType.AllSound)
         {
             mMusicVolume = volume;
+            GameDefines.Setting_MusicVol = volume > 0f ? 1 : 0;
         }
         if (type == GameEnumManager.SoundType.EffectMusic || type == GameEnumManager.SoundType.AllSound)
         {
             mEffectVolume = volume;
+            GameDefines.Setting_SoundVol = volume > 0f ? 1 : 0;
         }
         if (type == GameEnumManager.SoundType.LanguageMusic || type == GameEnumManager.SoundType.AllSound)
         {
             mVoiceVolume = volume;
+            GameDefines.Setting_Language = volume > 0f ? 1 : 0;
         }
         if (mMusicSource != null)
         {
@@ -104,6 +108,7 @@ public class SoundManager
             mEffectSource.volume = mEffectVolume;
             mVoiceSource.volume = mVoiceVolume;
         }
+        GameDefines.WriteConfigFile();
     }
 
     private AudioClip GetClip(string path)

@@ -6,6 +6,8 @@
 //   LOGIN_CHALLENGE_REQ          SRP-6 (Cryptography.SecureRemotePassword): salt and B for the account
 //   LOGIN_PROOF_NEW_REQ          checks the client's M; 10000 with M2 and the account id, or 10002
 //   CONFORM_SERVER_REQ           10000 for the proved account and server 1, else 10001
+//   ACCOUNT_LOGIN_REQ            register: 10000 and the account id, bound to the request's device;
+//                                a name already taken 10001
 // The SRP password is the hash LSNetManager.RequestLoginChallenge makes from the device id:
 // MD5(id + sandHashKey + id.Substring(1, 3)) with LSNetManager's own constant. An account the
 // server does not know is registered at its first challenge with the device id the request
@@ -92,12 +94,25 @@ namespace Servers
                     bool proved = state.TryGetValue("proved", out object id) && (long)id == confirm.accountID && confirm.serverID == SERVER_ID;
                     res = new LS2C_Confirm_Server_Res { errorCode = proved ? OK : REFUSED, serverID = confirm.serverID, versionNum = "1.0" };
                     break;
+                case PacketOpcode.ACCOUNT_LOGIN_REQ:
+                    res = Register((C2LS_Account_Register_Req)req);
+                    break;
                 default:
                     Say("no answer to " + Protocol.NameOf(opcode));
                     return;
             }
             link.Write(opcode, res);
             Say("-> " + Protocol.NameOf(opcode) + " " + res.GetType().Name + " " + Protocol.Describe(res));
+        }
+
+        LS2C_Account_Register_Res Register(C2LS_Account_Register_Req req)
+        {
+            lock (accounts)
+            {
+                if (string.IsNullOrEmpty(req.account) || accounts.ContainsKey(req.account.ToUpperInvariant()))
+                    return new LS2C_Account_Register_Res { errorCode = REFUSED };
+                return new LS2C_Account_Register_Res { errorCode = OK, playerID = (int)AddAccount(req.account, req.deviceId) };
+            }
         }
 
         LS2C_Login_Challenge_Res Challenge(C2LS_Login_Challenge_Req req, Dictionary<string, object> state)
