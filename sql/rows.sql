@@ -49,7 +49,17 @@ DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12001, 1, 'Bag snack', 15, 1, 'A made-up snack', 'icon_bag_snack', '', '', '', 1, 20, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12002, 2, 'Bag gift pack', 24, 1, 'A made-up gift pack', 'icon_bag_pack', '', '', '', 1, 0, 10, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '[12004,2][12005,1]', '', '', 0, '', '', '', '', 0, 0),
+  (12003, 2, 'Teddy blueprint', 20, 1, 'A made-up blueprint', 'icon_bag_blueprint', '', '', '', 1, 50, 10, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '[12004,2][12005,1]', '[12006,1]', 0, '', '', '', '', 0, 0),
+  (12004, 1, 'Cloth', 21, 1, 'A made-up material', 'icon_bag_cloth', '', '', '', 1, 5, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12005, 1, 'Thread', 21, 1, 'Another made-up material', 'icon_bag_thread', '', '', '', 1, 3, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12006, 3, 'Teddy bear', 13, 26, 'A made-up teddy bear', 'icon_bag_teddy', '', '', '', 1, 80, 10, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 10, 5, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12010, 1, 'Shop tea', 13, 22, 'A made-up tea', 'icon_shop_tea', '', '', '', 1, 10, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 4, 0, 0, 2, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12011, 2, 'Shop doll', 13, 26, 'A made-up doll', 'icon_shop_doll', '', '', '', 1, 30, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 6, 3, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12012, 2, 'Magazine spring', 14, 1, 'A made-up magazine', 'icon_mag_spring', '', '', '', 1, 15, 99, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 8, 3, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12013, 3, 'Magazine summer', 14, 1, 'Another made-up magazine', 'icon_mag_summer', '', '', '', 1, 15, 99, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 2, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
@@ -85,6 +95,32 @@ INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defenc
   (1, 100, 50, 10, 8),
   (2, 120, 60, 12, 9);
 
+DELETE FROM `g_shop_item`;
+INSERT INTO `g_shop_item` (`Goods_ID`, `Item_ID`, `Price`, `Limit_Count`) VALUES
+  (12101, 12012, 200, 10),
+  (12102, 12013, 20000, 5);
+
+DELETE FROM `g_task`;
+INSERT INTO `g_task` (`Task_ID`, `Task_Category`, `Tag_Branch`, `Is_Branch`, `Talk_ID`, `Trigger_Event`, `Use_Avatar`, `Require_Girl_ID`, `Require_Girl_Intimacy`, `Require_Item`, `Require_Item_Num`, `Require_Type_1`, `Require_Num_1`, `Require_Type_2`, `Require_Num_2`) VALUES
+  (12001, 1, 1, 0, 12001, 0, 0, -1, 0, -1, 0, 2, 500, -1, 0),
+  (12002, 1, 1, 0, 12002, 0, 0, -1, 0, -1, 0, 10, 5, -1, 0);
+
+DELETE FROM `g_task_daily`;
+INSERT INTO `g_task_daily` (`Task_Daily_ID`, `Des`, `Need_Count`, `Reward_Liveness`) VALUES
+  (1, 'Daily task dye hair', '1', 20),
+  (4, 'Daily task gift shop', '3', 30);
+
+DELETE FROM `g_task_daily_reward`;
+INSERT INTO `g_task_daily_reward` (`Id`, `NeedLiveness`, `RewardType`, `RewardId`, `RewardCount`) VALUES
+  (12001, 20, 1, 0, 500),
+  (12002, 60, 2, 0, 20);
+
+DELETE FROM `g_task_dialog`;
+INSERT INTO `g_task_dialog` (`TalkID`, `Num`, `Type`, `Character_ID1`, `Character_ID2`, `Name`, `Name_fan`, `Dialog`, `Dialog_fan`, `Act1`, `Act2`, `BG`, `Picture`, `Model_SceneID`, `Sound`, `SoundInfo`, `EffectIDHead`, `EffectIDTail`) VALUES
+  (12001, 1, 1, 0, 0, 'Narrator', 'Narrator', 'The pricey date begins.', 'The pricey date begins.', '', '', 'BG-Test', 'BG-Test', '', '', '', 0, 0),
+  (12002, 1, 1, 0, 0, 'Narrator', 'Narrator', 'A walk in the park.', 'A walk in the park.', '', '', 'BG-Test', 'BG-Test', '', '', '', 0, 0),
+  (12002, 2, 1, 0, 0, 'Narrator', 'Narrator', 'The walk ends.', 'The walk ends.', '', '', 'BG-Test', 'BG-Test', '', '', '', 0, 0);
+
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES
   (1, 1, 1, 10, 'Test need', 'Test reward', 1),
@@ -95,4 +131,11 @@ DELETE FROM `g_task_label`;
 INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
   (100, 1, 'Test label 1', '测试标签1'),
   (100, 2, 'Test label 2', '测试标签2'),
-  (101, 3, 'Test label 3', '测试标签3');
+  (101, 3, 'Test label 3', '测试标签3'),
+  (12001, 12001, 'Pricey date', 'Pricey date'),
+  (12002, 12002, 'Park walk', 'Park walk');
+
+DELETE FROM `g_vip_info`;
+INSERT INTO `g_vip_info` (`Welfare_ID`) VALUES
+  (12001),
+  (12002);

@@ -91,7 +91,7 @@ public class SchLoveDailyReCetwardItem : MonoBehaviour
             return;
         }
         // Only sends the request; the UI changes in SetHaveReceiveState once the server confirms.
-        NetSender.Instance.RequestTaskDailyReward(reward_.Id);
+        dailyTask_.ReceiveReward(this, reward_.Id);
     }
 
     /// <summary>

@@ -18,6 +18,7 @@ public class SchLoveUI_DaiCetlyTask : MonoBehaviour
 	public GameObject CanReceiveMark;
 
 	private int mCanReceiveCount;
+	private SchLoveDailyReCetwardItem mReceiveItem;
 
 	public void InitDailyInfo(GS2C_Player_Daily_Info_Res res)
 	{
@@ -70,13 +71,22 @@ public class SchLoveUI_DaiCetlyTask : MonoBehaviour
 	}
 
 	/// <summary>
-	/// A reward was claimed; the panel is filled again from the server's daily info.
+	/// A reward is claimed; its item is marked when the server confirms.
+	/// </summary>
+	public void ReceiveReward(SchLoveDailyReCetwardItem item, int rewardId)
+	{
+		mReceiveItem = item;
+		NetSender.Instance.RequestTaskDailyReward(rewardId);
+	}
+
+	/// <summary>
+	/// A reward was claimed: the claimed item shows it and turns its light off.
 	/// </summary>
 	public void SetRewardState(GS2C_Receive_Daily_Reward_Res res)
 	{
 		if (res.errorCode == (int)ErrorCodes.OK)
 		{
-			NetSender.Instance.RequestTaskDailyInfo();
+			mReceiveItem.SetHaveReceiveState();
 		}
 	}
 
