@@ -2,6 +2,16 @@
 -- Made-up test data. Load after schema.sql: mysql gameconfig < rows.sql
 SET NAMES utf8mb4;
 
+DELETE FROM `g_beauty_theme`;
+INSERT INTO `g_beauty_theme` (`Theme_ID`, `Theme_Name`, `Theme_Nature`) VALUES
+  (16001, 'Test theme school', '1,20;2,10'),
+  (16002, 'Test theme beach', '3,30');
+
+DELETE FROM `g_beauty_theme_last`;
+INSERT INTO `g_beauty_theme_last` (`Contest_Number`) VALUES
+  (2),
+  (3);
+
 DELETE FROM `g_beginners_guide`;
 INSERT INTO `g_beginners_guide` (`Guide_ID`, `Guide_Step`) VALUES
   (1, 1),
@@ -22,13 +32,60 @@ INSERT INTO `g_character_nature` (`Character_ID`, `Nature_Type`, `Nature_Weight`
 DELETE FROM `g_combines_magic`;
 INSERT INTO `g_combines_magic` (`magicId`, `magicStone1`, `magicStone2`, `magicStone3`) VALUES
   (500, 1, 2, 3),
-  (501, 4, 5, 6);
+  (501, 4, 5, 6),
+  (1, 12200101, 12200401, 12200501),
+  (2, 12200201, 12200301, 12200601),
+  (3, 12200101, 12200201, 12200301);
+
+DELETE FROM `g_dark_seed_attrs`;
+INSERT INTO `g_dark_seed_attrs` (`AttributeID`, `DarkSeedID`, `DarkSeedRare`, `BufferID`, `MinAttr`, `MaxAttr`, `IsPercent`, `IsForOldUser`, `ForOldValue`, `AttrDesc`, `Weight`, `ForUpgradeValue`) VALUES
+  (16001, 101, 1, 20301, 1, 10, 0, 0, 0, '16006', 1, 1),
+  (16001, 201, 1, 20303, 1, 10, 0, 0, 0, '16006', 1, 1),
+  (16002, 201, 2, 20304, 1, 10, 0, 0, 0, '16006', 1, 1);
+
+DELETE FROM `g_dark_seed_level`;
+INSERT INTO `g_dark_seed_level` (`DarkSeedID`, `DarkSeed_Level`, `Upgrade_Exp`, `Next_Upgrade_Exp`, `Add_Attribute`, `Current_Desc`, `Next_Desc`) VALUES
+  (101, 1, 0, 100, '', '16003', '16004'),
+  (101, 2, 100, 200, '', '16003', '16004'),
+  (101, 3, 200, 300, '', '16003', '16004'),
+  (101, 4, 300, 400, '', '16003', '16004'),
+  (101, 5, 400, 500, '', '16003', '16004'),
+  (101, 6, 500, 600, '', '16003', '16004'),
+  (101, 7, 600, 700, '', '16003', '16004'),
+  (101, 8, 700, 800, '', '16003', '16004'),
+  (101, 9, 800, 900, '', '16003', '16004'),
+  (101, 10, 900, 1000, '', '16003', '16004'),
+  (201, 1, 0, 100, '', '16003', '16004'),
+  (201, 2, 100, 200, '', '16003', '16004'),
+  (201, 3, 200, 300, '', '16003', '16004'),
+  (201, 4, 300, 400, '', '16003', '16004'),
+  (201, 5, 400, 500, '', '16003', '16004'),
+  (201, 6, 500, 600, '', '16003', '16004'),
+  (201, 7, 600, 700, '', '16003', '16004'),
+  (201, 8, 700, 800, '', '16003', '16004'),
+  (201, 9, 800, 900, '', '16003', '16004'),
+  (201, 10, 900, 1000, '', '16003', '16004');
+
+DELETE FROM `g_dark_seed_open`;
+INSERT INTO `g_dark_seed_open` (`DarkSeedID`, `DarkSeedName`, `DarkSeedIcon`, `Open_Condition`, `Open_Desc`) VALUES
+  (101, 'Test seed A', 'seed_a', '', '16001'),
+  (201, 'Test seed B', 'seed_b', '', '16001'),
+  (301, 'Test seed C', 'seed_c', '36004,0,10', '16002');
+
+DELETE FROM `g_dark_seed_rare`;
+INSERT INTO `g_dark_seed_rare` (`DarkSeedID`, `DarkSeed_Rare`, `Max_Level`, `Rare_Condition`, `Reward_Info`, `Reward_Name`, `Reward_Desc`, `Next_Rare_Desc`) VALUES
+  (101, 1, 5, '36004,0,5|36003,0,50', '20301,0,0,0,5,5', 'Test reward D', '16005', 'Test rarity C next'),
+  (101, 2, 10, '', '20302,101,10,0,1,8', 'Test reward C', '16005', ''),
+  (201, 1, 5, '36004,0,5|36003,0,50', '20303,0,0,0,5,5', 'Test reward D', '16005', 'Test rarity C next'),
+  (201, 2, 10, '', '20304,102,10,0,1,8', 'Test reward C', '16005', '');
 
 DELETE FROM `g_error_code`;
 INSERT INTO `g_error_code` (`id`, `english`, `chinese`) VALUES
   ('50004', 'Test error 50004', '测试错误50004'),
   ('31002', 'Test error 31002', '测试错误31002'),
-  ('55001', 'Test error 55001', '测试错误55001');
+  ('55001', 'Test error 55001', '测试错误55001'),
+  ('73106', 'Test error 73106', '测试错误73106'),
+  ('72107', 'Test error 72107', '测试错误72107');
 
 DELETE FROM `g_fixed_text`;
 INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
@@ -49,20 +106,49 @@ DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12200101, 1, 'Test gem light', 13, 0, 'A made-up light gem', 'icon_gem_light', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12200201, 1, 'Test gem dark', 13, 0, 'A made-up dark gem', 'icon_gem_dark', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12200301, 1, 'Test gem wind', 13, 0, 'A made-up wind gem', 'icon_gem_wind', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12200401, 1, 'Test gem fire', 13, 0, 'A made-up fire gem', 'icon_gem_fire', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12200501, 1, 'Test gem water', 13, 0, 'A made-up water gem', 'icon_gem_water', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (12200601, 1, 'Test gem land', 13, 0, 'A made-up land gem', 'icon_gem_land', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (16001, 1, 'Test seed food S', 15, 42, 'Gives a dark seed 50 exp', 'icon_seed_food_s', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 50, '', '', '', 0, '', '', '', '', 0, 0),
+  (16002, 2, 'Test seed food L', 15, 42, 'Gives a dark seed 150 exp', 'icon_seed_food_l', '0', '', '', 1, 30, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 150, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
   ('21018', 'Test account', '测试账号'),
   ('90001', 'Test line one', '测试第一句'),
   ('90002', 'Test line two', '测试第二句'),
-  ('90003', 'Test line three', '测试第三句');
+  ('90003', 'Test line three', '测试第三句'),
+  ('16001', 'Test seed, open from the start', '测试暗器，开始即开'),
+  ('16002', 'Test seed, opens at level 10', '测试暗器，十级开启'),
+  ('16003', 'Test bonus now', '测试当前加成'),
+  ('16004', 'Test bonus next', '测试下级加成'),
+  ('16005', 'Test bonus: ', '测试奖励加成：'),
+  ('16006', '+{0} ({1}-{2})', '+{0}（{1}-{2}）');
 
 DELETE FROM `g_magic_new`;
 INSERT INTO `g_magic_new` (`magicId`, `level`, `name`, `icon`, `magicDesc`, `levelDesc`, `isPassive`, `needMP`, `Damage`, `buffeDamage1`, `buffeDamage2`, `buffeDamage3`, `levelUpNeedMoney`) VALUES
   (1, 1, 'Test magic 1', '', 'Lv1', '', 0, '', '', '', '', '', 100),
   (1, 2, 'Test magic 1', '', 'Lv2', '', 0, '', '', '', '', '', 200),
-  (2, 1, 'Test magic 2', '', 'Lv1', '', 1, '', '', '', '', '', 150);
+  (2, 1, 'Test magic 2', '', 'Lv1', '', 1, '', '', '', '', '', 150),
+  (3, 1, 'Test magic 3', '', 'Lv1', '', 0, '', '', '', '', '', 100);
+
+DELETE FROM `g_magic_rank`;
+INSERT INTO `g_magic_rank` (`magicId`, `rank`, `fire`, `water`, `wind`, `land`, `light`, `dark`, `upGradeNeedMoney`) VALUES
+  (1, 1, 0, 0, 0, 0, 0, 0, 0),
+  (1, 2, 5, 0, 0, 0, 5, 0, 100),
+  (2, 1, 0, 0, 0, 0, 0, 0, 0),
+  (2, 2, 0, 0, 0, 0, 0, 50, 100),
+  (3, 1, 0, 0, 0, 0, 0, 0, 0);
+
+DELETE FROM `g_magic_unlock`;
+INSERT INTO `g_magic_unlock` (`magicSlotId`, `unlockLV`) VALUES
+  (1, 1),
+  (2, 1),
+  (3, 10);
 
 DELETE FROM `g_maps`;
 INSERT INTO `g_maps` (`buildingId`, `mapId`, `name`, `mapDesc`, `picture`, `floor`, `monsterLVUpperLimit`, `monsterLVLowerLimit`) VALUES
@@ -84,6 +170,11 @@ DELETE FROM `g_role_rank_feat`;
 INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defence`) VALUES
   (1, 100, 50, 10, 8),
   (2, 120, 60, 12, 9);
+
+DELETE FROM `g_system_property`;
+INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
+  (85, 10),
+  (86, 1);
 
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES

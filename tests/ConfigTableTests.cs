@@ -105,7 +105,7 @@ public class ConfigTableTests : IDisposable
         Assert.Equal(new[] { 1, 2 }, gm.g_beginners_guide_k[1].Keys);
         Assert.Equal(1.25f, gm.g_character_nature_k[1][2].Nature_Weight);
         Assert.Equal("测试账号", gm.g_loc_text_k["21018"].chinese);
-        Assert.Equal(3, gm.g_error_code_k.Count);
+        Assert.Equal(5, gm.g_error_code_k.Count);
     }
 
     [Fact]

@@ -214,6 +214,8 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel{
                 typeof(rennotia.C2GS_Room_InviteOrChangeGirl_Req),
                 typeof(rennotia.C2GS_Combines_Item_Req),
                 typeof(rennotia.GS2C_Magazine_Issue_Reward_Res),
+                typeof(rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req),
+                typeof(rennotia.C2GS_Beauty_Buy_BillBoard_Req),
         };
     }
 }

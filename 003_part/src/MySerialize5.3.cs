@@ -194,6 +194,8 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: WriteC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, dest); break;
 			case 177: WriteC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, dest); break;
 			case 178: WriteGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, dest); break;
+			case 179: WriteC2GS_Beauty_Enter_BillBoard_Info_Req((rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req)value, dest); break;
+			case 180: WriteC2GS_Beauty_Buy_BillBoard_Req((rennotia.C2GS_Beauty_Buy_BillBoard_Req)value, dest); break;
 		}
 	}
 
@@ -382,6 +384,8 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: return ReadC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, source);
 			case 177: return ReadC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, source);
 			case 178: return ReadGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, source);
+			case 179: return ReadC2GS_Beauty_Enter_BillBoard_Info_Req((rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req)value, source);
+			case 180: return ReadC2GS_Beauty_Buy_BillBoard_Req((rennotia.C2GS_Beauty_Buy_BillBoard_Req)value, source);
 		}
 	}
 }

@@ -2127,4 +2127,38 @@ public sealed partial class MySerialize5 : TypeModel
 		}
 		return CreateNoted(obj, reader);
 	}
+
+	private static void WriteC2GS_Beauty_Enter_BillBoard_Info_Req(sg::C2GS_Beauty_Enter_BillBoard_Info_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Beauty_Enter_BillBoard_Info_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Beauty_Enter_BillBoard_Info_Req), obj.GetType());
+	}
+
+	private static sg::C2GS_Beauty_Enter_BillBoard_Info_Req ReadC2GS_Beauty_Enter_BillBoard_Info_Req(sg::C2GS_Beauty_Enter_BillBoard_Info_Req obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Beauty_Buy_BillBoard_Req(sg::C2GS_Beauty_Buy_BillBoard_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Beauty_Buy_BillBoard_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Beauty_Buy_BillBoard_Req), obj.GetType());
+		if (obj.boardId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.boardId, dest); }
+		if (obj.bidMoney != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.bidMoney, dest); }
+	}
+
+	private static sg::C2GS_Beauty_Buy_BillBoard_Req ReadC2GS_Beauty_Buy_BillBoard_Req(sg::C2GS_Beauty_Buy_BillBoard_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.boardId = reader.ReadInt32(); break;
+				case 2: obj.bidMoney = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
 }

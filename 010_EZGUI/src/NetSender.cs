@@ -1194,6 +1194,20 @@ public class NetSender
         SendToGameServer(PacketOpcode.BEAUTY_FINALS_READY_REQ, req);
     }
 
+    public void RequestBeautyEnterBillBoardInfo()
+    {
+        C2GS_Beauty_Enter_BillBoard_Info_Req req = new C2GS_Beauty_Enter_BillBoard_Info_Req();
+        SendToGameServer(PacketOpcode.C2GS_Beauty_Enter_BillBoard_Info_Req, req);
+    }
+
+    public void RequestBeautyBuyBillBoard(int boardId, int bidMoney)
+    {
+        C2GS_Beauty_Buy_BillBoard_Req req = new C2GS_Beauty_Buy_BillBoard_Req();
+        req.boardId = boardId;
+        req.bidMoney = bidMoney;
+        SendToGameServer(PacketOpcode.C2GS_Beauty_Buy_BillBoard_Req, req);
+    }
+
     #endregion
 
     #region Rewards, activities and payment

@@ -1,10 +1,12 @@
 using System;
 using UnityEngine;
+using UnityEngine.UI;
 using rennotia;
 
 /// <summary>
 /// The billboards of the pageant's second stage: for each board its time slot, the highest bid and
-/// who placed it. Each row of RowPrefab has the texts Time, BidMoney, BidRoleName and Company.
+/// who placed it, and a bid of the player's own. Each row of RowPrefab has the texts Time, BidMoney,
+/// BidRoleName and Company, the input BidInput and the button BidBtn.
 /// </summary>
 public class SchLoveUI_PageanCettBillboard : MonoBehaviour
 {
@@ -46,6 +48,12 @@ public class SchLoveUI_PageanCettBillboard : MonoBehaviour
 			row.transform.Find("BidMoney").GetComponent<UIText>().text = board.bidMoney.ToString();
 			row.transform.Find("BidRoleName").GetComponent<UIText>().text = board.bidRoleName;
 			row.transform.Find("Company").GetComponent<UIText>().text = board.companyName;
+			int boardId = board.boardId;
+			InputField bidInput = row.transform.Find("BidInput").GetComponent<InputField>();
+			row.transform.Find("BidBtn").GetComponent<Button>().onClick.AddListener(() =>
+			{
+				NetSender.Instance.RequestBeautyBuyBillBoard(boardId, StrParser.ParseDecInt(bidInput.text, 0));
+			});
 		}
 	}
 

@@ -3,7 +3,7 @@ using rennotia;
 
 /// <summary>
 /// The pageant's second stage: the contest, the player's score and rank, the time left, and the
-/// ways to the ranking, the billboards and the history.
+/// ways to the ranking, the billboards (the winners' and the bid one) and the history.
 /// </summary>
 public class SchLoveUI_PageantCetSecondStage : MonoBehaviour
 {
@@ -34,6 +34,11 @@ public class SchLoveUI_PageantCetSecondStage : MonoBehaviour
 	public void OnClickBillboard()
 	{
 		NetSender.Instance.RequestBeautyBillBoardShow();
+	}
+
+	public void OnClickBidBillboard()
+	{
+		NetSender.Instance.RequestBeautyEnterBillBoardInfo();
 	}
 
 	public void OnClickHistory()
