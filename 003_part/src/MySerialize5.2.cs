@@ -218,6 +218,8 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel{
                 typeof(rennotia.C2GS_Model_Round_Challenge_Req),
                 typeof(rennotia.C2GS_Model_Round_Invite_List_Req),
                 typeof(rennotia.C2GS_LoveGuide_BaseInfo_Req),
+                typeof(rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req),
+                typeof(rennotia.C2GS_Beauty_Buy_BillBoard_Req),
         };
     }
 }

@@ -198,6 +198,8 @@ public sealed partial class MySerialize5 : TypeModel
 			case 180: WriteC2GS_Model_Round_Challenge_Req((rennotia.C2GS_Model_Round_Challenge_Req)value, dest); break;
 			case 181: WriteC2GS_Model_Round_Invite_List_Req((rennotia.C2GS_Model_Round_Invite_List_Req)value, dest); break;
 			case 182: WriteC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, dest); break;
+			case 183: WriteC2GS_Beauty_Enter_BillBoard_Info_Req((rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req)value, dest); break;
+			case 184: WriteC2GS_Beauty_Buy_BillBoard_Req((rennotia.C2GS_Beauty_Buy_BillBoard_Req)value, dest); break;
 		}
 	}
 
@@ -390,6 +392,8 @@ public sealed partial class MySerialize5 : TypeModel
 			case 180: return ReadC2GS_Model_Round_Challenge_Req((rennotia.C2GS_Model_Round_Challenge_Req)value, source);
 			case 181: return ReadC2GS_Model_Round_Invite_List_Req((rennotia.C2GS_Model_Round_Invite_List_Req)value, source);
 			case 182: return ReadC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, source);
+			case 183: return ReadC2GS_Beauty_Enter_BillBoard_Info_Req((rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req)value, source);
+			case 184: return ReadC2GS_Beauty_Buy_BillBoard_Req((rennotia.C2GS_Beauty_Buy_BillBoard_Req)value, source);
 		}
 	}
 }
