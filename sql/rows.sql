@@ -2,11 +2,30 @@
 -- Made-up test data. Load after schema.sql: mysql gameconfig < rows.sql
 SET NAMES utf8mb4;
 
+DELETE FROM `g_arena_reward`;
+INSERT INTO `g_arena_reward` (`Rank`, `Add_PVP_Money`, `Add_PVP_Diamond`, `Add_PVP_Score`) VALUES
+  (5, 30, 2, 10),
+  (2000, 5, 0, 1);
+
+DELETE FROM `g_battle_npc`;
+INSERT INTO `g_battle_npc` (`id`, `name`, `icon`, `level`, `isBoss`, `HP`, `MP`, `attack`, `defense`, `speed`, `crit`, `critPro`, `dodge`, `fire`, `water`, `wind`, `land`, `light`, `dark`, `fireR`, `waterR`, `windR`, `landR`, `lightR`, `darkR`, `magic1`, `magic2`, `magic3`, `magic4`, `magic5`, `magic6`, `magic1level`, `magic2level`, `magic3level`, `magic4level`, `magic5level`, `magic6level`) VALUES
+  (15001, 'Test slime', 'npc_test_slime', 5, 0, 80, 30, 12, 6, 9, 150, 5, 5, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0),
+  (15002, 'Test gate keeper', 'npc_test_keeper', 8, 1, 200, 60, 20, 10, 7, 150, 5, 5, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0);
+
 DELETE FROM `g_beginners_guide`;
 INSERT INTO `g_beginners_guide` (`Guide_ID`, `Guide_Step`) VALUES
   (1, 1),
   (1, 2),
-  (2, 1);
+  (2, 1),
+  (34, 1);
+
+DELETE FROM `g_building`;
+INSERT INTO `g_building` (`buildId`, `cityId`, `name`, `picture`, `positionX`, `positionY`, `isHide`, `monsterLVUpperLimit`, `monsterLVLowerLimit`, `consumeEnergy`, `needSP`, `availableReward`) VALUES
+  (15001, 1, 'Test library', 'bg_test_library', -120, 80, 0, 3, 6, 10, '0', '15002,15003'),
+  (15002, 1, 'Test gym', 'bg_test_gym', 60, -40, 0, 8, 12, 5, '0', '15002'),
+  (15003, 1, 'Test roof', 'bg_test_roof', 150, 160, 0, 10, 14, 5, '20', '15003'),
+  (15004, 2, 'Test pier', 'bg_test_pier', 0, 0, 0, 12, 16, 8, '10', '15003'),
+  (15005, 3, 'Test elite gate', 'bg_test_gate', 0, 0, 0, 15, 20, 12, '0', '15002,15003');
 
 DELETE FROM `g_character`;
 INSERT INTO `g_character` (`Character_ID`) VALUES
@@ -49,7 +68,10 @@ DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (15001, 1, 'Test sweep ticket', 1, 1, 'Made-up ticket for a sweep', 'icon_test_ticket', '', '', '', 0, 0, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (15002, 1, 'Test explore reward A', 1, 1, 'Made-up reward of a building', 'icon_test_reward_a', '', '', '', 0, 5, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (15003, 1, 'Test explore reward B', 1, 1, 'Another made-up reward of a building', 'icon_test_reward_b', '', '', '', 0, 8, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
@@ -64,11 +86,18 @@ INSERT INTO `g_magic_new` (`magicId`, `level`, `name`, `icon`, `magicDesc`, `lev
   (1, 2, 'Test magic 1', '', 'Lv2', '', 0, '', '', '', '', '', 200),
   (2, 1, 'Test magic 2', '', 'Lv1', '', 1, '', '', '', '', '', 150);
 
+DELETE FROM `g_magic_unlock`;
+INSERT INTO `g_magic_unlock` (`magicSlotId`, `unlockLV`) VALUES
+  (1, 1),
+  (2, 10);
+
 DELETE FROM `g_maps`;
 INSERT INTO `g_maps` (`buildingId`, `mapId`, `name`, `mapDesc`, `picture`, `floor`, `monsterLVUpperLimit`, `monsterLVLowerLimit`) VALUES
   (10, 1, 'Test map 10-1', '', '', 1, 5, 1),
   (10, 2, 'Test map 10-2', '', '', 2, 8, 3),
-  (11, 1, 'Test map 11-1', '', '', 1, 9, 4);
+  (11, 1, 'Test map 11-1', '', '', 1, 9, 4),
+  (15002, 1, 'Test map 15002-1', '', 'bg_test_gym_1', 1, 8, 12),
+  (15002, 2, 'Test map 15002-2', '', 'bg_test_gym_2', 2, 9, 13);
 
 DELETE FROM `g_push`;
 INSERT INTO `g_push` (`ID`, `PushType`, `Param1`, `Param2`, `UI_Path1`, `UIName1`, `Postion1`, `UI_Path2`, `UIName2`, `Postion2`, `UI_Path3`, `UIName3`, `Postion3`) VALUES
@@ -85,6 +114,18 @@ INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defenc
   (1, 100, 50, 10, 8),
   (2, 120, 60, 12, 9);
 
+DELETE FROM `g_sea`;
+INSERT INTO `g_sea` (`Sea_ID`, `City_ID`, `Sea_Name`, `Port_Map`, `Is_Elite`, `Feat_Require`) VALUES
+  (1, 1, 'Test town', 'port_map_1', 0, 0),
+  (2, 2, 'Test harbour', 'port_map_2', 0, 10),
+  (3, 3, 'Test elite hill', 'port_map_3', 1, 0);
+
+DELETE FROM `g_system_property`;
+INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
+  (59, 15001),
+  (78, 200),
+  (79, 50);
+
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES
   (1, 1, 1, 10, 'Test need', 'Test reward', 1),
@@ -96,3 +137,14 @@ INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
   (100, 1, 'Test label 1', '测试标签1'),
   (100, 2, 'Test label 2', '测试标签2'),
   (101, 3, 'Test label 3', '测试标签3');
+
+DELETE FROM `g_tower`;
+INSERT INTO `g_tower` (`TowerId`) VALUES
+  (15001),
+  (15002);
+
+DELETE FROM `g_tower_maps`;
+INSERT INTO `g_tower_maps` (`TowerId`, `buildingId`, `floor`) VALUES
+  (15001, 15001, 1),
+  (15001, 15002, 2),
+  (15002, 15004, 1);
