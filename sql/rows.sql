@@ -2,6 +2,16 @@
 -- Made-up test data. Load after schema.sql: mysql gameconfig < rows.sql
 SET NAMES utf8mb4;
 
+DELETE FROM `g_arena_reward`;
+INSERT INTO `g_arena_reward` (`Rank`, `Add_PVP_Money`, `Add_PVP_Diamond`, `Add_PVP_Score`) VALUES
+  (5, 30, 2, 10),
+  (2000, 5, 0, 1);
+
+DELETE FROM `g_battle_npc`;
+INSERT INTO `g_battle_npc` (`id`, `name`, `icon`, `level`, `isBoss`, `HP`, `MP`, `attack`, `defense`, `speed`, `crit`, `critPro`, `dodge`, `fire`, `water`, `wind`, `land`, `light`, `dark`, `fireR`, `waterR`, `windR`, `landR`, `lightR`, `darkR`, `magic1`, `magic2`, `magic3`, `magic4`, `magic5`, `magic6`, `magic1level`, `magic2level`, `magic3level`, `magic4level`, `magic5level`, `magic6level`) VALUES
+  (15001, 'Test slime', 'npc_test_slime', 5, 0, 80, 30, 12, 6, 9, 150, 5, 5, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0),
+  (15002, 'Test gate keeper', 'npc_test_keeper', 8, 1, 200, 60, 20, 10, 7, 150, 5, 5, 1, 1, 0, 0, 0, 0, 1, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0);
+
 DELETE FROM `g_beauty_theme`;
 INSERT INTO `g_beauty_theme` (`Theme_ID`, `Theme_Name`, `Theme_Nature`) VALUES
   (16001, 'Test theme school', '1,20;2,10'),
@@ -22,6 +32,14 @@ INSERT INTO `g_beginners_guide` (`Guide_ID`, `Guide_Step`) VALUES
   (35, 1),
   (37, 1),
   (43, 1);
+
+DELETE FROM `g_building`;
+INSERT INTO `g_building` (`buildId`, `cityId`, `name`, `picture`, `positionX`, `positionY`, `isHide`, `monsterLVUpperLimit`, `monsterLVLowerLimit`, `consumeEnergy`, `needSP`, `availableReward`) VALUES
+  (15001, 1, 'Test library', 'bg_test_library', -120, 80, 0, 3, 6, 10, '0', '15002,15003'),
+  (15002, 1, 'Test gym', 'bg_test_gym', 60, -40, 0, 8, 12, 5, '0', '15002'),
+  (15003, 1, 'Test roof', 'bg_test_roof', 150, 160, 0, 10, 14, 5, '20', '15003'),
+  (15004, 2, 'Test pier', 'bg_test_pier', 0, 0, 0, 12, 16, 8, '10', '15003'),
+  (15005, 3, 'Test elite gate', 'bg_test_gate', 0, 0, 0, 15, 20, 12, '0', '15002,15003');
 
 DELETE FROM `g_character`;
 INSERT INTO `g_character` (`Character_ID`) VALUES
@@ -187,7 +205,10 @@ INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item
   (12200501, 1, 'Test gem water', 13, 0, 'A made-up water gem', 'icon_gem_water', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (12200601, 1, 'Test gem land', 13, 0, 'A made-up land gem', 'icon_gem_land', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (16001, 1, 'Test seed food S', 15, 42, 'Gives a dark seed 50 exp', 'icon_seed_food_s', '0', '', '', 1, 10, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 50, '', '', '', 0, '', '', '', '', 0, 0),
-  (16002, 2, 'Test seed food L', 15, 42, 'Gives a dark seed 150 exp', 'icon_seed_food_l', '0', '', '', 1, 30, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 150, '', '', '', 0, '', '', '', '', 0, 0);
+  (16002, 2, 'Test seed food L', 15, 42, 'Gives a dark seed 150 exp', 'icon_seed_food_l', '0', '', '', 1, 30, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 150, '', '', '', 0, '', '', '', '', 0, 0),
+  (15001, 1, 'Test sweep ticket', 1, 1, 'Made-up ticket for a sweep', 'icon_test_ticket', '', '', '', 0, 0, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (15002, 1, 'Test explore reward A', 1, 1, 'Made-up reward of a building', 'icon_test_reward_a', '', '', '', 0, 5, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (15003, 1, 'Test explore reward B', 1, 1, 'Another made-up reward of a building', 'icon_test_reward_b', '', '', '', 0, 8, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_liveness_reward`;
 INSERT INTO `g_liveness_reward` (`Liveness`, `Ratio`, `Reward_Info`) VALUES
@@ -251,7 +272,9 @@ DELETE FROM `g_maps`;
 INSERT INTO `g_maps` (`buildingId`, `mapId`, `name`, `mapDesc`, `picture`, `floor`, `monsterLVUpperLimit`, `monsterLVLowerLimit`) VALUES
   (10, 1, 'Test map 10-1', '', '', 1, 5, 1),
   (10, 2, 'Test map 10-2', '', '', 2, 8, 3),
-  (11, 1, 'Test map 11-1', '', '', 1, 9, 4);
+  (11, 1, 'Test map 11-1', '', '', 1, 9, 4),
+  (15002, 1, 'Test map 15002-1', '', 'bg_test_gym_1', 1, 8, 12),
+  (15002, 2, 'Test map 15002-2', '', 'bg_test_gym_2', 2, 9, 13);
 
 DELETE FROM `g_model_round_level`;
 INSERT INTO `g_model_round_level` (`Level`, `Finish_Num`) VALUES
@@ -290,6 +313,12 @@ INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defenc
   (9, 260, 130, 26, 16),
   (10, 280, 140, 28, 17);
 
+DELETE FROM `g_sea`;
+INSERT INTO `g_sea` (`Sea_ID`, `City_ID`, `Sea_Name`, `Port_Map`, `Is_Elite`, `Feat_Require`) VALUES
+  (1, 1, 'Test town', 'port_map_1', 0, 0),
+  (2, 2, 'Test harbour', 'port_map_2', 0, 10),
+  (3, 3, 'Test elite hill', 'port_map_3', 1, 0);
+
 DELETE FROM `g_shop_item`;
 INSERT INTO `g_shop_item` (`Goods_ID`, `Item_ID`, `Price`, `Limit_Count`) VALUES
   (12101, 12012, 200, 10),
@@ -323,7 +352,10 @@ INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
   (63, 50),
   (81, 5),
   (85, 10),
-  (86, 1);
+  (86, 1),
+  (59, 15001),
+  (78, 200),
+  (79, 50);
 
 DELETE FROM `g_task`;
 INSERT INTO `g_task` (`Task_ID`, `Task_Category`, `Tag_Branch`, `Is_Branch`, `Talk_ID`, `Trigger_Event`, `Use_Avatar`, `Require_Girl_ID`, `Require_Girl_Intimacy`, `Require_Item`, `Require_Item_Num`, `Require_Type_1`, `Require_Num_1`, `Require_Type_2`, `Require_Num_2`) VALUES
@@ -359,6 +391,17 @@ INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
   (101, 3, 'Test label 3', '测试标签3'),
   (12001, 12001, 'Pricey date', 'Pricey date'),
   (12002, 12002, 'Park walk', 'Park walk');
+
+DELETE FROM `g_tower`;
+INSERT INTO `g_tower` (`TowerId`) VALUES
+  (15001),
+  (15002);
+
+DELETE FROM `g_tower_maps`;
+INSERT INTO `g_tower_maps` (`TowerId`, `buildingId`, `floor`) VALUES
+  (15001, 15001, 1),
+  (15001, 15002, 2),
+  (15002, 15004, 1);
 
 DELETE FROM `g_vip_info`;
 INSERT INTO `g_vip_info` (`Welfare_ID`) VALUES
