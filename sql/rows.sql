@@ -24,6 +24,13 @@ INSERT INTO `g_combines_magic` (`magicId`, `magicStone1`, `magicStone2`, `magicS
   (500, 1, 2, 3),
   (501, 4, 5, 6);
 
+DELETE FROM `g_dating_place`;
+INSERT INTO `g_dating_place` (`Girl_ID`, `Place_ID`, `Place_Name`, `Place_Type`, `Place_Need_Level`, `Need_Min_Intimacy`, `Need_Max_Intimacy`, `LovePoint_Sub`, `Prepare_Time`, `Ingot_Sub`, `Intimacy_Add`, `Item_ID_Sub`, `Item_num_Sub`, `QiaoDuan_ID`) VALUES
+  (101, 13001, 'Park', 1, 1, 0, 1000, 5, 1, 0, 10, 0, 0, 13001),
+  (101, 13002, 'Cinema', 1, 2, 0, 1000, 10, 2, 0, 20, 0, 0, 13002),
+  (102, 13001, 'Park', 1, 1, 0, 1000, 5, 1, 0, 10, 0, 0, 13001),
+  (102, 13002, 'Cinema', 1, 2, 0, 1000, 10, 2, 0, 20, 0, 0, 13002);
+
 DELETE FROM `g_error_code`;
 INSERT INTO `g_error_code` (`id`, `english`, `chinese`) VALUES
   ('50004', 'Test error 50004', '测试错误50004'),
@@ -45,18 +52,47 @@ INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
   ('7', 'Test fixed text 7: {0}', '测试固定文本7：{0}'),
   ('8', 'Test fixed text 8: {0}/{1}', '测试固定文本8：{0}/{1}');
 
+DELETE FROM `g_girl_dream`;
+INSERT INTO `g_girl_dream` (`Dream_ID`, `Dream_Items`) VALUES
+  (13001, '13001,2;13002,1'),
+  (13002, '13002,2');
+
+DELETE FROM `g_girl_explv_lock`;
+INSERT INTO `g_girl_explv_lock` (`Girl_ID`, `Girl_ExpLv`, `Need_Item_ID`, `Need_Item_Num`) VALUES
+  (101, 3, 13003, 5),
+  (102, 3, 13003, 5);
+
 DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (13001, 1, 'Test gift cake', 13, 2, 'A made-up gift', 'icon_gift_cake', '0', '', '', 1, 10, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 2, 10, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (13002, 2, 'Test gift book', 13, 2, 'Another made-up gift', 'icon_gift_book', '0', '', '', 1, 20, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 3, 0, 0, 20, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (13003, 1, 'Test flower', 13, 3, 'A made-up flower for the declaration', 'icon_flower', '0', '', '', 1, 5, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
   ('21018', 'Test account', '测试账号'),
   ('90001', 'Test line one', '测试第一句'),
   ('90002', 'Test line two', '测试第二句'),
-  ('90003', 'Test line three', '测试第三句');
+  ('90003', 'Test line three', '测试第三句'),
+  ('13101', 'Student (test)', '测试13101'),
+  ('13102', 'Aries (test)', '测试13102'),
+  ('13103', 'Slender (test)', '测试13103'),
+  ('13104', 'Long legs (test)', '测试13104'),
+  ('13105', 'Fair (test)', '测试13105'),
+  ('13106', 'Likes sweets (test)', '测试13106'),
+  ('13107', 'Likes dresses (test)', '测试13107'),
+  ('13108', 'Rose (test)', '测试13108'),
+  ('13111', 'Librarian (test)', '测试13111'),
+  ('13112', 'Leo (test)', '测试13112'),
+  ('13113', 'Curvy (test)', '测试13113'),
+  ('13114', 'Slim legs (test)', '测试13114'),
+  ('13115', 'Tanned (test)', '测试13115'),
+  ('13116', 'Likes books (test)', '测试13116'),
+  ('13117', 'Likes skirts (test)', '测试13117'),
+  ('13118', 'Lily (test)', '测试13118');
 
 DELETE FROM `g_magic_new`;
 INSERT INTO `g_magic_new` (`magicId`, `level`, `name`, `icon`, `magicDesc`, `levelDesc`, `isPassive`, `needMP`, `Damage`, `buffeDamage1`, `buffeDamage2`, `buffeDamage3`, `levelUpNeedMoney`) VALUES
@@ -85,6 +121,16 @@ INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defenc
   (1, 100, 50, 10, 8),
   (2, 120, 60, 12, 9);
 
+DELETE FROM `g_system_property`;
+INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
+  (28, 7);
+
+DELETE FROM `g_task`;
+INSERT INTO `g_task` (`Task_ID`, `Task_Category`, `Tag_Branch`, `Is_Branch`, `Talk_ID`, `Trigger_Event`, `Use_Avatar`, `Require_Girl_ID`, `Require_Girl_Intimacy`, `Require_Item`, `Require_Item_Num`, `Require_Type_1`, `Require_Num_1`, `Require_Type_2`, `Require_Num_2`) VALUES
+  (13001, 1, 2, 0, 0, 0, 0, 101, 0, 0, 0, 0, 0, 0, 0),
+  (13002, 1, 2, 0, 0, 0, 0, 101, 0, 0, 0, 0, 0, 0, 0),
+  (13003, 1, 2, 0, 0, 0, 0, 102, 0, 0, 0, 0, 0, 0, 0);
+
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES
   (1, 1, 1, 10, 'Test need', 'Test reward', 1),
@@ -96,3 +142,25 @@ INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
   (100, 1, 'Test label 1', '测试标签1'),
   (100, 2, 'Test label 2', '测试标签2'),
   (101, 3, 'Test label 3', '测试标签3');
+
+DELETE FROM `g_task_play`;
+INSERT INTO `g_task_play` (`ID`, `Character_ID`, `Chapter`, `Step`, `Task_ID`) VALUES
+  (13001, 101, 1, 1, '13001'),
+  (13002, 101, 1, 2, '13002'),
+  (13003, 102, 1, 1, '13003');
+
+DELETE FROM `g_war_ship`;
+INSERT INTO `g_war_ship` (`WarShip_ID`, `WarShip_Icon`, `WarShip_Type_ID`, `OffsetPosition`, `Girl_Job`, `Girl_Birthday`, `Girl_Constellation`, `Girl_Height`, `Girl_Weight`, `Chest_Shape`, `Leg_Shape`, `Skin_Colour`, `Girl_Love`, `Girl_Cloths_Love`, `Girl_Flower`) VALUES
+  (101, 'girl_101', 1, '0', '13101', '04-01', '13102', '160', '48', '13103', '13104', '13105', '13106', '13107', '13108'),
+  (102, 'girl_102', 4, '0.02', '13111', '08-15', '13112', '165', '50', '13113', '13114', '13115', '13116', '13117', '13118');
+
+DELETE FROM `g_warship_rank_exp`;
+INSERT INTO `g_warship_rank_exp` (`WarShip_Rank`, `Exp`) VALUES
+  (0, 50),
+  (1, 100),
+  (2, 150),
+  (3, 200),
+  (4, 250),
+  (5, 300),
+  (6, 350),
+  (7, 400);

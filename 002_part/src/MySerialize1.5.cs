@@ -21,6 +21,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Activity_SPA_Req(rennotia.C2GS_Activity_SPA_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Activity_SPA_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Activity_SPA_Req), a.GetType());
+        if (a.activityId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.activityId, b); }
+        if (a.roleGirlId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt64(a.roleGirlId, b); }
     }
     private static rennotia.C2GS_Activity_SPA_Req ReadC2GS_Activity_SPA_Req(rennotia.C2GS_Activity_SPA_Req a, ProtoReader b)
     {
@@ -28,7 +30,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.activityId = b.ReadInt32(); break;
+                case 2: a.roleGirlId = b.ReadInt64(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }
@@ -36,6 +43,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteC2GS_Activity_Start_SPA_Req(rennotia.C2GS_Activity_Start_SPA_Req a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.C2GS_Activity_Start_SPA_Req)) ThrowUnexpectedSubtype(typeof(rennotia.C2GS_Activity_Start_SPA_Req), a.GetType());
+        if (a.activityId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.activityId, b); }
+        if (a.roleGirlId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt64(a.roleGirlId, b); }
     }
     private static rennotia.C2GS_Activity_Start_SPA_Req ReadC2GS_Activity_Start_SPA_Req(rennotia.C2GS_Activity_Start_SPA_Req a, ProtoReader b)
     {
@@ -43,7 +52,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.activityId = b.ReadInt32(); break;
+                case 2: a.roleGirlId = b.ReadInt64(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }

@@ -1344,5 +1344,21 @@ public class NetSender
         SendToGameServer(PacketOpcode.C2GS_USE_ITEM, req);
     }
 
+    public void RequestActivityStartSPA(int activityId, long roleGirlId)
+    {
+        C2GS_Activity_Start_SPA_Req req = new C2GS_Activity_Start_SPA_Req();
+        req.activityId = activityId;
+        req.roleGirlId = roleGirlId;
+        SendToGameServer(PacketOpcode.ACTIVICY_SPA_BUY_REQ, req);
+    }
+
+    public void RequestActivitySPA(int activityId, long roleGirlId)
+    {
+        C2GS_Activity_SPA_Req req = new C2GS_Activity_SPA_Req();
+        req.activityId = activityId;
+        req.roleGirlId = roleGirlId;
+        SendToGameServer(PacketOpcode.ACTIVICY_SPA_REQ, req);
+    }
+
     #endregion
 }

@@ -63,7 +63,7 @@ public class SchLoveGameDatCetaManager
     }
 
     public List<rennotia.Preferential_Package_Res.Package_Info> PreferentialData;
-    public int mCurDatingGirlID;
+    public int mCurDatingGirlID = -1;
     public int mInvitedCodeReceived;
 
     //渠道sdk登录

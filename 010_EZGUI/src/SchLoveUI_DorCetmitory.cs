@@ -288,6 +288,11 @@ public class SchLoveUI_DorCetmitory : MonoBehaviour
             IconImage.sprite = IconSprite.find(player.BasicData.AvatarName);
         };
 
+        mGirlDataUpdate = EventManager.Subscribe(PlayerDataPublisher.NAME + ":" + PlayerDataPublisher.EVENT_GIRLDATA_UPDATE);
+        mGirlDataUpdate.Handler = (object[] args) => {
+            UpdateDateTime((GirlData)args[0]);
+        };
+
         MaskEffect.gameObject.SetActive(false);
     }
 
@@ -557,6 +562,7 @@ public class SchLoveUI_DorCetmitory : MonoBehaviour
 
     private ISubscriber mPlayerLevelUpdate;
     private ISubscriber mPlayerInfoUpdate;
+    private ISubscriber mGirlDataUpdate;
     #endregion
 
     #region Btn Event
@@ -1765,6 +1771,12 @@ public class SchLoveUI_DorCetmitory : MonoBehaviour
             mPlayerInfoUpdate.Unsubscribe();
         }
         mPlayerInfoUpdate = null;
+
+        if (mGirlDataUpdate != null)
+        {
+            mGirlDataUpdate.Unsubscribe();
+        }
+        mGirlDataUpdate = null;
         // Replaces the whole event with empty handlers, which also drops every other subscriber,
         // not just this screen's.
         Globals.Instance.MGameDataManager.MPlayerData.playerWealthData.eventLevelUp = new System.Action<int>((int obj)=> {

@@ -50,17 +50,29 @@ public class SchLoveUI_SpaCet_Login : MonoBehaviour
 			RewardObj.SetActive(false);
 			gameObject.SetActive(false);
 		}
+
+		/// <summary>
+		/// The game is over: the spa is told, for the girl that went, and its reply shows the reward.
+		/// </summary>
+		public void OnClickEnd()
+		{
+			SchLoveUI_SpaCet_Login login = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetSpa>().LoginPanel;
+			NetSender.Instance.RequestActivitySPA(login.activityId, login.cGirl.WarShipID);
+		}
 	}
 
 	public ToggleGroup GirlGrid;
 	public SchLoveGirlCetItem GirlItemPrefab;
 	public UIText LeftCount;
 	public SpaGamePanel StartGamePanel;
+	public SchLoveUI_SpCeta_Sign Sign;
 
 	public GirlData cGirl;
+	private int activityId;
 
 	public void Init(GS2C_Activity_Info_Res res)
 	{
+		activityId = res.activityId;
 		if (res.activityCount != null)
 		{
 			LeftCount.text = res.activityCount.leftCount + "/" + res.activityCount.maxCount;
@@ -85,6 +97,7 @@ public class SchLoveUI_SpaCet_Login : MonoBehaviour
 				if (isOn)
 				{
 					cGirl = girl;
+					Sign.Init(item.gameObject);
 				}
 			});
 			if (kv.Key == chosen)
@@ -93,5 +106,19 @@ public class SchLoveUI_SpaCet_Login : MonoBehaviour
 				cGirl = girl;
 			}
 		}
+	}
+
+	/// <summary>
+	/// 开始: the chosen girl goes to the spa; with none chosen, tip 90025.
+	/// </summary>
+	public void OnClickStart()
+	{
+		if (cGirl == null)
+		{
+			SchLoveUIWinCetdowMgr.showTips("90025", true);
+			return;
+		}
+		SchLoveUIWinCetdowMgr.showWaiting();
+		NetSender.Instance.RequestActivityStartSPA(activityId, cGirl.WarShipID);
 	}
 }

@@ -1,0 +1,108 @@
+using Xunit;
+
+/// <summary>Job 20: the girl window, a gift and a date, against the game-server stand-in.</summary>
+public class GirlTests
+{
+    /// <summary>The login's player data with two girls and two gifts in the gift bag, then the rooms and the port.</summary>
+    static readonly string Replies = @"{
+      ""C2GS_GAME_DATA_REQ"": [
+        { ""type"": ""Load_Game_Res"", ""fields"": { ""errorCode"": 10000 } },
+        { ""opcode"": ""C2GS_GIRL_INFO_REQ"", ""type"": ""Girl_Info_Res"", ""fields"": { ""errorCode"": 10000, ""roleGirl"": [
+          { ""roleGirlId"": 9001, ""roleGirlBase"": { ""GirlId"": 101, ""GirlName"": ""Aoi (test)"", ""GirlRank"": 2, ""GirlExp"": 40, ""GirlMaxRank"": 3, ""girlStatus"": true },
+            ""roleGirlFlower"": { ""flowerID"": 13003, ""flowerNum"": 1 },
+            ""dreamInfo"": { ""dreamId"": 13001, ""dreamItemLst"": [ { ""ItemId"": 13001, ""ItemNum"": 0 }, { ""ItemId"": 13002, ""ItemNum"": 0 } ] } },
+          { ""roleGirlId"": 9002, ""roleGirlBase"": { ""GirlId"": 102, ""GirlName"": ""Yui (test)"", ""GirlRank"": 1, ""GirlExp"": 10, ""GirlMaxRank"": 3, ""girlStatus"": true } } ] } },
+        { ""opcode"": ""G2CS_SEND_ITEM_PACK"", ""type"": ""Send_Item_Pack"", ""fields"": { ""itemPackList"": [
+          { ""packType"": 11, ""serialNumber"": 1, ""playerItem"": { ""Player_Item_ID"": 5001, ""playerItemBase"": { ""itemId"": 13001, ""amount"": 3 } } },
+          { ""packType"": 11, ""serialNumber"": 2, ""playerItem"": { ""Player_Item_ID"": 5002, ""playerItemBase"": { ""itemId"": 13002, ""amount"": 1 } } } ] } },
+        { ""opcode"": ""ROOM_INFO_REQ"", ""type"": ""GS2C_Room_Info_Res"", ""fields"": { ""errorCode"": 10000,
+          ""roleRoom"": [ { ""apartmentId"": 12, ""roomId"": 1, ""girlId"": 0 } ] } },
+        { ""opcode"": ""C2GS_ENTER_PORT_REQ"", ""type"": ""Enter_Port_Res"", ""fields"": { ""errorCode"": 10000, ""seaPort"": { ""seaId"": 1 } } } ],
+      ""PACKET_ITEM_GIVE_GIRL_REQ"": [ { ""type"": ""Pack_Give_Item_Res"", ""fields"": { ""errorCode"": 10000, ""girlId"": 101, ""itemId"": 13001, ""itemNum"": 1 } },
+        { ""opcode"": ""G2CS_SEND_ROLE_GIRL"", ""type"": ""Send_Role_Girl"", ""fields"": { ""roleGirlList"": [ { ""roleGirlId"": 9001,
+          ""roleGirlBase"": { ""GirlId"": 101, ""GirlName"": ""Aoi (test)"", ""GirlRank"": 2, ""GirlExp"": 50, ""GirlMaxRank"": 3, ""girlStatus"": true } } ] } } ],
+      ""C2GS_GIRL_DATING_LIST_REQ"": { ""type"": ""GS2C_Girl_Dating_List_Res"", ""fields"": { ""errorCode"": 10000, ""places"": [
+        { ""PlaceId"": 13002, ""DatingCount"": 2, ""isOpen"": true, ""index"": 2 }, { ""PlaceId"": 13001, ""DatingCount"": 0, ""isOpen"": true, ""index"": 1 } ] } },
+      ""C2GS_DAIL_GIRL_REQ"": [ { ""type"": ""GS2C_Girl_Dating_Dial_Res"", ""fields"": { ""errorCode"": 10000, ""girlId"": 101 } }, %DATING1% ],
+      ""GET_GIRLDATING_SPEND_REQ"": { ""type"": ""GS2C_Get_GirlDating_Spend_Res"", ""fields"": { ""errorCode"": 10000, ""spendNum"": 10 } },
+      ""GIRLDATING_SPEND_REQ"": [ { ""type"": ""GS2C_GirlDating_Spend_Res"", ""fields"": { ""errorCode"": 10000 } }, %DATING2% ],
+      ""C2GS_DATE_TO_GIRL_REQ"": { ""type"": ""GS2C_Girl_Dating_Start_Res"", ""fields"": { ""errorCode"": 10000, ""taskId"": 13001 } }
+    }".Replace("%DATING1%", Dating(1, 120)).Replace("%DATING2%", Dating(2, 0));
+
+    /// <summary>The push of girl 101's data with her date's status (1 running, 2 over) and seconds left.</summary>
+    static string Dating(int status, int seconds)
+    {
+        return @"{ ""opcode"": ""G2CS_SEND_ROLE_GIRL"", ""type"": ""Send_Role_Girl"", ""fields"": { ""roleGirlList"": [ { ""roleGirlId"": 9001,
+          ""roleGirlBase"": { ""GirlId"": 101, ""GirlName"": ""Aoi (test)"", ""GirlRank"": 2, ""GirlExp"": 50, ""GirlMaxRank"": 3, ""girlStatus"": true },
+          ""roleGirlDating"": { ""datingStatus"": " + status + @", ""datingTime"": " + seconds + " } } ] } }";
+    }
+
+    [Fact]
+    public void A_gift_and_a_date()
+    {
+        using (GameSession s = new GameSession(Replies))
+        {
+            SchLovePoolMCetanager.inst.MCharacterCustomizeOneProcessor = Layout.Prefab<SchLoveCharacterCuCetstomizeOne2>();   // the girl's model
+            SchLoveUI_CetGirl girl = s.Open<SchLoveUI_CetGirl>(w =>
+            {
+                w.MGirlDate.MUIGirl.gameObject.SetActive(false);   // the blank layout made each its own window
+                w.MGirlDream.MUIGirl.gameObject.SetActive(false);
+                w.MGirlDate.MUIGirl = w.MGirlDream.MUIGirl = w;
+                w.MGirlDream.IntimacyToggle = new UnityEngine.UI.Toggle[0];
+                w.MGirlDream.MBagItemPrefab.gameObject.SetActive(true);   // a prefab asset: its copies are active
+                w.MGirlDream.HeadIcon.transform.SetParent(new UnityEngine.GameObject("HeadFrame").transform, false);   // the frame it hides
+                w.PowerLoveBtn.targetGraphic = w.PowerLoveBtn.gameObject.AddComponent<UnityEngine.UI.Image>();
+            });
+            girl.ResetGirlDateStatus();   // as the dormitory opens it
+            Assert.Equal(2, girl.girlGrid.transform.childCount);
+            Assert.Equal(9001, girl.CurrentGirlData.WarShipID);
+
+            // a gift: the first of the gift bag, given once
+            girl.buttonShowGift.onClick.Invoke();
+            girl.MGirlDream.GiveBtn.onClick.Invoke();
+            Yes();
+            s.Await("\"girlId\":9001,\"itemNum\":1}");   // the cake, the first gift by rarity
+            Assert.True(GameSession.Run(() => girl.CurrentGirlData.BasicData.Intimacy == 50), s.ServerLog);
+            Assert.Equal("Test gift cake", girl.MGirlDream.CurrentItemName.text);
+            Assert.Equal("2", girl.MGirlDream.BagGroup.transform.GetChild(0).GetComponent<SchLoveBagIteCetmPrefab>().Num.text);
+            Assert.Equal("50", girl.textInitmacy.text);
+
+            // the date: the list, a place with no visits left, then one with visits
+            girl.buttonDate.onClick.Invoke();
+            s.Await("<- C2GS_GIRL_DATING_LIST_REQ");
+            Assert.True(GameSession.Run(() => girl.MGirlDate.girlDateGrid.childCount == 2), s.ServerLog);
+            SchLoveDatePlCetaceItem park = girl.MGirlDate.girlDateGrid.GetChild(0).GetComponent<SchLoveDatePlCetaceItem>();
+            SchLoveDatePlCetaceItem cinema = girl.MGirlDate.girlDateGrid.GetChild(1).GetComponent<SchLoveDatePlCetaceItem>();
+            Assert.Equal(new[] { "Park", "Cinema" }, new[] { park.textName.text, cinema.textName.text });
+            park.Btn.onClick.Invoke();
+            Assert.Equal("90011", GameSession.Tip);
+            cinema.Btn.onClick.Invoke();
+            Yes();
+            s.Await("<- C2GS_DAIL_GIRL_REQ C2GS_Girl_Dating_Dial_Req {\"girlId\":101,\"placeId\":13002");
+            Assert.True(GameSession.Run(() => girl.CurrentGirlData.DatingData.DatingStatus == 1), s.ServerLog);
+            Assert.Equal("00:02:00", girl.DatingTime.RefreshTimeHour.text);   // the countdown the dormitory started
+            Assert.True(Singleton<Globals>.Instance.UISTown.MUIDormitory.DatingTimeObj.activeSelf);
+
+            // finish early: what it costs, then yes
+            girl.buttonDate.onClick.Invoke();
+            s.Await("<- GET_GIRLDATING_SPEND_REQ");
+            Assert.True(GameSession.Run(() => SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox.messageBoxTwoIcon.activeSelf), s.ServerLog);
+            Yes();
+            s.Await("<- GIRLDATING_SPEND_REQ");
+            Assert.True(GameSession.Run(() => girl.CurrentGirlData.DatingData.DatingStatus == 2), s.ServerLog);
+            Assert.Null(Singleton<Globals>.Instance.MGameDataManager.GetCDTiming(SchLoveGameDatCetaManager.TimerEnum.Girl_Dating));
+
+            // the date is over: it starts, with its task
+            girl.buttonDate.onClick.Invoke();
+            s.Await("<- C2GS_DATE_TO_GIRL_REQ C2GS_Girl_Dating_Start_Req {\"girlId\":101}");
+            s.Await("<- C2GS_TASK_ACCEPT_REQ C2GS_Task_Accept_Req {\"taskId\":13001,\"girlId\":101");
+            Assert.False(girl.gameObject.activeSelf);
+        }
+    }
+
+    /// <summary>Yes on the message box that asks.</summary>
+    static void Yes()
+    {
+        SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox.buttonYes.onClick.Invoke();
+    }
+}
