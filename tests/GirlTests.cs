@@ -59,6 +59,7 @@ public class GirlTests
 
             // a gift: the first of the gift bag, given once
             girl.buttonShowGift.onClick.Invoke();
+            GameSession.Wait(0.1f);   // the bag's first cells, replaced at once, are gone at the frame's end
             girl.MGirlDream.GiveBtn.onClick.Invoke();
             Yes();
             s.Await("\"girlId\":9001,\"itemNum\":1}");   // the cake, the first gift by rarity
