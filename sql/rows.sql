@@ -131,6 +131,13 @@ INSERT INTO `g_dark_seed_rare` (`DarkSeedID`, `DarkSeed_Rare`, `Max_Level`, `Rar
   (201, 1, 5, '36004,0,5|36003,0,50', '20303,0,0,0,5,5', 'Test reward D', '16005', 'Test rarity C next'),
   (201, 2, 10, '', '20304,102,10,0,1,8', 'Test reward C', '16005', '');
 
+DELETE FROM `g_dating_place`;
+INSERT INTO `g_dating_place` (`Girl_ID`, `Place_ID`, `Place_Name`, `Place_Type`, `Place_Need_Level`, `Need_Min_Intimacy`, `Need_Max_Intimacy`, `LovePoint_Sub`, `Prepare_Time`, `Ingot_Sub`, `Intimacy_Add`, `Item_ID_Sub`, `Item_num_Sub`, `QiaoDuan_ID`) VALUES
+  (101, 13001, 'Park', 1, 1, 0, 1000, 5, 1, 0, 10, 0, 0, 13001),
+  (101, 13002, 'Cinema', 1, 2, 0, 1000, 10, 2, 0, 20, 0, 0, 13002),
+  (102, 13001, 'Park', 1, 1, 0, 1000, 5, 1, 0, 10, 0, 0, 13001),
+  (102, 13002, 'Cinema', 1, 2, 0, 1000, 10, 2, 0, 20, 0, 0, 13002);
+
 DELETE FROM `g_error_code`;
 INSERT INTO `g_error_code` (`id`, `english`, `chinese`) VALUES
   ('50004', 'Test error 50004', '测试错误50004'),
@@ -164,6 +171,16 @@ INSERT INTO `g_follow_reward` (`id`, `needLoveValue`, `rewardType`, `rewardId`, 
   (18001, 100, 1, 1, 1000),
   (18002, 500, 2, 2, 50),
   (18003, 1000, 901, 18001, 1);
+
+DELETE FROM `g_girl_dream`;
+INSERT INTO `g_girl_dream` (`Dream_ID`, `Dream_Items`) VALUES
+  (13001, '13001,2;13002,1'),
+  (13002, '13002,2');
+
+DELETE FROM `g_girl_explv_lock`;
+INSERT INTO `g_girl_explv_lock` (`Girl_ID`, `Girl_ExpLv`, `Need_Item_ID`, `Need_Item_Num`) VALUES
+  (101, 3, 13003, 5),
+  (102, 3, 13003, 5);
 
 DELETE FROM `g_help`;
 INSERT INTO `g_help` (`Id`, `LabelIds`) VALUES
@@ -208,7 +225,10 @@ INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item
   (16002, 2, 'Test seed food L', 15, 42, 'Gives a dark seed 150 exp', 'icon_seed_food_l', '0', '', '', 1, 30, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 150, '', '', '', 0, '', '', '', '', 0, 0),
   (15001, 1, 'Test sweep ticket', 1, 1, 'Made-up ticket for a sweep', 'icon_test_ticket', '', '', '', 0, 0, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (15002, 1, 'Test explore reward A', 1, 1, 'Made-up reward of a building', 'icon_test_reward_a', '', '', '', 0, 5, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (15003, 1, 'Test explore reward B', 1, 1, 'Another made-up reward of a building', 'icon_test_reward_b', '', '', '', 0, 8, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (15003, 1, 'Test explore reward B', 1, 1, 'Another made-up reward of a building', 'icon_test_reward_b', '', '', '', 0, 8, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (13001, 1, 'Test gift cake', 13, 2, 'A made-up gift', 'icon_gift_cake', '0', '', '', 1, 10, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 2, 10, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (13002, 2, 'Test gift book', 13, 2, 'Another made-up gift', 'icon_gift_book', '0', '', '', 1, 20, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 3, 0, 0, 20, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (13003, 1, 'Test flower', 13, 3, 'A made-up flower for the declaration', 'icon_flower', '0', '', '', 1, 5, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_liveness_reward`;
 INSERT INTO `g_liveness_reward` (`Liveness`, `Ratio`, `Reward_Info`) VALUES
@@ -234,7 +254,23 @@ INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
   ('16003', 'Test bonus now', '测试当前加成'),
   ('16004', 'Test bonus next', '测试下级加成'),
   ('16005', 'Test bonus: ', '测试奖励加成：'),
-  ('16006', '+{0} ({1}-{2})', '+{0}（{1}-{2}）');
+  ('16006', '+{0} ({1}-{2})', '+{0}（{1}-{2}）'),
+  ('13101', 'Student (test)', '测试13101'),
+  ('13102', 'Aries (test)', '测试13102'),
+  ('13103', 'Slender (test)', '测试13103'),
+  ('13104', 'Long legs (test)', '测试13104'),
+  ('13105', 'Fair (test)', '测试13105'),
+  ('13106', 'Likes sweets (test)', '测试13106'),
+  ('13107', 'Likes dresses (test)', '测试13107'),
+  ('13108', 'Rose (test)', '测试13108'),
+  ('13111', 'Librarian (test)', '测试13111'),
+  ('13112', 'Leo (test)', '测试13112'),
+  ('13113', 'Curvy (test)', '测试13113'),
+  ('13114', 'Slim legs (test)', '测试13114'),
+  ('13115', 'Tanned (test)', '测试13115'),
+  ('13116', 'Likes books (test)', '测试13116'),
+  ('13117', 'Likes skirts (test)', '测试13117'),
+  ('13118', 'Lily (test)', '测试13118');
 
 DELETE FROM `g_love_guide`;
 INSERT INTO `g_love_guide` (`guideId`, `name`, `openCondition`, `completeDesc`, `girlId`, `isOpen`) VALUES
@@ -355,12 +391,16 @@ INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
   (86, 1),
   (59, 15001),
   (78, 200),
-  (79, 50);
+  (79, 50),
+  (28, 7);
 
 DELETE FROM `g_task`;
 INSERT INTO `g_task` (`Task_ID`, `Task_Category`, `Tag_Branch`, `Is_Branch`, `Talk_ID`, `Trigger_Event`, `Use_Avatar`, `Require_Girl_ID`, `Require_Girl_Intimacy`, `Require_Item`, `Require_Item_Num`, `Require_Type_1`, `Require_Num_1`, `Require_Type_2`, `Require_Num_2`) VALUES
   (12001, 1, 1, 0, 12001, 0, 0, -1, 0, -1, 0, 2, 500, -1, 0),
-  (12002, 1, 1, 0, 12002, 0, 0, -1, 0, -1, 0, 10, 5, -1, 0);
+  (12002, 1, 1, 0, 12002, 0, 0, -1, 0, -1, 0, 10, 5, -1, 0),
+  (13001, 1, 2, 0, 0, 0, 0, 101, 0, 0, 0, 0, 0, 0, 0),
+  (13002, 1, 2, 0, 0, 0, 0, 101, 0, 0, 0, 0, 0, 0, 0),
+  (13003, 1, 2, 0, 0, 0, 0, 102, 0, 0, 0, 0, 0, 0, 0);
 
 DELETE FROM `g_task_daily`;
 INSERT INTO `g_task_daily` (`Task_Daily_ID`, `Des`, `Need_Count`, `Reward_Liveness`) VALUES
@@ -392,6 +432,12 @@ INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
   (12001, 12001, 'Pricey date', 'Pricey date'),
   (12002, 12002, 'Park walk', 'Park walk');
 
+DELETE FROM `g_task_play`;
+INSERT INTO `g_task_play` (`ID`, `Character_ID`, `Chapter`, `Step`, `Task_ID`) VALUES
+  (13001, 101, 1, 1, '13001'),
+  (13002, 101, 1, 2, '13002'),
+  (13003, 102, 1, 1, '13003');
+
 DELETE FROM `g_tower`;
 INSERT INTO `g_tower` (`TowerId`) VALUES
   (15001),
@@ -407,6 +453,22 @@ DELETE FROM `g_vip_info`;
 INSERT INTO `g_vip_info` (`Welfare_ID`) VALUES
   (12001),
   (12002);
+
+DELETE FROM `g_war_ship`;
+INSERT INTO `g_war_ship` (`WarShip_ID`, `WarShip_Icon`, `WarShip_Type_ID`, `OffsetPosition`, `Girl_Job`, `Girl_Birthday`, `Girl_Constellation`, `Girl_Height`, `Girl_Weight`, `Chest_Shape`, `Leg_Shape`, `Skin_Colour`, `Girl_Love`, `Girl_Cloths_Love`, `Girl_Flower`) VALUES
+  (101, 'girl_101', 1, '0', '13101', '04-01', '13102', '160', '48', '13103', '13104', '13105', '13106', '13107', '13108'),
+  (102, 'girl_102', 4, '0.02', '13111', '08-15', '13112', '165', '50', '13113', '13114', '13115', '13116', '13117', '13118');
+
+DELETE FROM `g_warship_rank_exp`;
+INSERT INTO `g_warship_rank_exp` (`WarShip_Rank`, `Exp`) VALUES
+  (0, 50),
+  (1, 100),
+  (2, 150),
+  (3, 200),
+  (4, 250),
+  (5, 300),
+  (6, 350),
+  (7, 400);
 
 DELETE FROM `g_work`;
 INSERT INTO `g_work` (`Job_ID`, `Job_Name`, `Job_Icon`, `Rarity_Level`, `Industry`, `Need_RoleLv`, `Need_Staff`, `Need_Energy`, `Cost_Time`, `Limit_Cont`, `Reward_Money`, `Reward_Exp`, `Reward_Company_Money`, `Reward_Company_Exp`, `Reward_Contribution`, `Reward_Liveness`) VALUES
