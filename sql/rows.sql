@@ -28,7 +28,8 @@ DELETE FROM `g_error_code`;
 INSERT INTO `g_error_code` (`id`, `english`, `chinese`) VALUES
   ('50004', 'Test error 50004', '测试错误50004'),
   ('31002', 'Test error 31002', '测试错误31002'),
-  ('55001', 'Test error 55001', '测试错误55001');
+  ('55001', 'Test error 55001', '测试错误55001'),
+  ('50017', 'Test error 50017', '测试错误50017');
 
 DELETE FROM `g_fixed_text`;
 INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
@@ -45,11 +46,27 @@ INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
   ('7', 'Test fixed text 7: {0}', '测试固定文本7：{0}'),
   ('8', 'Test fixed text 8: {0}/{1}', '测试固定文本8：{0}/{1}');
 
+DELETE FROM `g_flower_shop`;
+INSERT INTO `g_flower_shop` (`OrderId`) VALUES
+  (14001),
+  (14002);
+
+DELETE FROM `g_girlactionandsoundconfig`;
+INSERT INTO `g_girlactionandsoundconfig` (`ID`, `IsAgree`, `Prob`, `Girl_ID`, `Part_ID`) VALUES
+  (14001, 1, 0.5, 101, 1),
+  (14002, 0, 0.5, 101, 1);
+
 DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
   (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14001, 1, 'Test seed A', 17, 1, 'A made-up seed', 'icon_seed_a', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14002, 1, 'Test seed B', 17, 1, 'Another made-up seed', 'icon_seed_b', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14003, 1, 'Test flower', 1, 1, 'What a pot gives when picked', 'icon_flower', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14004, 1, 'Test room card', 1, 1, 'Counted when a girl moves in', 'icon_room_card', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (11701001, 1, 'Test fertilizer', 17, 1, 'Ordinary fertilizer', 'icon_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (11701002, 1, 'Test good fertilizer', 17, 1, 'Good fertilizer', 'icon_good_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_loc_text`;
 INSERT INTO `g_loc_text` (`id`, `english`, `chinese`) VALUES
@@ -80,10 +97,38 @@ INSERT INTO `g_random_dialog` (`dialogId`, `content`, `dialogType`) VALUES
   (2, '90002', 1),
   (3, '90003', 2);
 
+DELETE FROM `g_rest_animation`;
+INSERT INTO `g_rest_animation` (`Room_ID`, `Position_One`, `Rotation_One`, `Animator_One`, `Camera_Animation_One`, `AnimationOne_Time`, `Position_Two`, `Rotation_Two`, `Animator_Two`, `Camera_Animation_Two`, `AnimationTwo_Time`) VALUES
+  (1, '0,0,0', '0,0,0', 'RestSit', 'RestCameraOne', 1, '0,0,1', '0,180,0', 'RestSleep', 'RestCameraTwo', 1);
+
+DELETE FROM `g_rest_dialog`;
+INSERT INTO `g_rest_dialog` (`Room_ID`, `Girl_ID`, `Dialog`) VALUES
+  (1, 101, '90001');
+
+DELETE FROM `g_rest_event`;
+INSERT INTO `g_rest_event` (`Event_ID`) VALUES
+  (14001),
+  (14002);
+
 DELETE FROM `g_role_rank_feat`;
 INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defence`) VALUES
   (1, 100, 50, 10, 8),
   (2, 120, 60, 12, 9);
+
+DELETE FROM `g_room`;
+INSERT INTO `g_room` (`Apartment_ID`, `Room_ID`, `Room_Name`, `Room_Model`, `Cost_Money`, `Cost_Ingot`, `UnLockLevel`, `FlowerSpeed`) VALUES
+  (12, 1, 'Test dormitory', 'Junior', 0, 0, 1, 100),
+  (101, 1, 'Test apartment', 'Junior', 5000, 0, 1, 100),
+  (102, 1, 'Test flat', 'Single', 0, 30, 5, 100);
+
+DELETE FROM `g_room_flowerpot`;
+INSERT INTO `g_room_flowerpot` (`Seed_ID`, `Seed_Describe`, `Grow_Time`, `Max_Pick_Count`, `Growth_Icon`, `Blossom_Icon`, `Wilt_Icon`) VALUES
+  (14001, 'Test seed A', 60, 2, 'seed_a_growth', 'seed_a_blossom', 'seed_a_wilt'),
+  (14002, 'Test seed B', 120, 3, 'seed_b_growth', 'seed_b_blossom', 'seed_b_wilt');
+
+DELETE FROM `g_system_property`;
+INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
+  (58, 14004);
 
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES

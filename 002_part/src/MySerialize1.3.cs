@@ -415,6 +415,8 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     private static void WriteFlower_Shop_Info(rennotia.Flower_Shop_Info a, ProtoWriter b)
     {
         if (a.GetType() != typeof(rennotia.Flower_Shop_Info)) ThrowUnexpectedSubtype(typeof(rennotia.Flower_Shop_Info), a.GetType());
+        if (a.orderId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, b); ProtoWriter.WriteInt32(a.orderId, b); }
+        if (a.invitationGirl != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, b); ProtoWriter.WriteInt32(a.invitationGirl, b); }
     }
     private static rennotia.Flower_Shop_Info ReadFlower_Shop_Info(rennotia.Flower_Shop_Info a, ProtoReader b)
     {
@@ -422,7 +424,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
         while ((num = b.ReadFieldHeader()) > 0)
         {
             a = CreateNoted(a, b);
-            b.SkipField();
+            switch (num)
+            {
+                case 1: a.orderId = b.ReadInt32(); break;
+                case 2: a.invitationGirl = b.ReadInt32(); break;
+                default: b.SkipField(); break;
+            }
         }
         return CreateNoted(a, b);
     }

@@ -214,6 +214,13 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel{
                 typeof(rennotia.C2GS_Room_InviteOrChangeGirl_Req),
                 typeof(rennotia.C2GS_Combines_Item_Req),
                 typeof(rennotia.GS2C_Magazine_Issue_Reward_Res),
+                typeof(rennotia.C2GS_Completed_Rest_Event_Req),
+                typeof(rennotia.C2GS_Room_Buy_Req),
+                typeof(rennotia.C2GS_Room_SaveRoomId_Req),
+                typeof(rennotia.C2GS_Flower_Shop_CompleteOrder_Req),
+                typeof(rennotia.C2GS_Flower_Shop_GetReward_Req),
+                typeof(rennotia.C2GS_Flower_Refresh_Order_Req),
+                typeof(rennotia.C2GS_Flower_Invitation_Girl_Req),
         };
     }
 }

@@ -194,6 +194,13 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: WriteC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, dest); break;
 			case 177: WriteC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, dest); break;
 			case 178: WriteGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, dest); break;
+			case 179: WriteC2GS_Completed_Rest_Event_Req((rennotia.C2GS_Completed_Rest_Event_Req)value, dest); break;
+			case 180: WriteC2GS_Room_Buy_Req((rennotia.C2GS_Room_Buy_Req)value, dest); break;
+			case 181: WriteC2GS_Room_SaveRoomId_Req((rennotia.C2GS_Room_SaveRoomId_Req)value, dest); break;
+			case 182: WriteC2GS_Flower_Shop_CompleteOrder_Req((rennotia.C2GS_Flower_Shop_CompleteOrder_Req)value, dest); break;
+			case 183: WriteC2GS_Flower_Shop_GetReward_Req((rennotia.C2GS_Flower_Shop_GetReward_Req)value, dest); break;
+			case 184: WriteC2GS_Flower_Refresh_Order_Req((rennotia.C2GS_Flower_Refresh_Order_Req)value, dest); break;
+			case 185: WriteC2GS_Flower_Invitation_Girl_Req((rennotia.C2GS_Flower_Invitation_Girl_Req)value, dest); break;
 		}
 	}
 
@@ -382,6 +389,13 @@ public sealed partial class MySerialize5 : TypeModel
 			case 176: return ReadC2GS_Room_InviteOrChangeGirl_Req((rennotia.C2GS_Room_InviteOrChangeGirl_Req)value, source);
 			case 177: return ReadC2GS_Combines_Item_Req((rennotia.C2GS_Combines_Item_Req)value, source);
 			case 178: return ReadGS2C_Magazine_Issue_Reward_Res((rennotia.GS2C_Magazine_Issue_Reward_Res)value, source);
+			case 179: return ReadC2GS_Completed_Rest_Event_Req((rennotia.C2GS_Completed_Rest_Event_Req)value, source);
+			case 180: return ReadC2GS_Room_Buy_Req((rennotia.C2GS_Room_Buy_Req)value, source);
+			case 181: return ReadC2GS_Room_SaveRoomId_Req((rennotia.C2GS_Room_SaveRoomId_Req)value, source);
+			case 182: return ReadC2GS_Flower_Shop_CompleteOrder_Req((rennotia.C2GS_Flower_Shop_CompleteOrder_Req)value, source);
+			case 183: return ReadC2GS_Flower_Shop_GetReward_Req((rennotia.C2GS_Flower_Shop_GetReward_Req)value, source);
+			case 184: return ReadC2GS_Flower_Refresh_Order_Req((rennotia.C2GS_Flower_Refresh_Order_Req)value, source);
+			case 185: return ReadC2GS_Flower_Invitation_Girl_Req((rennotia.C2GS_Flower_Invitation_Girl_Req)value, source);
 		}
 	}
 }

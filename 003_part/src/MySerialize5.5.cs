@@ -2127,4 +2127,133 @@ public sealed partial class MySerialize5 : TypeModel
 		}
 		return CreateNoted(obj, reader);
 	}
+
+	private static void WriteC2GS_Completed_Rest_Event_Req(sg::C2GS_Completed_Rest_Event_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Completed_Rest_Event_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Completed_Rest_Event_Req), obj.GetType());
+		if (obj.eventId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.eventId, dest); }
+	}
+
+	private static sg::C2GS_Completed_Rest_Event_Req ReadC2GS_Completed_Rest_Event_Req(sg::C2GS_Completed_Rest_Event_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.eventId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Room_Buy_Req(sg::C2GS_Room_Buy_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Room_Buy_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Room_Buy_Req), obj.GetType());
+		if (obj.apartmentId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.apartmentId, dest); }
+		if (obj.roomId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.roomId, dest); }
+	}
+
+	private static sg::C2GS_Room_Buy_Req ReadC2GS_Room_Buy_Req(sg::C2GS_Room_Buy_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.apartmentId = reader.ReadInt32(); break;
+				case 2: obj.roomId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Room_SaveRoomId_Req(sg::C2GS_Room_SaveRoomId_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Room_SaveRoomId_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Room_SaveRoomId_Req), obj.GetType());
+		if (obj.roomId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.roomId, dest); }
+	}
+
+	private static sg::C2GS_Room_SaveRoomId_Req ReadC2GS_Room_SaveRoomId_Req(sg::C2GS_Room_SaveRoomId_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.roomId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Flower_Shop_CompleteOrder_Req(sg::C2GS_Flower_Shop_CompleteOrder_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Flower_Shop_CompleteOrder_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Flower_Shop_CompleteOrder_Req), obj.GetType());
+		if (obj.orderId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.orderId, dest); }
+	}
+
+	private static sg::C2GS_Flower_Shop_CompleteOrder_Req ReadC2GS_Flower_Shop_CompleteOrder_Req(sg::C2GS_Flower_Shop_CompleteOrder_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.orderId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Flower_Shop_GetReward_Req(sg::C2GS_Flower_Shop_GetReward_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Flower_Shop_GetReward_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Flower_Shop_GetReward_Req), obj.GetType());
+	}
+
+	private static sg::C2GS_Flower_Shop_GetReward_Req ReadC2GS_Flower_Shop_GetReward_Req(sg::C2GS_Flower_Shop_GetReward_Req obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Flower_Refresh_Order_Req(sg::C2GS_Flower_Refresh_Order_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Flower_Refresh_Order_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Flower_Refresh_Order_Req), obj.GetType());
+	}
+
+	private static sg::C2GS_Flower_Refresh_Order_Req ReadC2GS_Flower_Refresh_Order_Req(sg::C2GS_Flower_Refresh_Order_Req obj, ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0) { obj = CreateNoted(obj, reader); reader.SkipField(); }
+		return CreateNoted(obj, reader);
+	}
+
+	private static void WriteC2GS_Flower_Invitation_Girl_Req(sg::C2GS_Flower_Invitation_Girl_Req obj, ProtoWriter dest)
+	{
+		if (obj.GetType() != typeof(sg::C2GS_Flower_Invitation_Girl_Req)) ThrowUnexpectedSubtype(typeof(sg::C2GS_Flower_Invitation_Girl_Req), obj.GetType());
+		if (obj.girlId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest); ProtoWriter.WriteInt32(obj.girlId, dest); }
+	}
+
+	private static sg::C2GS_Flower_Invitation_Girl_Req ReadC2GS_Flower_Invitation_Girl_Req(sg::C2GS_Flower_Invitation_Girl_Req obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			obj = CreateNoted(obj, reader);
+			switch (field)
+			{
+				case 1: obj.girlId = reader.ReadInt32(); break;
+				default: reader.SkipField(); break;
+			}
+		}
+		return CreateNoted(obj, reader);
+	}
 }

@@ -273,6 +273,13 @@ public sealed partial class MySerialize8 : TypeModel
         if (value.GetType() != typeof(rennotia.GS2C_Flower_Shop_Info_Res)) ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Flower_Shop_Info_Res), value.GetType());
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value.errorCode, dest);
+        if (value.flowerShopInfo != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(value.flowerShopInfo, dest);
+            WriteFlower_Shop_Info(value.flowerShopInfo, dest);
+            ProtoWriter.EndSubItem(token, dest);
+        }
     }
 
     private static rennotia.GS2C_Flower_Shop_Info_Res ReadGS2C_Flower_Shop_Info_Res(rennotia.GS2C_Flower_Shop_Info_Res value, ProtoReader source)
@@ -284,6 +291,13 @@ public sealed partial class MySerialize8 : TypeModel
             switch (field)
             {
                 case 1: value.errorCode = source.ReadInt32(); break;
+                case 2:
+                {
+                    SubItemToken token = ProtoReader.StartSubItem(source);
+                    value.flowerShopInfo = ReadFlower_Shop_Info(value.flowerShopInfo, source);
+                    ProtoReader.EndSubItem(token, source);
+                    break;
+                }
                 default: source.SkipField(); break;
             }
         }

@@ -1344,5 +1344,53 @@ public class NetSender
         SendToGameServer(PacketOpcode.C2GS_USE_ITEM, req);
     }
 
+    public void RequestCompletedRestEvent(int eventId)
+    {
+        C2GS_Completed_Rest_Event_Req req = new C2GS_Completed_Rest_Event_Req();
+        req.eventId = eventId;
+        SendToGameServer(PacketOpcode.COMPLETED_REST_EVENT_REQ, req);
+    }
+
+    public void RequestRoomBuy(int apartmentId, int roomId)
+    {
+        C2GS_Room_Buy_Req req = new C2GS_Room_Buy_Req();
+        req.apartmentId = apartmentId;
+        req.roomId = roomId;
+        SendToGameServer(PacketOpcode.C2GS_ROOM_BUY_REQ, req);
+    }
+
+    public void RequestSaveRoomId(int roomId)
+    {
+        C2GS_Room_SaveRoomId_Req req = new C2GS_Room_SaveRoomId_Req();
+        req.roomId = roomId;
+        SendToGameServer(PacketOpcode.ROOM_SAVEROOMID_REQ, req);
+    }
+
+    public void RequestFlowerShopCompleteOrder(int orderId)
+    {
+        C2GS_Flower_Shop_CompleteOrder_Req req = new C2GS_Flower_Shop_CompleteOrder_Req();
+        req.orderId = orderId;
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_COMPLETE_ORDER_REQ, req);
+    }
+
+    public void RequestFlowerShopGetReward()
+    {
+        C2GS_Flower_Shop_GetReward_Req req = new C2GS_Flower_Shop_GetReward_Req();
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_GETREWARD_REQ, req);
+    }
+
+    public void RequestFlowerRefreshOrder()
+    {
+        C2GS_Flower_Refresh_Order_Req req = new C2GS_Flower_Refresh_Order_Req();
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_REFRESH_ORDER_REQ, req);
+    }
+
+    public void RequestFlowerInvitationGirl(int girlId)
+    {
+        C2GS_Flower_Invitation_Girl_Req req = new C2GS_Flower_Invitation_Girl_Req();
+        req.girlId = girlId;
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_INVITATION_GIRL_REQ, req);
+    }
+
     #endregion
 }

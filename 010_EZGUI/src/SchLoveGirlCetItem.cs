@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -23,6 +25,35 @@ public class SchLoveGirlCetItem : MonoBehaviour
 		if (StatusObj != null)
 		{
 			StatusObj.SetActive(girldata.BasicData.GirlStatus);
+		}
+	}
+
+	/// <summary>
+	/// Fills grid with one toggle per girl of the player but skipGirlId; choose gets the girl
+	/// (warship id) whose toggle is turned on.
+	/// </summary>
+	public static void ShowGirlList(ToggleGroup grid, SchLoveGirlCetItem prefab, long skipGirlId, Action<long> choose)
+	{
+		HelpUtil.DelListInfo(grid.transform);
+		foreach (KeyValuePair<long, GirlData> kv in Singleton<Globals>.Instance.MGameDataManager.MPlayerData.GetWarshipDataList())
+		{
+			if (kv.Key == skipGirlId)
+			{
+				continue;
+			}
+			long girlId = kv.Key;
+			SchLoveGirlCetItem item = Instantiate(prefab);
+			item.transform.SetParent(grid.transform, false);
+			item.gameObject.SetActive(true);
+			item.InitialItem(girlId);
+			item.toggle.group = grid;
+			item.toggle.onValueChanged.AddListener((bool isOn) =>
+			{
+				if (isOn)
+				{
+					choose(girlId);
+				}
+			});
 		}
 	}
 }

@@ -32,7 +32,6 @@ public class SchLoveUI_CetRest : MonoBehaviour
 
 	public void OnClickStartRest()
 	{
-		SchLoveUIWinCetdowMgr.showWaiting();
 		NetSender.Instance.RequestApartmentRestStart();
 	}
 

@@ -1399,6 +1399,7 @@ public class SchLoveUI_DorCetmitory : MonoBehaviour
 
     private void ShowRestAnimationInfo(GS2C_Apartment_Rest_Start_Res res)
     {
+        DormitoryRest.gameObject.SetActive(true);
         DormitoryRest.ShowRestingInfo(res.LastUseTime, 0, res.noUseTime, res.restPoint);
         DormitoryRest.HideAllObj();
         mCurrentRestStatus = true;

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using rennotia;
@@ -25,6 +26,7 @@ public class SchLoveUI_DormiCettory_Rest : MonoBehaviour
 	private int mUseTime;
 	private int mNoUseTime;
 	private int mRestPoint;
+	private int mEventId;
 
 	public void ShowRestingInfo(int lastUseTime, int useTime, int noUseTime, int restPoint)
 	{
@@ -53,11 +55,18 @@ public class SchLoveUI_DormiCettory_Rest : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Starts the once-a-second count of the rest time; it stops when no rest time is left.
+	/// Starts the once-a-second count of the rest time; it stops when no rest time is left. A rest
+	/// event of g_rest_event, picked at random, waits under EventObj until it is clicked.
 	/// </summary>
 	public void InvokeTimer()
 	{
 		AllObj.SetActive(true);
+		List<int> events = new List<int>(GameMgr.inst.g_rest_event_k.Keys);
+		if (events.Count > 0)
+		{
+			mEventId = events[Random.Range(0, events.Count)];
+			EventObj.SetActive(true);
+		}
 		CancelInvoke("TickTimer");
 		InvokeRepeating("TickTimer", 1f, 1f);
 	}
@@ -90,6 +99,11 @@ public class SchLoveUI_DormiCettory_Rest : MonoBehaviour
 	public void FailRestEvent()
 	{
 		EventObj.SetActive(false);
+	}
+
+	public void OnClickRestEvent()
+	{
+		NetSender.Instance.RequestCompletedRestEvent(mEventId);
 	}
 
 	public void OnClickStopRest()

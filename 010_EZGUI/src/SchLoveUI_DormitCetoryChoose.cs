@@ -4,7 +4,8 @@ using UnityEngine.UI;
 
 /// <summary>
 /// Choosing an apartment: one entry per apartment, the player's room there or, where the player has
-/// none, the first room for sale. From here the girl can be sent to rest.
+/// none, the first room for sale. From here a room is bought, the player moves into another of his
+/// apartments, or the girl is sent to rest.
 /// </summary>
 public class SchLoveUI_DormitCetoryChoose : MonoBehaviour
 {
@@ -12,6 +13,8 @@ public class SchLoveUI_DormitCetoryChoose : MonoBehaviour
 	public SchLoveBuyHouCetseItem HouseItemPrefab;
 	public GameObject OwnedMark;
 	public GameObject RestBtn;
+	public GameObject BuyBtn;
+	public GameObject MoveInBtn;
 
 	private int mCurrentApartmentId = -1;
 	private Dictionary<int, SchLoveBuyHouCetseItem> mHouseItems = new Dictionary<int, SchLoveBuyHouCetseItem>();
@@ -82,6 +85,8 @@ public class SchLoveUI_DormitCetoryChoose : MonoBehaviour
 		bool isOwned = Singleton<Globals>.Instance.mPlayerRoomManger.PlayerRoomsInfoDic.ContainsKey(apartmentId);
 		OwnedMark.SetActive(isOwned);
 		RestBtn.SetActive(isOwned);
+		BuyBtn.SetActive(!isOwned);
+		MoveInBtn.SetActive(isOwned && apartmentId != Singleton<Globals>.Instance.MGameDataManager.MPlayerData.CurrentApartId);
 	}
 
 	/// <summary>
@@ -102,9 +107,18 @@ public class SchLoveUI_DormitCetoryChoose : MonoBehaviour
 		ShowHouseInfo();
 	}
 
+	public void OnClickBuy()
+	{
+		NetSender.Instance.RequestRoomBuy(mCurrentApartmentId, mHouseItems[mCurrentApartmentId].Room.Room_ID);
+	}
+
+	public void OnClickMoveIn()
+	{
+		NetSender.Instance.RequestSaveRoomId(mCurrentApartmentId);
+	}
+
 	public void OnClickRest()
 	{
-		SchLoveUIWinCetdowMgr.showWaiting();
 		NetSender.Instance.RequestApartmentRestReq();
 	}
 

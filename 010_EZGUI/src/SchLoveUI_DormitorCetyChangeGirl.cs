@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -26,27 +25,7 @@ public class SchLoveUI_DormitorCetyChangeGirl : MonoBehaviour
 			currentGirl = room.girlId;
 		}
 		mChoiceGirlId = 0;
-		HelpUtil.DelListInfo(GirlGrid.transform);
-		foreach (KeyValuePair<long, GirlData> kv in Singleton<Globals>.Instance.MGameDataManager.MPlayerData.GetWarshipDataList())
-		{
-			if (kv.Key == currentGirl)
-			{
-				continue;
-			}
-			long girlId = kv.Key;
-			SchLoveGirlCetItem item = Instantiate(GirlItemPrefab);
-			item.transform.SetParent(GirlGrid.transform, false);
-			item.gameObject.SetActive(true);
-			item.InitialItem(girlId);
-			item.toggle.group = GirlGrid;
-			item.toggle.onValueChanged.AddListener((bool isOn) =>
-			{
-				if (isOn)
-				{
-					mChoiceGirlId = girlId;
-				}
-			});
-		}
+		SchLoveGirlCetItem.ShowGirlList(GirlGrid, GirlItemPrefab, currentGirl, (long girlId) => mChoiceGirlId = girlId);
 	}
 
 	public void OnClickConfirm()

@@ -3,7 +3,8 @@ using UnityEngine.UI;
 using rennotia;
 
 /// <summary>
-/// The flower shop: its orders, the daily bouquet reward and the shop girl invited for an order.
+/// The flower shop: its order, the daily bouquet reward and the girl invited for the order, chosen
+/// from the player's girls.
 /// </summary>
 public class SchLoveUI_FloCetwerShop : MonoBehaviour
 {
@@ -12,8 +13,11 @@ public class SchLoveUI_FloCetwerShop : MonoBehaviour
 	public UIText RewardNum;
 	public Image InvitationGirlIcon;
 	public UIText InvitationGirlName;
+	public ToggleGroup GirlGrid;
+	public SchLoveGirlCetItem GirlItemPrefab;
 
 	private GS2C_Flower_Shop_Info_Res mInfo;
+	private long mChoiceGirlId;
 	private bool isInstance;
 
 	public void InitFlowerShopInfo(GS2C_Flower_Shop_Info_Res res)
@@ -23,9 +27,16 @@ public class SchLoveUI_FloCetwerShop : MonoBehaviour
 			isInstance = true;
 			Singleton<Globals>.Instance.MGameDataManager.CreateWealthGroup(transform);
 		}
+		SchLoveUIWinCetdowMgr.hideWaiting();
 		mInfo = res;
 		OrderPanel.SetActive(true);
 		RewardPanel.SetActive(false);
+		if (res.flowerShopInfo != null)
+		{
+			UpdateInvitationInfo(res.flowerShopInfo.invitationGirl);
+		}
+		mChoiceGirlId = 0;
+		SchLoveGirlCetItem.ShowGirlList(GirlGrid, GirlItemPrefab, 0, (long girlId) => mChoiceGirlId = girlId);
 	}
 
 	public void CompleteOrderInfo(GS2C_Flower_Shop_CompleteOrder_Res res)
@@ -57,6 +68,30 @@ public class SchLoveUI_FloCetwerShop : MonoBehaviour
 		{
 			InvitationGirlIcon.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getPlayerIcon(GameMgr.inst.g_war_ship_k[girlId].WarShip_Icon);
 		}
+	}
+
+	public void OnClickCompleteOrder()
+	{
+		NetSender.Instance.RequestFlowerShopCompleteOrder(mInfo.flowerShopInfo.orderId);
+	}
+
+	public void OnClickRefreshOrder()
+	{
+		NetSender.Instance.RequestFlowerRefreshOrder();
+	}
+
+	public void OnClickGetReward()
+	{
+		NetSender.Instance.RequestFlowerShopGetReward();
+	}
+
+	public void OnClickInviteGirl()
+	{
+		if (mChoiceGirlId <= 0)
+		{
+			return;
+		}
+		NetSender.Instance.RequestFlowerInvitationGirl(Singleton<Globals>.Instance.MGameDataManager.MPlayerData.GetGirlData(mChoiceGirlId).BasicData.LogicID);
 	}
 
 	public void OnClickCloseReward()

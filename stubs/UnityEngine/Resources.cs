@@ -10,8 +10,8 @@ namespace UnityEngine
 {
     /// <summary>
     /// Load(path) looks for Application.dataPath/Resources/&lt;path&gt;.* : a .bytes/.txt/.xml/.json/.csv/.html/.htm/.yaml/.fnt
-    /// file gives a TextAsset, a .png/.jpg a Texture2D (its size only); anything else (prefabs, sounds,
-    /// animation clips ...) is not there and gives null, as a missing asset does in Unity.
+    /// file gives a TextAsset, a .png/.jpg a Texture2D (its size only), a .anim an AnimationClip (no curves);
+    /// anything else (prefabs, sounds ...) is not there and gives null, as a missing asset does in Unity.
     /// </summary>
     public static class Resources
     {
@@ -49,6 +49,8 @@ namespace UnityEngine
                     asset = new TextAsset(File.ReadAllBytes(file));
                 else if ((ext == ".png" || ext == ".jpg") && systemTypeInstance.IsAssignableFrom(typeof(Texture2D)))
                     asset = Texture2D.FromFile(file);
+                else if (ext == ".anim" && systemTypeInstance.IsAssignableFrom(typeof(AnimationClip)))
+                    asset = new AnimationClip();
                 if (asset == null) continue;
                 asset.name = stem;
                 s_Cache[key] = asset;

@@ -1,0 +1,12 @@
+namespace rennotia
+{
+    using ProtoBuf;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+
+    [Serializable, ProtoContract(Name=@"C2GS_Flower_Refresh_Order_Req")]
+    public class C2GS_Flower_Refresh_Order_Req
+    {
+    }
+}
