@@ -144,7 +144,8 @@ INSERT INTO `g_error_code` (`id`, `english`, `chinese`) VALUES
   ('31002', 'Test error 31002', '测试错误31002'),
   ('55001', 'Test error 55001', '测试错误55001'),
   ('73106', 'Test error 73106', '测试错误73106'),
-  ('72107', 'Test error 72107', '测试错误72107');
+  ('72107', 'Test error 72107', '测试错误72107'),
+  ('50017', 'Test error 50017', '测试错误50017');
 
 DELETE FROM `g_fixed_text`;
 INSERT INTO `g_fixed_text` (`id`, `english`, `chinese`) VALUES
@@ -166,6 +167,11 @@ INSERT INTO `g_flower_order_open` (`order_id`, `order_type`, `openTips`) VALUES
   (3, 1, '11001'),
   (3, 2, '11002');
 
+DELETE FROM `g_flower_shop`;
+INSERT INTO `g_flower_shop` (`OrderId`) VALUES
+  (14001),
+  (14002);
+
 DELETE FROM `g_follow_reward`;
 INSERT INTO `g_follow_reward` (`id`, `needLoveValue`, `rewardType`, `rewardId`, `rewadNum`) VALUES
   (18001, 100, 1, 1, 1000),
@@ -181,6 +187,11 @@ DELETE FROM `g_girl_explv_lock`;
 INSERT INTO `g_girl_explv_lock` (`Girl_ID`, `Girl_ExpLv`, `Need_Item_ID`, `Need_Item_Num`) VALUES
   (101, 3, 13003, 5),
   (102, 3, 13003, 5);
+
+DELETE FROM `g_girlactionandsoundconfig`;
+INSERT INTO `g_girlactionandsoundconfig` (`ID`, `IsAgree`, `Prob`, `Girl_ID`, `Part_ID`) VALUES
+  (14001, 1, 0.5, 101, 1),
+  (14002, 0, 0.5, 101, 1);
 
 DELETE FROM `g_help`;
 INSERT INTO `g_help` (`Id`, `LabelIds`) VALUES
@@ -228,7 +239,13 @@ INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item
   (15003, 1, 'Test explore reward B', 1, 1, 'Another made-up reward of a building', 'icon_test_reward_b', '', '', '', 0, 8, 99, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (13001, 1, 'Test gift cake', 13, 2, 'A made-up gift', 'icon_gift_cake', '0', '', '', 1, 10, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 2, 10, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (13002, 2, 'Test gift book', 13, 2, 'Another made-up gift', 'icon_gift_book', '0', '', '', 1, 20, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 3, 0, 0, 20, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (13003, 1, 'Test flower', 13, 3, 'A made-up flower for the declaration', 'icon_flower', '0', '', '', 1, 5, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (13003, 1, 'Test flower', 13, 3, 'A made-up flower for the declaration', 'icon_flower', '0', '', '', 1, 5, 99, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14001, 1, 'Test seed A', 17, 1, 'A made-up seed', 'icon_seed_a', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14002, 1, 'Test seed B', 17, 1, 'Another made-up seed', 'icon_seed_b', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14003, 1, 'Test flower', 1, 1, 'What a pot gives when picked', 'icon_flower', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (14004, 1, 'Test room card', 1, 1, 'Counted when a girl moves in', 'icon_room_card', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (11701001, 1, 'Test fertilizer', 17, 1, 'Ordinary fertilizer', 'icon_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (11701002, 1, 'Test good fertilizer', 17, 1, 'Good fertilizer', 'icon_good_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_liveness_reward`;
 INSERT INTO `g_liveness_reward` (`Liveness`, `Ratio`, `Reward_Info`) VALUES
@@ -336,6 +353,19 @@ INSERT INTO `g_random_dialog` (`dialogId`, `content`, `dialogType`) VALUES
   (2, '90002', 1),
   (3, '90003', 2);
 
+DELETE FROM `g_rest_animation`;
+INSERT INTO `g_rest_animation` (`Room_ID`, `Position_One`, `Rotation_One`, `Animator_One`, `Camera_Animation_One`, `AnimationOne_Time`, `Position_Two`, `Rotation_Two`, `Animator_Two`, `Camera_Animation_Two`, `AnimationTwo_Time`) VALUES
+  (1, '0,0,0', '0,0,0', 'RestSit', 'RestCameraOne', 1, '0,0,1', '0,180,0', 'RestSleep', 'RestCameraTwo', 1);
+
+DELETE FROM `g_rest_dialog`;
+INSERT INTO `g_rest_dialog` (`Room_ID`, `Girl_ID`, `Dialog`) VALUES
+  (1, 101, '90001');
+
+DELETE FROM `g_rest_event`;
+INSERT INTO `g_rest_event` (`Event_ID`) VALUES
+  (14001),
+  (14002);
+
 DELETE FROM `g_role_rank_feat`;
 INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defence`) VALUES
   (1, 100, 50, 10, 8),
@@ -348,6 +378,17 @@ INSERT INTO `g_role_rank_feat` (`Role_Rank`, `HPMax`, `MPMax`, `Attack`, `Defenc
   (8, 240, 120, 24, 15),
   (9, 260, 130, 26, 16),
   (10, 280, 140, 28, 17);
+
+DELETE FROM `g_room`;
+INSERT INTO `g_room` (`Apartment_ID`, `Room_ID`, `Room_Name`, `Room_Model`, `Cost_Money`, `Cost_Ingot`, `UnLockLevel`, `FlowerSpeed`) VALUES
+  (12, 1, 'Test dormitory', 'Junior', 0, 0, 1, 100),
+  (101, 1, 'Test apartment', 'Junior', 5000, 0, 1, 100),
+  (102, 1, 'Test flat', 'Single', 0, 30, 5, 100);
+
+DELETE FROM `g_room_flowerpot`;
+INSERT INTO `g_room_flowerpot` (`Seed_ID`, `Seed_Describe`, `Grow_Time`, `Max_Pick_Count`, `Growth_Icon`, `Blossom_Icon`, `Wilt_Icon`) VALUES
+  (14001, 'Test seed A', 60, 2, 'seed_a_growth', 'seed_a_blossom', 'seed_a_wilt'),
+  (14002, 'Test seed B', 120, 3, 'seed_b_growth', 'seed_b_blossom', 'seed_b_wilt');
 
 DELETE FROM `g_sea`;
 INSERT INTO `g_sea` (`Sea_ID`, `City_ID`, `Sea_Name`, `Port_Map`, `Is_Elite`, `Feat_Require`) VALUES
@@ -392,7 +433,8 @@ INSERT INTO `g_system_property` (`ID`, `Conf_Value`) VALUES
   (59, 15001),
   (78, 200),
   (79, 50),
-  (28, 7);
+  (28, 7),
+  (58, 14004);
 
 DELETE FROM `g_task`;
 INSERT INTO `g_task` (`Task_ID`, `Task_Category`, `Tag_Branch`, `Is_Branch`, `Talk_ID`, `Trigger_Event`, `Use_Avatar`, `Require_Girl_ID`, `Require_Girl_Intimacy`, `Require_Item`, `Require_Item_Num`, `Require_Type_1`, `Require_Num_1`, `Require_Type_2`, `Require_Num_2`) VALUES

@@ -220,6 +220,13 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel{
                 typeof(rennotia.C2GS_LoveGuide_BaseInfo_Req),
                 typeof(rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req),
                 typeof(rennotia.C2GS_Beauty_Buy_BillBoard_Req),
+                typeof(rennotia.C2GS_Completed_Rest_Event_Req),
+                typeof(rennotia.C2GS_Room_Buy_Req),
+                typeof(rennotia.C2GS_Room_SaveRoomId_Req),
+                typeof(rennotia.C2GS_Flower_Shop_CompleteOrder_Req),
+                typeof(rennotia.C2GS_Flower_Shop_GetReward_Req),
+                typeof(rennotia.C2GS_Flower_Refresh_Order_Req),
+                typeof(rennotia.C2GS_Flower_Invitation_Girl_Req),
         };
     }
 }

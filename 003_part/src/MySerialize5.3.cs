@@ -200,6 +200,13 @@ public sealed partial class MySerialize5 : TypeModel
 			case 182: WriteC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, dest); break;
 			case 183: WriteC2GS_Beauty_Enter_BillBoard_Info_Req((rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req)value, dest); break;
 			case 184: WriteC2GS_Beauty_Buy_BillBoard_Req((rennotia.C2GS_Beauty_Buy_BillBoard_Req)value, dest); break;
+			case 185: WriteC2GS_Completed_Rest_Event_Req((rennotia.C2GS_Completed_Rest_Event_Req)value, dest); break;
+			case 186: WriteC2GS_Room_Buy_Req((rennotia.C2GS_Room_Buy_Req)value, dest); break;
+			case 187: WriteC2GS_Room_SaveRoomId_Req((rennotia.C2GS_Room_SaveRoomId_Req)value, dest); break;
+			case 188: WriteC2GS_Flower_Shop_CompleteOrder_Req((rennotia.C2GS_Flower_Shop_CompleteOrder_Req)value, dest); break;
+			case 189: WriteC2GS_Flower_Shop_GetReward_Req((rennotia.C2GS_Flower_Shop_GetReward_Req)value, dest); break;
+			case 190: WriteC2GS_Flower_Refresh_Order_Req((rennotia.C2GS_Flower_Refresh_Order_Req)value, dest); break;
+			case 191: WriteC2GS_Flower_Invitation_Girl_Req((rennotia.C2GS_Flower_Invitation_Girl_Req)value, dest); break;
 		}
 	}
 
@@ -394,6 +401,13 @@ public sealed partial class MySerialize5 : TypeModel
 			case 182: return ReadC2GS_LoveGuide_BaseInfo_Req((rennotia.C2GS_LoveGuide_BaseInfo_Req)value, source);
 			case 183: return ReadC2GS_Beauty_Enter_BillBoard_Info_Req((rennotia.C2GS_Beauty_Enter_BillBoard_Info_Req)value, source);
 			case 184: return ReadC2GS_Beauty_Buy_BillBoard_Req((rennotia.C2GS_Beauty_Buy_BillBoard_Req)value, source);
+			case 185: return ReadC2GS_Completed_Rest_Event_Req((rennotia.C2GS_Completed_Rest_Event_Req)value, source);
+			case 186: return ReadC2GS_Room_Buy_Req((rennotia.C2GS_Room_Buy_Req)value, source);
+			case 187: return ReadC2GS_Room_SaveRoomId_Req((rennotia.C2GS_Room_SaveRoomId_Req)value, source);
+			case 188: return ReadC2GS_Flower_Shop_CompleteOrder_Req((rennotia.C2GS_Flower_Shop_CompleteOrder_Req)value, source);
+			case 189: return ReadC2GS_Flower_Shop_GetReward_Req((rennotia.C2GS_Flower_Shop_GetReward_Req)value, source);
+			case 190: return ReadC2GS_Flower_Refresh_Order_Req((rennotia.C2GS_Flower_Refresh_Order_Req)value, source);
+			case 191: return ReadC2GS_Flower_Invitation_Girl_Req((rennotia.C2GS_Flower_Invitation_Girl_Req)value, source);
 		}
 	}
 }
