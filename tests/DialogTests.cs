@@ -28,7 +28,6 @@ public class DialogTests
 
             // result box: money in the reward grid, the item in the goods grid
             SchLoveResuCetltBox box = ui.SchLoveResuCetltBox;
-            new GameObject("Detail").transform.SetParent(box.transform, false);
             Layout.Fill(box.prefab);
             Layout.Fill(box.itemPrefab);
             bool closed = false;
@@ -67,7 +66,6 @@ public class DialogTests
             // reward popups: one after another, 0.6 s apart, each gone at the end of its 2 s rise
             SchLoveSingleDrCetopManager drops = ui.SingleDrop;
             drops.SingleDropItemPrefab.gameObject.SetActive(true);   // a prefab, as loaded
-            drops.SingleDropItemPrefab.gameObject.AddComponent<CanvasGroup>();
             SchLoveUIWinCetdowMgr.ShowReward(new PlayerRewardData.PlayerRewardDataParam { itemType = 1, itemId = 1, itemCount = 300 });
             SchLoveUIWinCetdowMgr.ShowReward(new PlayerRewardData.PlayerRewardDataParam { itemType = 901, itemId = 18001, itemCount = 2 });
             EngineLoop.RunFrame();

@@ -175,7 +175,6 @@ public class ExploreTests
     {
         GameSession.Register(Layout.Prefab<SchLoveUI_BatCettleNew>());
         SchLoveResuCetltBox result = SchLoveUIWinCetdowMgr._inst.SchLoveResuCetltBox;
-        new GameObject("Detail").transform.SetParent(result.transform, false);
         result.gameObject.SetActive(false);
         GameSession.Register(Layout.Prefab<SchLoveUI_BuilCetdExplore>(e =>
         {

@@ -23,7 +23,6 @@ public class FollowerTests
     {
         using (GameSession s = new GameSession(Replies))
         {
-            SchLoveUIWinCetdowMgr._inst.SingleDrop.SingleDropItemPrefab.gameObject.AddComponent<CanvasGroup>();   // as the prefab has it
             SchLoveUIFolCetlower ui = s.Open<SchLoveUIFolCetlower>(f =>
             {
                 f.MineFollowersPanel.gameObject.SetActive(false);

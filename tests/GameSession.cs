@@ -106,6 +106,9 @@ public sealed class GameSession : IDisposable
         Layout.Fill(Singleton<Globals>.Instance.MSceneManager);
         Layout.Fill(SchLoveUIWinCetdowMgr._inst);
         Layout.Fill(Singleton<Globals>.Instance.mPushMessageManager);
+        // what the UI root's popups hold besides their fields: the result box's Detail, the drop's fade
+        new GameObject("Detail").transform.SetParent(SchLoveUIWinCetdowMgr._inst.SchLoveResuCetltBox.transform, false);
+        SchLoveUIWinCetdowMgr._inst.SingleDrop.SingleDropItemPrefab.gameObject.AddComponent<CanvasGroup>();
         GameObject town = new GameObject("UIS_Town");   // the scene prefab that the server list opens
         town.transform.SetParent(SchLoveUIWinCetdowMgr._inst.Scenes, false);
         Singleton<Globals>.Instance.UISTown.UIDormitory = Layout.Prefab<SchLoveUI_DorCetmitory>(d =>

@@ -35,7 +35,6 @@ public class ShopTests
                 shop.ShopPerfab.gameObject.SetActive(true);   // the code never activates its cells
                 Layout.Child<Toggle>(shop.ShopPerfab, "Toggle");
                 new GameObject("ShopInfo").transform.SetParent(shop.ShopPerfab.transform, false);
-                shop.ShowPanel.Root = shop;
                 shop.ShowPanel.HeadIcon.transform.SetParent(new GameObject("HeadFrame").transform, false);
             }));
             SchLoveUI_DorCetmitory dorm = Singleton<Globals>.Instance.UISTown.MUIDormitory;
