@@ -1,4 +1,3 @@
-using System.IO;
 using System.Text.Json.Nodes;
 using UnityEngine;
 using Xunit;
@@ -27,8 +26,7 @@ public class ChatTests
     {
         // world chat opens at rank 10: the player of the login replies, at rank 12
         JsonObject replies = JsonNode.Parse(Chat).AsObject();
-        JsonNode login = JsonNode.Parse(File.ReadAllText(Path.Combine(GameSession.Repo, "stubs", "Servers", "replies.json")),
-            null, new System.Text.Json.JsonDocumentOptions { CommentHandling = System.Text.Json.JsonCommentHandling.Skip })["C2GS_LOGIN_GAME_SERVER_REQ"];
+        JsonNode login = GameSession.ReplyFile()["C2GS_LOGIN_GAME_SERVER_REQ"];
         login["fields"]["playerRole"]["playerRoleRank"]["roleRank"] = 12;
         replies["C2GS_LOGIN_GAME_SERVER_REQ"] = login.DeepClone();
 

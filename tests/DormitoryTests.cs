@@ -65,7 +65,7 @@ public class DormitoryTests
             change.OnClickConfirm();
             s.Await("<- ROOM_INVITEORCHANGEGIRL_REQ C2GS_Room_InviteOrChangeGirl_Req {\"roomId\":12,\"girlId\":9001}");
             Assert.True(GameSession.Run(() => dorm.CurrentGirlId == 101), s.ServerLog);
-            Assert.Equal(1, Count(s.ServerLog, "<- ROOM_INVITEORCHANGEGIRL_REQ"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "<- ROOM_INVITEORCHANGEGIRL_REQ"));
             Assert.False(Button(dorm, SchLoveUI_DorCetmitory.EFunctionButtonType.ButtonInvite).gameObject.activeSelf);
 
             // rest: from the chooser, started, an event, stopped with its reward
@@ -122,7 +122,7 @@ public class DormitoryTests
             speed.OnClickOrdinaryBtn();
             box.buttonYes.onClick.Invoke();
             s.Await("<- FLOWERPOT_SPEEDUP_REQ C2GS_Flowerpot_Speed_Up_Req {\"itemId\":11701001,\"apartmentId\":12}");
-            Assert.Equal(1, Count(s.ServerLog, "<- FLOWERPOT_SPEEDUP_REQ"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "<- FLOWERPOT_SPEEDUP_REQ"));
             Assert.True(GameSession.Run(() => pot[0].PickBtn.gameObject.activeSelf), s.ServerLog);
             pot[0].OnClickPickBtn();
             s.Await("<- FLOWERPOT_PICK_REQ C2GS_Flowerpot_Pick_Req {\"apartmentId\":12}");
@@ -158,19 +158,12 @@ public class DormitoryTests
             Assert.True(GameSession.Run(() => shop.InvitationGirlName.text == "Aoi (test)"), s.ServerLog);
             shop.OnClickCompleteOrder();
             s.Await("<- FLOWER_SHOP_COMPLETE_ORDER_REQ C2GS_Flower_Shop_CompleteOrder_Req {\"orderId\":14001}");
-            Assert.True(GameSession.Run(() => Count(s.ServerLog, "<- FLOWER_SHOP_INFO_REQ") == 2), s.ServerLog);
+            Assert.True(GameSession.Run(() => GameSession.Count(s.ServerLog, "<- FLOWER_SHOP_INFO_REQ") == 2), s.ServerLog);
         }
     }
 
     static SchLoveMainFunCetctionBtn Button(SchLoveUI_DorCetmitory dorm, SchLoveUI_DorCetmitory.EFunctionButtonType type)
     {
         return dorm.FunctionBtn.First(b => b.BtnType == type);
-    }
-
-    static int Count(string text, string part)
-    {
-        int n = 0;
-        for (int i = text.IndexOf(part); i >= 0; i = text.IndexOf(part, i + 1)) n++;
-        return n;
     }
 }

@@ -94,7 +94,7 @@ public sealed class GameSession : IDisposable
     /// <summary>stubs/Servers/replies.json, and after its player data the rooms and the port.</summary>
     static string LoginReplies()
     {
-        JsonObject replies = Parse(File.ReadAllText(Path.Combine(Repo, "stubs", "Servers", "replies.json")));
+        JsonObject replies = ReplyFile();
         foreach (JsonNode push in Parse(EnterPort)["C2GS_GAME_DATA_REQ"].AsArray())
             replies["C2GS_GAME_DATA_REQ"].AsArray().Add(push.DeepClone());
         return replies.ToJsonString();
@@ -168,6 +168,14 @@ public sealed class GameSession : IDisposable
         Assert.True(Run(() => ServerLog.Contains(text)), "not in the server log: " + text + "\n" + ServerLog);
     }
 
+    /// <summary>How many times part stands in text (a request in the server log, say).</summary>
+    public static int Count(string text, string part)
+    {
+        int n = 0;
+        for (int i = text.IndexOf(part); i >= 0; i = text.IndexOf(part, i + 1)) n++;
+        return n;
+    }
+
     /// <summary>Runs frames for seconds of game time (tweens, countdowns).</summary>
     public static void Wait(float seconds)
     {
@@ -201,6 +209,12 @@ public sealed class GameSession : IDisposable
         return all.ToJsonString();
     }
 
+    /// <summary>The example reply file, stubs/Servers/replies.json: the login replies.</summary>
+    public static JsonObject ReplyFile()
+    {
+        return Parse(File.ReadAllText(Path.Combine(Repo, "stubs", "Servers", "replies.json")));
+    }
+
     static JsonObject Parse(string json)
     {
         return JsonNode.Parse(json, null, new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true }).AsObject();
@@ -218,7 +232,7 @@ public sealed class GameSession : IDisposable
     }
 
     /// <summary>Writes to both: the console as before, and the client log the test reads.</summary>
-    public sealed class Tee : TextWriter
+    sealed class Tee : TextWriter
     {
         readonly TextWriter a, b;
         public Tee(TextWriter a, TextWriter b) { this.a = a; this.b = b; }

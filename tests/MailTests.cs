@@ -30,7 +30,7 @@ public class MailTests
             list.DeleteAllMail();
             s.Await("<- C2GS_DELETE_EMAIL_REQ C2GS_Delete_Email_Req {\"emailId\":-1}");
             Assert.True(GameSession.Run(() => list.mailDic.Count == 0), s.ServerLog);
-            Assert.Equal(2, Count(s.ServerLog, "<- C2GS_EMAIL_LIST_REQ"));
+            Assert.Equal(2, GameSession.Count(s.ServerLog, "<- C2GS_EMAIL_LIST_REQ"));
             Assert.True(list.IsNull.activeSelf);
             Assert.False(list.buttonDeleteAll.gameObject.activeSelf);
             Assert.Equal(0, list.GetUnreadMailNum());
@@ -48,12 +48,5 @@ public class MailTests
         for (int i = 0; i < names.Length; i++)
             names[i] = list.Group.GetChild(i).GetComponent<SchLoveUI_Mail_MCetailPerfab>().Name.text;
         return names;
-    }
-
-    static int Count(string text, string part)
-    {
-        int n = 0;
-        for (int i = text.IndexOf(part); i >= 0; i = text.IndexOf(part, i + 1)) n++;
-        return n;
     }
 }

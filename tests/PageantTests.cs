@@ -84,7 +84,7 @@ public class PageantTests
             rank.OnClickNextPage();
             s.Await("<- C2GS_BEAUTY_SECOND_SEE_RANK_REQ C2GS_Beauty_Second_Rank_Req {\"pageIndex\":2,\"pageCount\":1,\"viewType\":2,\"dataType\":1}");
             Assert.True(GameSession.Run(() => rank.PageText.text == "2/2"), s.ServerLog);
-            Assert.Equal(1, Count(s.ServerLog, "pageIndex\":1"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "pageIndex\":1"));
             EngineLoop.RunFrame();
             Transform row = rank.RankGrid.GetChild(0);
             row.Find("VoteBtn").GetComponent<Button>().onClick.Invoke();
@@ -94,7 +94,7 @@ public class PageantTests
             s.Game.Load(@"{ ""C2GS_Beauty_Second_Vote_Req"": { ""type"": ""GS2C_Beauty_Second_Vote_Res"", ""fields"": { ""errorCode"": 10201, ""payMoney"": 100 } } }");
             row.Find("VoteBtn").GetComponent<Button>().onClick.Invoke();
             SchLoveMessageCetBoxText box = SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox;
-            Assert.True(GameSession.Run(() => Count(s.ServerLog, "-> C2GS_Beauty_Second_Vote_Req") == 2), s.ServerLog);
+            Assert.True(GameSession.Run(() => GameSession.Count(s.ServerLog, "-> C2GS_Beauty_Second_Vote_Req") == 2), s.ServerLog);
             EngineLoop.RunFrame();
             Assert.True(box.messageBoxTwoIcon.activeSelf);
             box.buttonYes.onClick.Invoke();   // 100 diamonds asked, 88 held
@@ -160,12 +160,5 @@ public class PageantTests
         Assert.True(GameSession.Run(() => GameSession.Window<T>() != null), s.ServerLog + s.ClientLog);
         EngineLoop.RunFrame();
         return GameSession.Window<T>();
-    }
-
-    static int Count(string text, string part)
-    {
-        int n = 0;
-        for (int i = text.IndexOf(part); i >= 0; i = text.IndexOf(part, i + 1)) n++;
-        return n;
     }
 }

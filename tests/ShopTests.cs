@@ -68,7 +68,7 @@ public class ShopTests
             s.Await("<- SHOP_BUY_REQ C2GS_Shop_Buy_Req {\"shopId\":5101,\"goodsId\":12201,\"itemId\":0,\"itemNum\":2}");
             Assert.True(GameSession.Run(() => tea.BuyNumber.text == "2"), s.ServerLog);
             Assert.Equal(2, ItemDataManager.Instance.GetItemData(ItemSlotType.GIFT_MASS_BAG, 1).MItemData.BasicData.Count);
-            Assert.Equal(1, Count(s.ServerLog, "<- SHOP_BUY_REQ"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "<- SHOP_BUY_REQ"));
 
             // a shop that is not open yet
             shop.OnClickShopBtn(5107);
@@ -139,16 +139,9 @@ public class ShopTests
             s.Await("<- MODEL_SHOP_BUY_REQ C2GS_Magazine_Shop_Buy_Req {\"goodsId\":801}");
             Assert.True(GameSession.Run(() => spring.CirculationNum.text == "31"), s.ServerLog);
             Assert.Equal("5", spring.StockNum.text);
-            Assert.Equal(1, Count(s.ServerLog, "<- MODEL_SHOP_BUY_REQ"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "<- MODEL_SHOP_BUY_REQ"));
             shop.OnClickClose();
             Assert.Null(GameSession.Window<SchLoveUI_Stage_MaCetgazine_Shop>());
         }
-    }
-
-    static int Count(string text, string part)
-    {
-        int n = 0;
-        for (int i = text.IndexOf(part); i >= 0; i = text.IndexOf(part, i + 1)) n++;
-        return n;
     }
 }

@@ -42,7 +42,7 @@ public class TaskTests
             Assert.False(daily.CanReceiveMark.activeSelf);
             gold.OnclickIcon();
             Assert.Equal("19096", GameSession.Tip);
-            Assert.Equal(1, Count(s.ServerLog, "<- TASKDAILY_RECEIVE_REQ"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "<- TASKDAILY_RECEIVE_REQ"));
 
             // "go to" of the gift shop task asks for that shop
             daily.TaskGrid.GetChild(1).GetComponent<SchLoveDailyTCetaskItem>().OnclickGoTo();
@@ -82,14 +82,7 @@ public class TaskTests
                 task.NextBtn.onClick.Invoke();   // finish typing, next line, finish typing, end
             s.Await("<- C2GS_TASK_GETCOMPLETE_REQ C2GS_Task_Complete_Req {\"taskId\":12002");
             Assert.True(GameSession.Run(() => GameSession.Window<SchLoveUI_CetTask>() == null), s.ServerLog);
-            Assert.Equal(1, Count(s.ServerLog, "<- C2GS_TASK_ACCEPT_REQ"));
+            Assert.Equal(1, GameSession.Count(s.ServerLog, "<- C2GS_TASK_ACCEPT_REQ"));
         }
-    }
-
-    static int Count(string text, string part)
-    {
-        int n = 0;
-        for (int i = text.IndexOf(part); i >= 0; i = text.IndexOf(part, i + 1)) n++;
-        return n;
     }
 }
