@@ -5,9 +5,10 @@ using Xunit;
 /// <summary>Job 29: the bag's item list and detail, use, sell, open a package, and synthesis.</summary>
 public class BagTests
 {
-    // the bag the server pushes at login: a snack, a gift pack, a blueprint and its materials
+    // guide 30 (synthesis) reached, and the bag the server pushes at login: a snack, a gift pack, a blueprint and its materials
     const string Replies = @"{
-      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000 } },
+      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [
+          0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1 ] } },
         { ""opcode"": ""G2CS_SEND_ITEM_PACK"", ""type"": ""Send_Item_Pack"", ""fields"": { ""reasonCode"": 0, ""itemPackList"": [
           " + Slot1 + @", " + Slot2 + @",
           { ""packType"": 11, ""serialNumber"": 3, ""playerItem"": { ""Player_Item_ID"": 503, ""playerItemBase"": { ""itemId"": 12003, ""amount"": 1 } } },
@@ -70,9 +71,8 @@ public class BagTests
             Assert.Contains("\"itemNum\":2}", s.ServerLog);
             Assert.True(GameSession.Run(() => !Ids(items.ItemGrid.transform).Contains(12001)), s.ServerLog);
 
-            // synthesis (what its tab button opens once guide 30 lets it; the shipped guides stop at 2):
-            // one cloth of the two the blueprint needs is refused
-            bag.OpenSynthesis();
+            // synthesis, its tab button open since guide 30 is reached: one cloth of the two the blueprint needs is refused
+            bag.SynthesisBtn.onClick.Invoke();
             EngineLoop.RunFrame();
             SchLoveUI_ShipBagCet_Synthesis synthesis = bag.SynthesisPanel;
             Assert.Equal("1", synthesis.ItemNum.text);
@@ -93,7 +93,7 @@ public class BagTests
             Assert.Equal(new[] { 12003, 12004, 12005 }, Ids(items.ItemGrid.transform));
 
             // now it combines
-            bag.OpenSynthesis();
+            bag.SynthesisBtn.onClick.Invoke();
             EngineLoop.RunFrame();
             Assert.Equal(new[] { "3/2", "2/1" }, Nums(synthesis.MaterialGrid));
             synthesis.OnClickSynthesis();

@@ -5,7 +5,11 @@ using Xunit;
 /// <summary>Job 19: the daily tasks panel of the dormitory and its reward claim; a story task's labels.</summary>
 public class TaskTests
 {
+    // guide 43 (the daily rewards) reached
     const string Replies = @"{
+      ""C2GS_PLAYER_BEGINNERS_REQ"": { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [
+        0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1 ] } },
+      ""ACTIVICY_LIST_REQ"": { ""type"": ""GS2C_Activity_List_Res"", ""fields"": { ""errorCode"": 10000 } },
       ""TASKDAILY_INFO_REQ"": { ""type"": ""GS2C_Player_Daily_Info_Res"", ""fields"": { ""errorCode"": 10000, ""liveness"": 30, ""tasks"": [
         { ""taskId"": 1, ""completeCount"": 1, ""isCompleteTask"": true }, { ""taskId"": 4, ""completeCount"": 1 } ] } },
       ""TASKDAILY_RECEIVE_REQ"": { ""type"": ""GS2C_Receive_Daily_Reward_Res"", ""fields"": { ""errorCode"": 10000 } } }";
@@ -17,8 +21,12 @@ public class TaskTests
         {
             SchLoveUI_DaiCetlyTask daily = Singleton<Globals>.Instance.UISTown.MUIDormitory.DailyRewardInfo;
             daily.RewardItemPrefab.light.gameObject.SetActive(false);
-            // what the dormitory's daily button sends once guide 43 lets it (the shipped guides stop at 2)
-            NetSender.Instance.RequestTaskDailyInfo();
+            // the dormitory's activities, then their daily button, open since guide 43 is reached
+            SchLoveUI_DorCetmitory dorm = Singleton<Globals>.Instance.UISTown.MUIDormitory;
+            dorm.ActivityInfo.SetActive(false);   // closed, as in its prefab
+            dorm.OnClickBottomFunc(dorm.FunctionBtn.Find(b => b.BtnType == SchLoveUI_DorCetmitory.EFunctionButtonType.ButtonActivity));
+            Assert.True(GameSession.Run(() => dorm.ActivityInfo.activeSelf), s.ServerLog);
+            dorm.DailyRewardBtn.onClick.Invoke();
             Assert.True(GameSession.Run(() => daily.gameObject.activeSelf && daily.RewardGrid.childCount == 2), s.ServerLog);
             Assert.Equal("30", daily.Liveness.text);
             SchLoveDailyTCetaskItem dye = daily.TaskGrid.GetChild(0).GetComponent<SchLoveDailyTCetaskItem>();

@@ -25,7 +25,7 @@ public class WorkTests
     {
         using (GameSession s = new GameSession(Replies))
         {
-            GameSession.Register(Layout.Prefab<SchLoveUI_CetWork>(w => w.RewardInfo.SetActive(false)));
+            GameSession.Register(Layout.Prefab<SchLoveUI_CetWork>(w => { w.RewardInfo.SetActive(false); w.workItemPrefab.Block.SetActive(false); }));
             SchLoveUI_DorCetmitory dorm = Singleton<Globals>.Instance.UISTown.MUIDormitory;
             dorm.OnClickBottomFunc(dorm.FunctionBtn.Find(b => b.BtnType == SchLoveUI_DorCetmitory.EFunctionButtonType.ButtonWork));
             s.Await("<- C2GS_PLAYER_JOB_LIST_REQ C2GS_Job_Get_Palyer_Req {\"industry\":801}");
@@ -37,6 +37,7 @@ public class WorkTests
             Assert.Equal("Test job cafe", first.textWorkName.text);
             Assert.Equal("2", first.textCountLeft.text);
             Assert.True(first.normalBase.activeSelf);
+            Assert.False(first.Block.activeSelf);
             Assert.True(locked.Block.activeSelf);
             Assert.Equal("测试好感解锁", locked.lockDesc.text);
             Assert.True(work.buttonRefresh.gameObject.activeSelf);

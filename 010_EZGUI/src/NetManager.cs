@@ -93,8 +93,6 @@ public class NetManager
     public ConnectionState State { get { return mState; } }
     public bool IsConnected { get { return mState == ConnectionState.Connected; } }
     public bool IsConnecting { get { return mState == ConnectionState.Connecting; } }
-    public string Host { get { return mHost; } }
-    public int Port { get { return mPort; } }
     protected bool IsCrypting { get { return mCryptKey != null; } }
 
     /// <summary>
@@ -553,15 +551,6 @@ public class NetManager
     }
 
     // ---- models and handlers, built once ----
-
-    private static TypeModel[] Models
-    {
-        get
-        {
-            BuildModels();
-            return sModels;
-        }
-    }
 
     private static void BuildModels()
     {

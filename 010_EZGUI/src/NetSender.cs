@@ -527,6 +527,29 @@ public class NetSender
         SendToGameServer(PacketOpcode.ROOM_INTERACTIVE_REQ, req);
     }
 
+    public void RequestInviteOrChangeGirl(int roomId, long girlId)
+    {
+        C2GS_Room_InviteOrChangeGirl_Req req = new C2GS_Room_InviteOrChangeGirl_Req();
+        req.roomId = roomId;
+        req.girlId = girlId;
+        SendToGameServer(PacketOpcode.ROOM_INVITEORCHANGEGIRL_REQ, req);
+    }
+
+    public void RequestRoomBuy(int apartmentId, int roomId)
+    {
+        C2GS_Room_Buy_Req req = new C2GS_Room_Buy_Req();
+        req.apartmentId = apartmentId;
+        req.roomId = roomId;
+        SendToGameServer(PacketOpcode.C2GS_ROOM_BUY_REQ, req);
+    }
+
+    public void RequestSaveRoomId(int roomId)
+    {
+        C2GS_Room_SaveRoomId_Req req = new C2GS_Room_SaveRoomId_Req();
+        req.roomId = roomId;
+        SendToGameServer(PacketOpcode.ROOM_SAVEROOMID_REQ, req);
+    }
+
     public void C2GSApartmentInteractInfoReq()
     {
         C2GS_Apartment_Interact_Info_Req req = new C2GS_Apartment_Interact_Info_Req();
@@ -537,6 +560,25 @@ public class NetSender
     {
         C2GS_Apartment_Rest_Req req = new C2GS_Apartment_Rest_Req();
         SendToGameServer(PacketOpcode.APARTMENT_REST_REQ, req);
+    }
+
+    public void RequestApartmentRestStart()
+    {
+        C2GS_Apartment_Rest_Start_Req req = new C2GS_Apartment_Rest_Start_Req();
+        SendToGameServer(PacketOpcode.APARTMENT_REST_START_REQ, req);
+    }
+
+    public void RequestApartmentRestStop()
+    {
+        C2GS_Apartment_Rest_Stop_Req req = new C2GS_Apartment_Rest_Stop_Req();
+        SendToGameServer(PacketOpcode.APARTMENT_REST_STOP_REQ, req);
+    }
+
+    public void RequestCompletedRestEvent(int eventId)
+    {
+        C2GS_Completed_Rest_Event_Req req = new C2GS_Completed_Rest_Event_Req();
+        req.eventId = eventId;
+        SendToGameServer(PacketOpcode.COMPLETED_REST_EVENT_REQ, req);
     }
 
     public void RequestDarkSeedInfoReq()
@@ -626,6 +668,32 @@ public class NetSender
     {
         C2GS_Flower_Shop_Info_Req req = new C2GS_Flower_Shop_Info_Req();
         SendToGameServer(PacketOpcode.FLOWER_SHOP_INFO_REQ, req);
+    }
+
+    public void RequestFlowerShopCompleteOrder(int orderId)
+    {
+        C2GS_Flower_Shop_CompleteOrder_Req req = new C2GS_Flower_Shop_CompleteOrder_Req();
+        req.orderId = orderId;
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_COMPLETE_ORDER_REQ, req);
+    }
+
+    public void RequestFlowerShopGetReward()
+    {
+        C2GS_Flower_Shop_GetReward_Req req = new C2GS_Flower_Shop_GetReward_Req();
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_GETREWARD_REQ, req);
+    }
+
+    public void RequestFlowerRefreshOrder()
+    {
+        C2GS_Flower_Refresh_Order_Req req = new C2GS_Flower_Refresh_Order_Req();
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_REFRESH_ORDER_REQ, req);
+    }
+
+    public void RequestFlowerInvitationGirl(int girlId)
+    {
+        C2GS_Flower_Invitation_Girl_Req req = new C2GS_Flower_Invitation_Girl_Req();
+        req.girlId = girlId;
+        SendToGameServer(PacketOpcode.FLOWER_SHOP_INVITATION_GIRL_REQ, req);
     }
 
     public void RequestMagicSlot(List<Magic_Slot> magicSlot)
@@ -734,6 +802,37 @@ public class NetSender
         req.itemId = itemId;
         req.itemNum = itemNum;
         SendToGameServer(PacketOpcode.SHOP_BUY_REQ, req);
+    }
+
+    public void RequestCombinesItem(int blueprintId)
+    {
+        C2GS_Combines_Item_Req req = new C2GS_Combines_Item_Req();
+        req.blueprintId = blueprintId;
+        SendToGameServer(PacketOpcode.COMBINES_ITEM_REQ, req);
+    }
+
+    public void RequestOpenItemPackage(ItemSlotData item)
+    {
+        Open_ItemPackage_Req req = new Open_ItemPackage_Req();
+        req.itemPack = ToItemPack(item);
+        SendToGameServer(PacketOpcode.OPEN_ITEMPACKAGE_REQ, req);
+    }
+
+    public void RequestSellItem(ItemSlotData item, int itemNum)
+    {
+        Pack_Sell_Item_Req req = new Pack_Sell_Item_Req();
+        req.itemPack = ToItemPack(item);
+        req.itemNum = itemNum;
+        SendToGameServer(PacketOpcode.C2GS_SELL_ITEM, req);
+    }
+
+    public void RequestUseItem(ItemSlotData item, int useNum)
+    {
+        Pack_Use_Item_Req req = new Pack_Use_Item_Req();
+        req.itemPack = ToItemPack(item);
+        if (req.itemPack != null && req.itemPack.playerItem != null)
+            req.itemPack.playerItem.playerItemBase.amount = useNum;
+        SendToGameServer(PacketOpcode.C2GS_USE_ITEM, req);
     }
 
     public void C2GSMagazineShopReq(bool isRefresh)
@@ -1268,6 +1367,22 @@ public class NetSender
         SendToGameServer(PacketOpcode.ACTIVICY_INFO_REQ, req);
     }
 
+    public void RequestActivityStartSPA(int activityId, long roleGirlId)
+    {
+        C2GS_Activity_Start_SPA_Req req = new C2GS_Activity_Start_SPA_Req();
+        req.activityId = activityId;
+        req.roleGirlId = roleGirlId;
+        SendToGameServer(PacketOpcode.ACTIVICY_SPA_BUY_REQ, req);
+    }
+
+    public void RequestActivitySPA(int activityId, long roleGirlId)
+    {
+        C2GS_Activity_SPA_Req req = new C2GS_Activity_SPA_Req();
+        req.activityId = activityId;
+        req.roleGirlId = roleGirlId;
+        SendToGameServer(PacketOpcode.ACTIVICY_SPA_REQ, req);
+    }
+
     public void RequestLoginPackageList()
     {
         C2GS_Login_Package_List_Req req = new C2GS_Login_Package_List_Req();
@@ -1344,125 +1459,6 @@ public class NetSender
         req.purchaseData = purchaseData;
         req.signature = signature;
         SendToGameServer(PacketOpcode.PAY_GOOGLE_PLAY_REQ, req);
-    }
-
-    #endregion
-
-    #region Added after the inventory
-
-    public void RequestApartmentRestStart()
-    {
-        C2GS_Apartment_Rest_Start_Req req = new C2GS_Apartment_Rest_Start_Req();
-        SendToGameServer(PacketOpcode.APARTMENT_REST_START_REQ, req);
-    }
-
-    public void RequestApartmentRestStop()
-    {
-        C2GS_Apartment_Rest_Stop_Req req = new C2GS_Apartment_Rest_Stop_Req();
-        SendToGameServer(PacketOpcode.APARTMENT_REST_STOP_REQ, req);
-    }
-
-    public void RequestInviteOrChangeGirl(int roomId, long girlId)
-    {
-        C2GS_Room_InviteOrChangeGirl_Req req = new C2GS_Room_InviteOrChangeGirl_Req();
-        req.roomId = roomId;
-        req.girlId = girlId;
-        SendToGameServer(PacketOpcode.ROOM_INVITEORCHANGEGIRL_REQ, req);
-    }
-
-    public void RequestCombinesItem(int blueprintId)
-    {
-        C2GS_Combines_Item_Req req = new C2GS_Combines_Item_Req();
-        req.blueprintId = blueprintId;
-        SendToGameServer(PacketOpcode.COMBINES_ITEM_REQ, req);
-    }
-
-    public void RequestOpenItemPackage(ItemSlotData item)
-    {
-        Open_ItemPackage_Req req = new Open_ItemPackage_Req();
-        req.itemPack = ToItemPack(item);
-        SendToGameServer(PacketOpcode.OPEN_ITEMPACKAGE_REQ, req);
-    }
-
-    public void RequestSellItem(ItemSlotData item, int itemNum)
-    {
-        Pack_Sell_Item_Req req = new Pack_Sell_Item_Req();
-        req.itemPack = ToItemPack(item);
-        req.itemNum = itemNum;
-        SendToGameServer(PacketOpcode.C2GS_SELL_ITEM, req);
-    }
-
-    public void RequestUseItem(ItemSlotData item, int useNum)
-    {
-        Pack_Use_Item_Req req = new Pack_Use_Item_Req();
-        req.itemPack = ToItemPack(item);
-        if (req.itemPack != null && req.itemPack.playerItem != null)
-            req.itemPack.playerItem.playerItemBase.amount = useNum;
-        SendToGameServer(PacketOpcode.C2GS_USE_ITEM, req);
-    }
-
-    public void RequestActivityStartSPA(int activityId, long roleGirlId)
-    {
-        C2GS_Activity_Start_SPA_Req req = new C2GS_Activity_Start_SPA_Req();
-        req.activityId = activityId;
-        req.roleGirlId = roleGirlId;
-        SendToGameServer(PacketOpcode.ACTIVICY_SPA_BUY_REQ, req);
-    }
-
-    public void RequestActivitySPA(int activityId, long roleGirlId)
-    {
-        C2GS_Activity_SPA_Req req = new C2GS_Activity_SPA_Req();
-        req.activityId = activityId;
-        req.roleGirlId = roleGirlId;
-        SendToGameServer(PacketOpcode.ACTIVICY_SPA_REQ, req);
-    }
-
-    public void RequestCompletedRestEvent(int eventId)
-    {
-        C2GS_Completed_Rest_Event_Req req = new C2GS_Completed_Rest_Event_Req();
-        req.eventId = eventId;
-        SendToGameServer(PacketOpcode.COMPLETED_REST_EVENT_REQ, req);
-    }
-
-    public void RequestRoomBuy(int apartmentId, int roomId)
-    {
-        C2GS_Room_Buy_Req req = new C2GS_Room_Buy_Req();
-        req.apartmentId = apartmentId;
-        req.roomId = roomId;
-        SendToGameServer(PacketOpcode.C2GS_ROOM_BUY_REQ, req);
-    }
-
-    public void RequestSaveRoomId(int roomId)
-    {
-        C2GS_Room_SaveRoomId_Req req = new C2GS_Room_SaveRoomId_Req();
-        req.roomId = roomId;
-        SendToGameServer(PacketOpcode.ROOM_SAVEROOMID_REQ, req);
-    }
-
-    public void RequestFlowerShopCompleteOrder(int orderId)
-    {
-        C2GS_Flower_Shop_CompleteOrder_Req req = new C2GS_Flower_Shop_CompleteOrder_Req();
-        req.orderId = orderId;
-        SendToGameServer(PacketOpcode.FLOWER_SHOP_COMPLETE_ORDER_REQ, req);
-    }
-
-    public void RequestFlowerShopGetReward()
-    {
-        C2GS_Flower_Shop_GetReward_Req req = new C2GS_Flower_Shop_GetReward_Req();
-        SendToGameServer(PacketOpcode.FLOWER_SHOP_GETREWARD_REQ, req);
-    }
-
-    public void RequestFlowerRefreshOrder()
-    {
-        C2GS_Flower_Refresh_Order_Req req = new C2GS_Flower_Refresh_Order_Req();
-        SendToGameServer(PacketOpcode.FLOWER_SHOP_REFRESH_ORDER_REQ, req);
-    }
-
-    public void RequestFlowerInvitationGirl(int girlId)
-    {
-        C2GS_Flower_Invitation_Girl_Req req = new C2GS_Flower_Invitation_Girl_Req();
-        req.girlId = girlId;
-        SendToGameServer(PacketOpcode.FLOWER_SHOP_INVITATION_GIRL_REQ, req);
     }
 
     #endregion

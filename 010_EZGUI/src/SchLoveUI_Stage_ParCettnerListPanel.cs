@@ -10,11 +10,8 @@ public class SchLoveUI_Stage_ParCettnerListPanel : MonoBehaviour
 	public Transform GirlGrid;
 	public GameObject GirlItem;
 
-	private GS2C_Model_Round_Invite_List_Res mRes;
-
 	public void Init(GS2C_Model_Round_Invite_List_Res res)
 	{
-		mRes = res;
 		gameObject.SetActive(true);
 		HelpUtil.DelListInfo(GirlGrid);
 		foreach (GS2C_Model_Round_Invite_List_Res.canInviteGirl girl in res.canInviteGirls)

@@ -10,11 +10,8 @@ public class SchLoveUI_Stage_WCeteekMagazine : MonoBehaviour
 	public Transform RankGrid;
 	public GameObject RankItem;
 
-	private GS2C_Week_Magazine_Ranking_Res mRes;
-
 	public void ShowWeekMagazineInfo(GS2C_Week_Magazine_Ranking_Res res)
 	{
-		mRes = res;
 		NoInfo.SetActive(res.info.Count == 0);
 		HelpUtil.DelListInfo(RankGrid);
 		foreach (GS2C_Week_Magazine_Ranking_Res.WeekMagazineInfo info in res.info)
