@@ -2,7 +2,7 @@ using System.Text.Json.Nodes;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 16: world chat and friends in the chat window, against the game-server stand-in.</summary>
+/// <summary>Job 16: world chat, the black list and friends in the chat window, against the game-server stand-in.</summary>
 public class ChatTests
 {
     // The world line comes back as the notice of its own sender, with a line of another player;
@@ -22,7 +22,7 @@ public class ChatTests
       ""C2GS_Delete_Friend_Req"": { ""type"": ""GS2C_Delete_Friend_Res"", ""fields"": { ""errorCode"": 10000, ""roleId"": 8003 } } }";
 
     [Fact]
-    public void A_world_line_is_sent_and_shown_a_second_within_5_seconds_is_refused_and_friends_are_added_and_deleted()
+    public void A_world_line_is_sent_and_shown_a_second_within_5_seconds_is_refused_a_blocked_player_is_hidden_and_friends_are_added_and_deleted()
     {
         // world chat opens at rank 10: the player of the login replies, at rank 12
         JsonObject replies = JsonNode.Parse(Chat).AsObject();
@@ -72,6 +72,11 @@ public class ChatTests
             other.Tips.OnAddFriendBtn();
             s.Await("<- C2GS_Add_Friend_Req C2GS_Add_Friend_Req {\"roleName\":\"Ren\",\"roleId\":8002}");
             Assert.True(GameSession.Run(() => GameSession.Tip == "26726"));
+
+            // the other player blocked: his line leaves the world list
+            other.OnClick();
+            other.Tips.OnBlackBtn();
+            Assert.True(GameSession.Run(() => talk.Group.childCount == 1 && talk.Group.GetChild(0).GetComponent<SchLoveUI_ChaCettPerfab>().Name.text == "Mika Test"), s.ClientLog);
 
             // the friend list, and one friend deleted
             chat.Friends_Btn();

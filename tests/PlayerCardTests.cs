@@ -13,7 +13,7 @@ public class PlayerCardTests
         { ""opcode"": ""G2CS_SEND_ROLE_LEVEL_UP_RES"", ""type"": ""GS2C_Role_Level_Up_Res"", ""fields"": { ""errorCode"": 10000, ""newRoleRank"": 8 } } ] }";
 
     [Fact]
-    public void A_rename_the_server_accepts_shows_on_the_card_and_a_level_up_lists_the_rank_rows()
+    public void A_rename_the_server_accepts_shows_on_the_card_and_in_the_hall_and_a_level_up_lists_the_rank_rows()
     {
         using (GameSession s = new GameSession(Refused))
         {
@@ -49,10 +49,12 @@ public class PlayerCardTests
             levelUp.gameObject.SetActive(false);   // the popup waits hidden in the scene
             s.Game.Load(Accepted);
             naming.OnClickGiveNameBtn();
+            naming.InputName.text = "Mika Typing";   // typed after sending: the name sent is the one stored
             Assert.True(GameSession.Run(() => card.PlayerName.text == "Mika Renamed" && levelUp.gameObject.activeSelf), s.ServerLog + GameSession.Tip);
             Assert.Null(GameSession.Window<SchLoveUI_CreCetatRole>());
             Assert.Equal("90005", GameSession.Tip);
             Assert.Equal("Mika Renamed", s.Player.BasicData.Name);
+            Assert.Equal("Mika Renamed", Singleton<Globals>.Instance.UISTown.MUIDormitory.uitextName.text);
 
             // the popup sets rank 7's values beside rank 8's: HP, MP, attack, defence
             Assert.Equal(8, s.Player.BasicData.Level);

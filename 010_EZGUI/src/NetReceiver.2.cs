@@ -234,7 +234,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
             // The reply carries no name: the accepted one is the name the create-role window sent.
             if (ui != null)
             {
-                Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.Name = ui.InputName.text;
+                Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.Name = ui.mSentName;
+                Singleton<Globals>.Instance.MGameDataManager.MPlayerData.NotifyInfoUpdate();
             }
             // The create-role window is closed even when GetUIWindow returned null; how close
             // handles a null window is decided inside close.

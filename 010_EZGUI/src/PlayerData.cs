@@ -340,6 +340,11 @@ public class PlayerData
         _mPublisher.NotifyWarshipUpdate();
     }
 
+    public void NotifyInfoUpdate()
+    {
+        _mPublisher.NotifyInfoUpdate(this);
+    }
+
     /// <summary>
     /// Published, and the wealth listeners are told to read the current values again.
     /// </summary>

@@ -527,11 +527,6 @@ public class SchLoveShopDatCetaManager : MonoBehaviour
     }
     public static void CloseBlackFile()
     {
-        if (BlackFile != null)
-        {
-            BlackFile.Close();
-        }
-        BlackFile = null;
         if (BlackWriter != null)
         {
             BlackWriter.Close();
@@ -542,6 +537,11 @@ public class SchLoveShopDatCetaManager : MonoBehaviour
             BlackReader.Close();
         }
         BlackReader = null;
+        if (BlackFile != null)
+        {
+            BlackFile.Close();
+        }
+        BlackFile = null;
     }
 
     /// <summary>

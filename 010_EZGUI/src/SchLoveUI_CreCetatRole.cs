@@ -26,6 +26,7 @@ public class SchLoveUI_CreCetatRole : MonoBehaviour
     public SpriteDatabase IconDatabase;
 
     public NameType mCurrentType;
+    public string mSentName;
     string ChoiceIconName = string.Empty;
 
     public Button BackBtn;
@@ -158,7 +159,8 @@ public class SchLoveUI_CreCetatRole : MonoBehaviour
         else if(mCurrentType == NameType.UpdatePlayerName)
         {
             // Unlike the other branches, this request does not show the waiting indicator.
-            NetSender.Instance.RequestUpdateFleetName(InputName.text);
+            mSentName = InputName.text;
+            NetSender.Instance.RequestUpdateFleetName(mSentName);
         }
         else if(mCurrentType == NameType.UpdateGirlName)
         {
