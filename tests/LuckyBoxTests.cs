@@ -14,7 +14,9 @@ public class LuckyBoxTests
         ""loginPackageReceiveDay"": 2, ""todayCanReceiveCount"": 1,
         ""packageItems"": [ { ""rewardId"": 1, ""rewardInfo"": ""1,0,500"" }, { ""rewardId"": 2, ""rewardInfo"": ""901,18002,2"" } ] } },
       ""C2GS_RECEIVE_LOGIN_PACKAGE_REQ"": { ""type"": ""GS2C_Receive_Login_Package_Res"", ""fields"": { ""errorCode"": 10000,
-        ""loginPackageReceiveDay"": 2, ""todayCanReceiveCount"": 0, ""rewardId"": 2, ""rewardInfo"": ""901,18002,2"" } } }";
+        ""loginPackageReceiveDay"": 2, ""todayCanReceiveCount"": 0, ""rewardId"": 2, ""rewardInfo"": ""901,18002,2"" } },
+      ""CODE_REDEEM_LIST_REQ"": { ""type"": ""GS2C_Get_RedeemLst_Res"", ""fields"": { ""errorCode"": 10000, ""redeemInfoLst"": [ { ""batchId"": ""T1"" } ] } },
+      ""C2GS_CODE_REDEEM_REQ"": { ""type"": ""Code_Redeem_Res"", ""fields"": { ""errorCode"": 10001 } } }";
 
     [Fact]
     public void Draws_cost_what_the_chest_list_says_and_the_wheel_stops_on_the_prize()
@@ -91,6 +93,13 @@ public class LuckyBoxTests
             // no draw left today
             draw.StartBtn.onClick.Invoke();
             Assert.Equal("22119", GameSession.Tip);
+
+            // a refused redeem code leaves no overlay up
+            welfare.toggleGroup.GetComponentInChildren<SchLoveToggleCetRedeem>().toggle.isOn = true;
+            welfare.uiRedeemGift.redeemCode.text = "T1-0001";
+            welfare.uiRedeemGift.OnClickRedeem();
+            s.Await("<- C2GS_CODE_REDEEM_REQ Code_Redeem_Req {\"code\":\"T1-0001\"}");
+            Assert.True(GameSession.Run(() => !SchLoveUIWinCetdowMgr._inst.Waiting.activeSelf), s.ServerLog);
         }
     }
 

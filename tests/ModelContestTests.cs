@@ -7,6 +7,7 @@ using Xunit;
 public class ModelContestTests
 {
     const string Contest = @"{
+      ""ACTIVICY_LIST_REQ"": { ""type"": ""GS2C_Activity_List_Res"", ""fields"": { ""errorCode"": 10000, ""activitys"": [ { ""activityType"": 3 } ] } },
       ""MODELROUND_LIST_REQ"": { ""type"": ""GS2C_Model_Round_List_Res"", ""fields"": { ""errorCode"": 10000,
         ""canEnterCount"": 5, ""endTime"": 3600, ""levelId"": 2, ""themeId"": 17001 } },
       ""MODELROUND_ENTER_REQ"": { ""type"": ""GS2C_Model_Round_Enter_Res"", ""fields"": { ""errorCode"": 10000, ""needScore"": 150 } },
@@ -34,21 +35,26 @@ public class ModelContestTests
                     w.WeekMagazine.gameObject, w.MagazineIssuseReward })
                     panel.SetActive(false);
             }));
-            NetSender.Instance.RequestModelRoundList();   // the dormitory's activity button
+            SchLoveUI_DorCetmitory dorm = Singleton<Globals>.Instance.UISTown.MUIDormitory;
+            dorm.OnClickBottomFunc(dorm.FunctionBtn.Find(b => b.BtnType == SchLoveUI_DorCetmitory.EFunctionButtonType.ButtonActivity));
+            Assert.True(GameSession.Run(() => dorm.ActivityGrid.transform.childCount == 1), s.ServerLog);
+            Button activity = dorm.ActivityGrid.transform.GetChild(0).GetComponent<SchLoveMainActiCetvityItem>().StartBtn;
+            activity.onClick.Invoke();
             Assert.True(GameSession.Run(() => GameSession.Window<SchLoveUI_SCettage>() != null), s.ServerLog);
+            Assert.False(SchLoveUIWinCetdowMgr._inst.Waiting.activeSelf);   // the list reply hid the overlay
             SchLoveUI_SCettage stage = GameSession.Window<SchLoveUI_SCettage>();
             SchLoveUI_Stage_CetModelInfo model = stage.ModelInfo;
             Assert.Equal("Spring garden, hard (test)", stage.Startpanel.ThemeName.text);
             Assert.Equal("5/5", stage.Startpanel.RemainingNum.text);
 
-            // every entry of the round taken: no audition
+            // all five entries of the round left, none used yet: no audition
             stage.Startpanel.OnClickAuditionBtn();
             Assert.Equal("18015", GameSession.Tip);
             Assert.DoesNotContain("<- MODELROUND_ENTER_REQ", s.ServerLog);
 
             s.Game.Load(@"{ ""MODELROUND_LIST_REQ"": { ""type"": ""GS2C_Model_Round_List_Res"", ""fields"": { ""errorCode"": 10000,
                 ""canEnterCount"": 2, ""endTime"": 3600, ""levelId"": 2, ""themeId"": 17001 } } }");
-            NetSender.Instance.RequestModelRoundList();
+            activity.onClick.Invoke();
             Assert.True(GameSession.Run(() => stage.Startpanel.RemainingNum.text == "2/5"), s.ServerLog);
             stage.Startpanel.OnClickAuditionBtn();
             s.Await("<- MODELROUND_ENTER_REQ C2GS_Model_Round_Enter_Req {\"themeId\":17001,\"themeLevelId\":2}");

@@ -39,12 +39,12 @@ public class StudyTests
             Assert.True(GameSession.Run(() => study.BuddyPanel.activeSelf && study.BuddyGrid.childCount == 2), s.ServerLog);
             Assert.Equal(new[] { "Ken", "Yui" }, Texts(study.BuddyGrid, "Name"));
 
-            // the server refuses the study: no reward
+            // the server refuses the study: no reward, and no overlay left up
             study.BuddyGrid.GetChild(1).GetComponent<Button>().onClick.Invoke();
             s.Await("<- C2GS_SUBJECT_STUDY_REQ C2GS_Subject_Study_Req {\"subjectId\":17002,\"buddyId\":7102}");
             s.Await("-> C2GS_SUBJECT_STUDY_REQ");
             GameSession.Wait(0.5f);
-            Assert.False(study.RewardPanel.activeSelf);
+            Assert.False(study.RewardPanel.activeSelf || SchLoveUIWinCetdowMgr._inst.Waiting.activeSelf);
 
             s.Game.Load(@"{ ""C2GS_SUBJECT_STUDY_REQ"": { ""type"": ""GS2C_Subject_Study_Res"", ""fields"": { ""errorCode"": 10000 } } }");
             study.SubjectGrid.GetChild(0).GetComponent<Button>().onClick.Invoke();

@@ -185,6 +185,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
     public void LastWeekMagazine(Packet pak)
     {
         GS2C_Model_Daily_Ranking_Res res = (GS2C_Model_Daily_Ranking_Res)pak.m_object;
+        SchLoveUIWinCetdowMgr.hideWaiting();
         {
             if (res.errorCode == (int)ErrorCodeType.StatusOK)
             {
@@ -724,6 +725,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
     {
         GS2C_Model_Round_List_Res res;
         res = (GS2C_Model_Round_List_Res)pak.m_object;
+        SchLoveUIWinCetdowMgr.hideWaiting();
         if (res.errorCode == (int)ErrorCodeType.StatusOK)
         {
             // The theme list reply opens the magazine window itself, creating it if it is not

@@ -82,6 +82,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
 	public void ReceiveDuiHuanCodeResponse (Packet pak)
 	{
 		Code_Redeem_Res res = (Code_Redeem_Res)pak.m_object;
+		SchLoveUIWinCetdowMgr.hideWaiting ();
 		if (res.errorCode == 10000) {
 			SchLoveUIWinCetdowMgr.showTips ("4058", true);
 		}

@@ -782,14 +782,13 @@ public partial class NetReceiver : Singleton<NetReceiver>
     public void ReceiveGetStudyFriendResponse(Packet pak)
     {
         rennotia.GS2C_Subject_Get_Buddy_Res res = pak.m_object as rennotia.GS2C_Subject_Get_Buddy_Res;
+        SchLoveUIWinCetdowMgr.hideWaiting();
         if (res.errorCode == (int)ErrorCodes.OK)
         {
             SchLoveUI_SCettudy ui = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_SCettudy>();
-            // The overlay is hidden only when the study screen is open; otherwise the reply is
-            // ignored.
+            // Without the study screen open the reply is ignored.
             if (ui != null)
             {
-                SchLoveUIWinCetdowMgr.hideWaiting();
                 ui.RestBuddydDetailData(res);
             }
         }
@@ -799,13 +798,13 @@ public partial class NetReceiver : Singleton<NetReceiver>
     public void ReceiveStudyResponse(Packet pak)
     {
         rennotia.GS2C_Subject_Study_Res res = pak.m_object as rennotia.GS2C_Subject_Study_Res;
+        SchLoveUIWinCetdowMgr.hideWaiting();
         if (res.errorCode == (int)ErrorCodes.OK)
         {
             SchLoveUI_SCettudy ui = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_SCettudy>();
-            // As above, the reward details and the overlay hide need the study screen to be open.
+            // As above, the reward details need the study screen to be open.
             if (ui != null)
             {
-                SchLoveUIWinCetdowMgr.hideWaiting();
                 ui.ShowRewardDetailData(res);
             }
         }

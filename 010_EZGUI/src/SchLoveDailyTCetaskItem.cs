@@ -87,8 +87,7 @@ public class SchLoveDailyTCetaskItem : MonoBehaviour
                 {
                     return;
                 }
-                // Waiting indicator is shown before the request; the reply handler is expected to
-                // close it.
+                // Waiting indicator is shown before the request; the list reply closes it.
                 SchLoveUIWinCetdowMgr.showWaiting();
                 NetSender.Instance.RequestModelRoundList();//向服务器请求商城模特列表
                 break;
