@@ -45,7 +45,9 @@ DELETE FROM `g_character`;
 INSERT INTO `g_character` (`Character_ID`) VALUES
   (1),
   (2),
-  (3);
+  (3),
+  (101),
+  (102);
 
 DELETE FROM `g_character_nature`;
 INSERT INTO `g_character_nature` (`Character_ID`, `Nature_Type`, `Nature_Weight`) VALUES
@@ -211,8 +213,8 @@ INSERT INTO `g_identity` (`Identity_ID`, `Identity_Name`, `Identity_Icon`) VALUE
 
 DELETE FROM `g_item`;
 INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item_Type_Small`, `Item_Des`, `Icon`, `Model`, `Change_Texture0`, `Change_Texture1`, `Use_Rank`, `Sell_Price`, `Stack_Number`, `Is_Sell`, `Is_Discard`, `Is_Give`, `Is_Use`, `Param_Extend`, `Bind_Girl`, `Role_Art`, `Role_Literature`, `Role_Math`, `Role_Language`, `Role_Technology`, `Role_Sports`, `Role_Charm`, `Role_Min_Fortune`, `Role_Contacts`, `Role_Now_Energy`, `Role_Max_Energy`, `Role_Now_LovePoint`, `Role_Max_LovePoint`, `Role_Now_Fortune`, `Girl_Knowledge`, `Girl_Contacts`, `Girl_Charm`, `Girl_Intimacy`, `Item_Nature`, `Item_Material`, `Beauty_Score`, `Package_Info`, `Consume_Info`, `Produce_Info`, `Upgrade_Item_ID`, `GM_Item_Name`, `GM_Item_Des`, `GM_Icon`, `Get_Ways`, `Battle_Attribute_Type`, `Battle_Attribute_Value`) VALUES
-  (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
-  (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', '', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (1001, 1, 'Test item A', 1, 1, 'A made-up item', 'icon_test_a', 'hat_test001', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 101, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
+  (1002, 2, 'Test item B', 20, 2, 'Another made-up item', 'icon_test_b', 'clothes_test001', '', '', 5, 250, 1, 0, 0, 1, 2, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 7, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (2001, 3, 'Test item C', 3, 1, '测试物品', 'icon_test_c', '', '', '', 0, 0, 10, -1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (18001, 2, 'Test prize A', 1, 1, 'A made-up prize', 'icon_prize_a', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
   (18002, 3, 'Test prize B', 1, 1, 'Another made-up prize', 'icon_prize_b', '', '', '', 1, 10, 99, 1, 1, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 3),
@@ -462,9 +464,9 @@ INSERT INTO `g_task_dialog` (`TalkID`, `Num`, `Type`, `Character_ID1`, `Characte
 
 DELETE FROM `g_task_girl`;
 INSERT INTO `g_task_girl` (`taskGirlId`, `girlId`, `needType`, `needValue`, `needText`, `rewardText`, `guideId`) VALUES
-  (1, 1, 1, 10, 'Test need', 'Test reward', 1),
-  (2, 1, 2, 20, 'Test need 2', 'Test reward 2', 1),
-  (3, 2, 1, 5, 'Test need 3', 'Test reward 3', 2);
+  (1, 101, 1, 10, 'Test need', 'Test reward', 1),
+  (2, 101, 2, 20, 'Test need 2', 'Test reward 2', 1),
+  (3, 102, 1, 5, 'Test need 3', 'Test reward 3', 2);
 
 DELETE FROM `g_task_label`;
 INSERT INTO `g_task_label` (`Task_ID`, `Label_ID`, `Title`, `Title_fan`) VALUES
