@@ -35,9 +35,9 @@ INSERT INTO `g_beginners_guide` (`Guide_ID`, `Guide_Step`) VALUES
 
 DELETE FROM `g_building`;
 INSERT INTO `g_building` (`buildId`, `cityId`, `name`, `picture`, `positionX`, `positionY`, `isHide`, `monsterLVUpperLimit`, `monsterLVLowerLimit`, `consumeEnergy`, `needSP`, `availableReward`) VALUES
-  (15001, 1, 'Test library', 'bg_test_library', -120, 80, 0, 3, 6, 10, '0', '15002,15003'),
-  (15002, 1, 'Test gym', 'bg_test_gym', 60, -40, 0, 8, 12, 5, '0', '15002'),
-  (15003, 1, 'Test roof', 'bg_test_roof', 150, 160, 0, 10, 14, 5, '20', '15003'),
+  (15001, 1600000001, 'Test library', 'bg_test_library', -120, 80, 0, 3, 6, 10, '0', '15002,15003'),
+  (15002, 1600000001, 'Test gym', 'bg_test_gym', 60, -40, 0, 8, 12, 5, '0', '15002'),
+  (15003, 1600000001, 'Test roof', 'bg_test_roof', 150, 160, 0, 10, 14, 5, '20', '15003'),
   (15004, 2, 'Test pier', 'bg_test_pier', 0, 0, 0, 12, 16, 8, '10', '15003'),
   (15005, 3, 'Test elite gate', 'bg_test_gate', 0, 0, 0, 15, 20, 12, '0', '15002,15003');
 
@@ -392,7 +392,7 @@ INSERT INTO `g_room_flowerpot` (`Seed_ID`, `Seed_Describe`, `Grow_Time`, `Max_Pi
 
 DELETE FROM `g_sea`;
 INSERT INTO `g_sea` (`Sea_ID`, `City_ID`, `Sea_Name`, `Port_Map`, `Is_Elite`, `Feat_Require`) VALUES
-  (1, 1, 'Test town', 'port_map_1', 0, 0),
+  (1600000001, 1600000001, 'Test town', 'port_map_1', 0, 0),
   (2, 2, 'Test harbour', 'port_map_2', 0, 10),
   (3, 3, 'Test elite hill', 'port_map_3', 1, 0);
 

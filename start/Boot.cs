@@ -43,6 +43,7 @@ public static class Boot
             ui.Scenes = Child(ui, "Scenes").transform;
             Child(ui, "UIWindows");
             ui.ResourceUpdate = Part<SchLoveResourceUpCetdateManager>(ui, "ResourceUpdate");
+            ui.Loading = Part<SchLoveUILoadinCetgManager>(ui, "Loading");
             ui.MThirdPartyPlatformLogo = Part<SchLoveThirdPartyPCetlatformLogo>(ui, "ThirdPartyPlatformLogo");
         });
         // GameMgr before the town: its Start names the version's resources before the town's
@@ -54,6 +55,9 @@ public static class Boot
             gm.IsOpenDebug = true;
         });
         Build<SchLoveUIS_CetTown>("Town", null);
+        // As the first scene does: the server list from the login server, whose current server the
+        // login window's Start reads.
+        Singleton<Globals>.Instance.MLSNetManager.RequestCheckChannelAndVersion(GameDefines.GameSDKPlatform, GameDefines.GameVersion);
         return gameMgr;
     }
 

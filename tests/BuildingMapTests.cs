@@ -5,12 +5,12 @@ using Xunit;
 /// <summary>Job 37: the building map, its cities (g_sea) and buildings (g_building).</summary>
 public class BuildingMapTests
 {
-    /// <summary>The guide progress at login (guide 34, the sweep's, finished), then pushed: the month
-    /// card that allows five sweeps, the player's base HP and MP, and the buildings reached (15002
-    /// on its first map, 15003 not yet).</summary>
+    /// <summary>The guide progress at login (guides 1, 34, the sweep's, and 37, the elite's,
+    /// finished), then pushed: the month card that allows five sweeps, the player's base HP and MP,
+    /// and the buildings reached (15002 on its first map, 15003 not yet).</summary>
     public const string Login = @"{ ""C2GS_PLAYER_BEGINNERS_REQ"": [
         { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [
-          0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 100 ] } },
+          100, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 100, 0, 0, 100 ] } },
         { ""opcode"": ""VIP_GET_PLAYER_INFO_REQ"", ""type"": ""GS2C_Vip_Get_Player_Res"", ""fields"": { ""errorCode"": 10000, ""monthCards"": [ { ""type"": 1, ""status"": true } ] } },
         { ""opcode"": ""MAGIC_ATTRIBUTE_RES"", ""type"": ""GS2C_Magic_Attribute_Info_Res"", ""fields"": { ""errorCode"": 10000, ""type"": 1, ""Attribute"": { ""hp"": 100, ""mp"": 50 } } },
         { ""opcode"": ""BUILDING_POSITION_REQ"", ""type"": ""GS2C_Building_Position_Res"", ""fields"": { ""errorCode"": 10000, ""buildingPosition"": [
@@ -24,9 +24,9 @@ public class BuildingMapTests
         {
             SchLoveUI_BuCetilding map = OpenMap(s);
             Assert.Equal(3, map.cityObj_Dic.Count);
-            Assert.True(map.cityObj_Dic[1].activeSelf);   // the port the player is in
+            Assert.True(map.cityObj_Dic[1600000001].activeSelf);   // the port the player is in
             Assert.False(map.cityObj_Dic[2].activeSelf);
-            Assert.Equal(3, map.cityObj_Dic[1].transform.childCount);
+            Assert.Equal(3, map.cityObj_Dic[1600000001].transform.childCount);
             Assert.Equal(new Vector3(-120, 80, 0), map.building_Dic[15001].transform.localPosition);
 
             SchLoveBuildiCetngItem library = map.building_Dic[15001], gym = map.building_Dic[15002], roof = map.building_Dic[15003];
@@ -60,6 +60,25 @@ public class BuildingMapTests
 
             map.buttonReturn.onClick.Invoke();
             Assert.Null(GameSession.Window<SchLoveUI_BuCetilding>());
+        }
+    }
+
+    [Fact]
+    public void Back_from_the_elite_city_the_map_opened_again_shows_the_town()
+    {
+        using (GameSession s = new GameSession(Login))
+        {
+            s.Game.Load(@"{ ""C2GS_ENTER_PORT_REQ"": { ""type"": ""Enter_Port_Res"", ""fields"": { ""errorCode"": 10000, ""seaPort"": { ""seaId"": 3 } } } }");
+            SchLoveUI_BuCetilding map = OpenMap(s);
+            map.eliteBtn.onClick.Invoke();   // into the elite city
+            Assert.True(GameSession.Run(() => Singleton<Globals>.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID == 3), s.ServerLog);
+            map.buttonReturn.onClick.Invoke();
+
+            map = OpenMap(s);
+            Assert.True(map.cityObj_Dic[1600000001].activeSelf);   // back in the town
+            map.eliteBtn.onClick.Invoke();
+            map.eliteBtn.onClick.Invoke();   // and the elite toggle's way back to it
+            Assert.True(map.chooseItemDic[1600000001].toggle.isOn);
         }
     }
 

@@ -6,7 +6,7 @@ public class DarkSeedTests
 {
     /// <summary>Pushed after the beginners' reply of the login: two exp items in the gift bag and the seeds' rolled bonuses.</summary>
     const string Seeds = @"{
-      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000 } },
+      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ 100 ] } },
         { ""opcode"": ""C2GS_GET_BAG_INFO"", ""type"": ""Pack_Get_All_Pack_Res"", ""fields"": { ""errorCode"": 10000, ""itemPackList"": [
           { ""packType"": 11, ""serialNumber"": 1, ""playerItem"": { ""Player_Item_ID"": 71, ""playerItemBase"": { ""itemId"": 16001, ""amount"": 3 } } },
           { ""packType"": 11, ""serialNumber"": 2, ""playerItem"": { ""Player_Item_ID"": 72, ""playerItemBase"": { ""itemId"": 16002, ""amount"": 1 } } } ] } },

@@ -9,7 +9,7 @@ public class DialogTests
     /// <summary>A fight's result and its drops, pushed after the beginners reply at login; a reward
     /// of count 0 is not kept.</summary>
     const string Replies = @"{ ""C2GS_PLAYER_BEGINNERS_REQ"": [
-        { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000 } },
+        { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ 100 ] } },
         { ""opcode"": ""BATTLE_RESULT_REQ"", ""type"": ""GS2C_Battle_Result_Res"", ""fields"": { ""errorCode"": 10000, ""resourceReward"": [
           { ""rewardType"": 1, ""rewardItem"": 1, ""rewardCount"": 300 }, { ""rewardType"": 901, ""rewardItem"": 18001, ""rewardCount"": 2 },
           { ""rewardType"": 2, ""rewardItem"": 2, ""rewardCount"": 0 } ] } },

@@ -22,13 +22,6 @@ public sealed class GameSession : IDisposable
     public const string Device = "dev-4711-session";
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
-    /// <summary>What the game server pushes after the player data of stubs/Servers/replies.json: the
-    /// rooms, then the port, which opens the dormitory.</summary>
-    const string EnterPort = @"{ ""C2GS_GAME_DATA_REQ"": [
-        { ""opcode"": ""ROOM_INFO_REQ"", ""type"": ""GS2C_Room_Info_Res"", ""fields"": { ""errorCode"": 10000,
-          ""roleRoom"": [ { ""apartmentId"": 12, ""roomId"": 1, ""girlId"": 0 } ] } },
-        { ""opcode"": ""C2GS_ENTER_PORT_REQ"", ""type"": ""Enter_Port_Res"", ""fields"": { ""errorCode"": 10000, ""seaPort"": { ""seaId"": 1 } } } ] }";
-
     readonly StringBuilder serverLog = new StringBuilder();
     readonly StringWriter clientLog = new StringWriter();
     readonly TextWriter console = Console.Out;
@@ -48,7 +41,7 @@ public sealed class GameSession : IDisposable
         Console.SetOut(new Tee(console, clientLog));
         Directory.CreateDirectory(folder);
         Action<string> log = line => { lock (serverLog) serverLog.AppendLine(line); };
-        Game = new GameServer(0, Merge(LoginReplies(), replies), log);
+        Game = new GameServer(0, Merge(ReplyFile().ToJsonString(), replies), log);
         Game.Start();
         Login = new LoginServer(0, Game.Port, log);
         Login.Start();
@@ -60,12 +53,10 @@ public sealed class GameSession : IDisposable
         EngineLoop.ThrowExceptions = true;
         Scene();
 
-        // The server list first: the login window's Start reads the current server.
+        // The server list that the start asked for, first: the login window's Start reads the current server.
         SchLoveUIS_CetTown town = Singleton<Globals>.Instance.UISTown;
         town.gameObject.SetActive(false);
-        LSNetManager ls = Singleton<Globals>.Instance.MLSNetManager;
-        ls.RequestCheckChannelAndVersion(GameDefines.GameSDKPlatform, GameDefines.GameVersion);
-        Assert.True(Run(() => ls.CurrGameServer != null), "no server list\n" + ServerLog);
+        Assert.True(Run(() => Singleton<Globals>.Instance.MLSNetManager.CurrGameServer != null), "no server list\n" + ServerLog);
         town.gameObject.SetActive(true);
         Assert.True(Run(() => Window<SchLoveUI_LCetogin>() != null), "no login window\n" + ClientLog);
         EngineLoop.RunFrame();   // its Start
@@ -89,15 +80,7 @@ public sealed class GameSession : IDisposable
         LogIn(account);
         Assert.True(Run(() => Window<SchLoveUI_LCetogin>() == null && GameStatusManager.Instance.MGameState == GameState.GAME_STATE_HOME),
             "the dormitory was not reached\n" + Tip + ServerLog + ClientLog);
-    }
-
-    /// <summary>stubs/Servers/replies.json, and after its player data the rooms and the port.</summary>
-    static string LoginReplies()
-    {
-        JsonObject replies = ReplyFile();
-        foreach (JsonNode push in Parse(EnterPort)["C2GS_GAME_DATA_REQ"].AsArray())
-            replies["C2GS_GAME_DATA_REQ"].AsArray().Add(push.DeepClone());
-        return replies.ToJsonString();
+        Assert.False(SchLoveUIWinCetdowMgr._inst.Loading.gameObject.activeSelf, "the loading screen is still up");
     }
 
     /// <summary>The scene's prefabs: the town's dormitory, the login window, the first room.</summary>

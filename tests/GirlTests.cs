@@ -17,7 +17,7 @@ public class GirlTests
           { ""packType"": 11, ""serialNumber"": 2, ""playerItem"": { ""Player_Item_ID"": 5002, ""playerItemBase"": { ""itemId"": 13002, ""amount"": 1 } } } ] } },
         { ""opcode"": ""ROOM_INFO_REQ"", ""type"": ""GS2C_Room_Info_Res"", ""fields"": { ""errorCode"": 10000,
           ""roleRoom"": [ { ""apartmentId"": 12, ""roomId"": 1, ""girlId"": 0 } ] } },
-        { ""opcode"": ""C2GS_ENTER_PORT_REQ"", ""type"": ""Enter_Port_Res"", ""fields"": { ""errorCode"": 10000, ""seaPort"": { ""seaId"": 1 } } } ],
+        { ""opcode"": ""C2GS_ENTER_PORT_REQ"", ""type"": ""Enter_Port_Res"", ""fields"": { ""errorCode"": 10000, ""seaPort"": { ""seaId"": 1600000001 } } } ],
       ""PACKET_ITEM_GIVE_GIRL_REQ"": [ { ""type"": ""Pack_Give_Item_Res"", ""fields"": { ""errorCode"": 10000, ""girlId"": 101, ""itemId"": 13001, ""itemNum"": 1 } },
         { ""opcode"": ""G2CS_SEND_ROLE_GIRL"", ""type"": ""Send_Role_Girl"", ""fields"": { ""roleGirlList"": [ { ""roleGirlId"": 9001,
           ""roleGirlBase"": { ""GirlId"": 101, ""GirlName"": ""Aoi (test)"", ""GirlRank"": 2, ""GirlExp"": 50, ""GirlMaxRank"": 3, ""girlStatus"": true } } ] } } ],

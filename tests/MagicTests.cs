@@ -8,7 +8,7 @@ public class MagicTests
 {
     /// <summary>Pushed after the beginners' reply of the login: two spells (1 in slot 1) and five gems of the magic bag.</summary>
     const string Magic = @"{
-      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000 } },
+      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ 100 ] } },
         { ""opcode"": ""MAGIC_INFO_REQ"", ""type"": ""GS2C_Magic_Info_Res"", ""fields"": { ""errorCode"": 10000,
           ""ownMagic"": [ { ""magicId"": 1, ""magicLv"": 1, ""magicRank"": 1 }, { ""magicId"": 2, ""magicLv"": 1, ""magicRank"": 1 } ],
           ""magicSlot"": [ { ""slotId"": 1, ""magicId"": 1 }, { ""slotId"": 2, ""magicId"": -1 }, { ""slotId"": 3, ""magicId"": -1 } ] } },

@@ -9,7 +9,7 @@ public class NoticeTests
     /// <summary>System notices pushed after the beginners reply, at login: an empty one and a refused
     /// one are not shown.</summary>
     const string Replies = @"{ ""C2GS_PLAYER_BEGINNERS_REQ"": [
-        { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000 } },
+        { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ 100 ] } },
         { ""opcode"": ""GS2C_Notify_System_Send_Res"", ""type"": ""GS2C_Notify_System_Send_Res"", ""fields"": { ""message"": ""Notice one"" } },
         { ""opcode"": ""GS2C_Notify_System_Send_Res"", ""type"": ""GS2C_Notify_System_Send_Res"", ""fields"": { ""message"": """" } },
         { ""opcode"": ""GS2C_Notify_System_Message"", ""type"": ""C2GS_Notify_Add_Inform_Res"", ""fields"": { ""errorCode"": 10001, ""message"": ""Refused"" } },

@@ -15,7 +15,7 @@ public class ShopTests
       ""SHOP_BUY_REQ"": [ { ""opcode"": ""G2CS_SEND_ITEM_PACK"", ""type"": ""Send_Item_Pack"", ""fields"": { ""reasonCode"": 0, ""itemPackList"": [
           { ""packType"": 11, ""serialNumber"": 1, ""playerItem"": { ""Player_Item_ID"": 601, ""playerItemBase"": { ""itemId"": 12010, ""amount"": 2 } } } ] } },
         { ""type"": ""GS2C_Shop_Buy_Res"", ""fields"": { ""errorCode"": 10000, ""shopId"": 5101, ""itemId"": 12010, ""itemNum"": 2, ""limitCount"": 5, ""haveBuyCount"": 3 } } ],
-      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000 } },
+      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ 100 ] } },
         { ""opcode"": ""PAY_GET_GOODS_REQ"", ""type"": ""GS2C_Pay_Get_Goods_Res"", ""fields"": { ""errorCode"": 10000, ""goods"": [
           { ""id"": 12301, ""name"": ""Month VIP"", ""currencyType"": ""CNY"", ""currencyNum"": ""30"", ""goodsInfo"": ""30 days"", ""virtualCurrency"": ""2,0,300"",
             ""virtualCurrencyReward"": """", ""commodityStr"": ""test.vip"", ""icon"": ""vip"", ""payPoint"": 1 },
