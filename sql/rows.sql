@@ -245,7 +245,8 @@ INSERT INTO `g_item` (`Item_ID`, `Rarity_Level`, `Item_Name`, `Item_Type`, `Item
   (14003, 1, 'Test flower', 1, 1, 'What a pot gives when picked', 'icon_flower', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (14004, 1, 'Test room card', 1, 1, 'Counted when a girl moves in', 'icon_room_card', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
   (11701001, 1, 'Test fertilizer', 17, 1, 'Ordinary fertilizer', 'icon_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
-  (11701002, 1, 'Test good fertilizer', 17, 1, 'Good fertilizer', 'icon_good_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0);
+  (11701002, 1, 'Test good fertilizer', 17, 1, 'Good fertilizer', 'icon_good_fertilizer', '', '', '', 0, 0, 99, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, '', '', '', 0, '', '', '', '', 0, 0),
+  (1101, 2, 'Test pageant dress', 12, 11, 'A made-up dress the T-show accepts', 'icon_test_dress', 'test_dress002', '', '', 1, 100, 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 5, 0, 1, 0, 2, '', '', '', 0, '', '', '', '', 0, 0);
 
 DELETE FROM `g_liveness_reward`;
 INSERT INTO `g_liveness_reward` (`Liveness`, `Ratio`, `Reward_Info`) VALUES

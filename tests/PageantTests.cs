@@ -11,6 +11,8 @@ public class PageantTests
       ""GS2C_BEAUTY_FIRST_ENTER_RES"": { ""type"": ""GS2C_Beauty_First_Enter_Res"", ""fields"": { ""errorCode"": 10000, ""contestNumber"": 3, ""remainTime"": 60000 } },
       ""C2GS_AUDITIONS_JOIN_REQ"": { ""type"": ""GS2C_Beauty_First_Stage_Res"", ""fields"": { ""errorCode"": 10000, ""contestNumber"": 3, ""remainTime"": 60000, ""isJoin"": true,
           ""joinInfo"": { ""round"": 1, ""themeId"": 16001, ""themeName"": ""Test theme school"", ""needScore"": 500, ""girlId"": 9001, ""freeTCount"": 3, ""buyTCountIngot"": 20 } } },
+      ""C2GS_GOTSHOW_REQ"": { ""type"": ""GS2C_Beauty_Go_TShow_Res"", ""fields"": { ""errorCode"": 10000,
+          ""judgerInfo"": [ { ""score"": 120, ""useAddType"": 0 }, { ""score"": 100, ""useAddType"": 0 }, { ""score"": 140, ""useAddType"": 0 }, { ""score"": 120, ""useAddType"": 0 } ] } },
       ""GS2C_PAGEANT_VOTE_RES"": { ""type"": ""GS2C_Beauty_Second_Stage_Res"", ""fields"": { ""errorCode"": 10000, ""contestNumber"": 3, ""remainTime"": 3600,
           ""isEnter"": true, ""score"": 420, ""rank"": 7, ""roleGirlId"": 9001 } },
       ""C2GS_BEAUTY_SECOND_SEE_RANK_REQ"": { ""type"": ""GS2C_Beauty_Second_Rank_Res"", ""fields"": { ""errorCode"": 10000, ""viewType"": 2, ""dataType"": 1,
@@ -36,7 +38,14 @@ public class PageantTests
             new GameObject("UICamera").AddComponent<Camera>();   // the scene's UI camera and pool with the girl's model
             Layout.Fill(SchLovePoolMCetanager.inst);
             SchLovePoolMCetanager.inst.MCharacterCustomizeOneProcessor.gameObject.AddComponent<SchLoveCharacterCetProcessor>();
-            GameSession.Register(Layout.Prefab<SchLoveUI_PageanCettAudition>());
+            GameSession.Register(Layout.Prefab<SchLoveUI_PageanCettAudition>(a =>
+            {
+                for (int i = 0; i < 6; i++)   // the judges' cards: 1 to 4 the judges, 5 the total
+                {
+                    a.JudgesItemList.Add(Layout.Child<SchLoveJudgeCetsItem>(a, "Judge" + i));
+                    a.JudgesItemList[i].JudgesNum = i;
+                }
+            }));
             GameSession.Register(Layout.Prefab<SchLoveUI_PageantCetSecondStage>());
             GameSession.Register(Layout.Prefab<SchLoveUI_PageanCettRankList>(r =>
             {
@@ -68,6 +77,23 @@ public class PageantTests
             Assert.Equal("1091", GameSession.Tip);
             Assert.DoesNotContain("C2GS_GOTSHOW_REQ", s.ServerLog);
 
+            // back, and the server has her in the shipped pageant dress (g_item 1101, small type 11): she passes the T-show
+            s.Game.Load(@"{ ""GS2C_BEAUTY_FIRST_ENTER_RES"": [ { ""opcode"": ""G2CS_SEND_ROLE_GIRL"", ""type"": ""Send_Role_Girl"", ""fields"": { ""roleGirlList"": [ { ""roleGirlId"": 9001,
+                ""roleGirlEquipmentList"": [ { ""packType"": 21, ""serialNumber"": 1, ""playerItem"": { ""Player_Item_ID"": 51, ""playerItemBase"": { ""itemId"": 1101, ""amount"": 1 } } } ] } ] } },
+                { ""type"": ""GS2C_Beauty_First_Enter_Res"", ""fields"": { ""errorCode"": 10000, ""contestNumber"": 3, ""remainTime"": 60000 } } ] }");
+            audition.ButtonReturn.onClick.Invoke();
+            Assert.True(GameSession.Run(() => !audition.ChooseGirl.activeSelf), s.ServerLog);
+            audition.ButtonJoin.onClick.Invoke();
+            Assert.True(GameSession.Run(() => audition.ChooseGirl.activeSelf), s.ServerLog);
+            audition.ButtonTShow.onClick.Invoke();
+            s.Await("<- C2GS_GOTSHOW_REQ C2GS_Beauty_Go_TShow_Req {\"round\":1,\"isAgain\":false,\"roleGirlId\":9001");
+            Assert.True(GameSession.Run(() => audition.TShowGameObject.activeSelf), s.ServerLog);
+            for (int i = 0; i < 10; i++)
+                audition.OnClickJudgesScoreBtn();   // each judge's card: turned, then the next; at last the total
+            Assert.Equal("0 120 100 140 120 480", string.Join(" ", audition.JudgesItemList.ConvertAll(j => j.ScoreText.text)));
+            Assert.True(audition.JudgesItemList.GetRange(1, 4).TrueForAll(j => j.ScoreText.gameObject.activeSelf));
+            Assert.True(GameSession.Run(() => audition.TShowScore.text == "480"), s.ClientLog);
+
             // second stage, its ranking in two pages, a free vote, then one paid with too few diamonds
             audition.ButtonNext.onClick.Invoke();
             SchLoveUI_PageantCetSecondStage second = Await<SchLoveUI_PageantCetSecondStage>(s);
@@ -95,8 +121,7 @@ public class PageantTests
             row.Find("VoteBtn").GetComponent<Button>().onClick.Invoke();
             SchLoveMessageCetBoxText box = SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox;
             Assert.True(GameSession.Run(() => GameSession.Count(s.ServerLog, "-> C2GS_Beauty_Second_Vote_Req") == 2), s.ServerLog);
-            EngineLoop.RunFrame();
-            Assert.True(box.messageBoxTwoIcon.activeSelf);
+            Assert.True(GameSession.Run(() => box.text.text.Contains("19047")), s.ClientLog);   // the paid vote's question, once its reply is handled
             box.buttonYes.onClick.Invoke();   // 100 diamonds asked, 88 held
             Assert.Equal("测试错误50004", GameSession.Tip);
             Assert.DoesNotContain("\"isPay\":true", s.ServerLog);
