@@ -6,9 +6,8 @@ using Xunit;
 public class BagTests
 {
     // the first guide done, guide 30 (synthesis) reached, and the bag the server pushes at login: a snack, a gift pack, a blueprint and its materials
-    const string Replies = @"{
-      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [
-          100, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1 ] } },
+    static readonly string Replies = @"{
+      ""C2GS_PLAYER_BEGINNERS_REQ"": [ { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ " + GameSession.Guides((1, 100), (30, 1)) + @" ] } },
         { ""opcode"": ""G2CS_SEND_ITEM_PACK"", ""type"": ""Send_Item_Pack"", ""fields"": { ""reasonCode"": 0, ""itemPackList"": [
           " + Slot1 + @", " + Slot2 + @",
           { ""packType"": 11, ""serialNumber"": 3, ""playerItem"": { ""Player_Item_ID"": 503, ""playerItemBase"": { ""itemId"": 12003, ""amount"": 1 } } },

@@ -8,9 +8,8 @@ public class BuildingMapTests
     /// <summary>The guide progress at login (guides 1, 34, the sweep's, and 37, the elite's,
     /// finished), then pushed: the month card that allows five sweeps, the player's base HP and MP,
     /// and the buildings reached (15002 on its first map, 15003 not yet).</summary>
-    public const string Login = @"{ ""C2GS_PLAYER_BEGINNERS_REQ"": [
-        { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [
-          100, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 100, 0, 0, 100 ] } },
+    public static readonly string Login = @"{ ""C2GS_PLAYER_BEGINNERS_REQ"": [
+        { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ " + GameSession.Guides((1, 100), (34, 100), (37, 100)) + @" ] } },
         { ""opcode"": ""VIP_GET_PLAYER_INFO_REQ"", ""type"": ""GS2C_Vip_Get_Player_Res"", ""fields"": { ""errorCode"": 10000, ""monthCards"": [ { ""type"": 1, ""status"": true } ] } },
         { ""opcode"": ""MAGIC_ATTRIBUTE_RES"", ""type"": ""GS2C_Magic_Attribute_Info_Res"", ""fields"": { ""errorCode"": 10000, ""type"": 1, ""Attribute"": { ""hp"": 100, ""mp"": 50 } } },
         { ""opcode"": ""BUILDING_POSITION_REQ"", ""type"": ""GS2C_Building_Position_Res"", ""fields"": { ""errorCode"": 10000, ""buildingPosition"": [

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.Json;
@@ -110,6 +111,13 @@ public sealed class GameSession : IDisposable
 
     /// <summary>The tip shown last: its key (showTips), or the text of its error code (showErrorTips).</summary>
     public static string Tip { get { return SchLoveUIWinCetdowMgr._inst.Tips.SchLoveErroCetrTips.content.content; } }
+
+    /// <summary>A beginners reply's steps, as the game reads them: the step of guide n is entry n-1,
+    /// 0 for a guide not named.</summary>
+    public static string Guides(params (int guide, int step)[] steps)
+    {
+        return string.Join(",", Enumerable.Range(1, steps.Max(g => g.guide)).Select(n => steps.FirstOrDefault(g => g.guide == n).step));
+    }
 
     public PlayerData Player { get { return Singleton<Globals>.Instance.MGameDataManager.MPlayerData; } }
 

@@ -8,7 +8,7 @@ public class HelpGuideTests
 {
     /// <summary>The beginners reply: the step of guide n is entry n-1. Guide 1 is past its last step
     /// (2), guide 3 is in no g_beginners_guide row, guide 34 (sweep) is reached, 37 (elite) is not.</summary>
-    static readonly string Beginners = string.Join(",", Enumerable.Range(1, 37).Select(n => n == 1 ? 3 : n == 3 ? 5 : n == 34 ? 1 : 0));
+    static readonly string Beginners = GameSession.Guides((1, 3), (3, 5), (34, 1), (37, 0));
 
     static readonly string Replies = @"{
       ""C2GS_PLAYER_BEGINNERS_REQ"": { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [" + Beginners + @"] } },

@@ -6,9 +6,8 @@ using Xunit;
 public class TaskTests
 {
     // the first guide done, guide 43 (the daily rewards) reached
-    const string Replies = @"{
-      ""C2GS_PLAYER_BEGINNERS_REQ"": { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [
-        100, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1 ] } },
+    static readonly string Replies = @"{
+      ""C2GS_PLAYER_BEGINNERS_REQ"": { ""type"": ""GS2C_Player_Beginners_Res"", ""fields"": { ""errorCode"": 10000, ""beginnerStatus"": [ " + GameSession.Guides((1, 100), (43, 1)) + @" ] } },
       ""ACTIVICY_LIST_REQ"": { ""type"": ""GS2C_Activity_List_Res"", ""fields"": { ""errorCode"": 10000 } },
       ""TASKDAILY_INFO_REQ"": { ""type"": ""GS2C_Player_Daily_Info_Res"", ""fields"": { ""errorCode"": 10000, ""liveness"": 30, ""tasks"": [
         { ""taskId"": 1, ""completeCount"": 1, ""isCompleteTask"": true }, { ""taskId"": 4, ""completeCount"": 1 } ] } },
