@@ -82,6 +82,7 @@ public sealed class GameSession : IDisposable
         Assert.True(Run(() => Window<SchLoveUI_LCetogin>() == null && GameStatusManager.Instance.MGameState == GameState.GAME_STATE_HOME),
             "the dormitory was not reached\n" + Tip + ServerLog + ClientLog);
         Assert.False(SchLoveUIWinCetdowMgr._inst.Loading.gameObject.activeSelf, "the loading screen is still up");
+        Assert.False(SchLoveUIWinCetdowMgr._inst.Waiting.activeSelf, "the waiting overlay is still up");
     }
 
     /// <summary>The scene's prefabs: the town's dormitory, the login window, the first room.</summary>

@@ -73,7 +73,9 @@ public class LoginFlowTests
           ""C2GS_LOGIN_GAME_SERVER_REQ"": { ""type"": ""Enter_Game_Res"", ""fields"": { ""errorCode"": 10000, ""playerRole"": { ""roleId"": 42 } } },
           ""C2GS_GAME_DATA_REQ"": [
             { ""opcode"": 4000, ""type"": ""Load_Game_Res"", ""fields"": { ""errorCode"": 10000 } },
-            { ""opcode"": ""ALWAYS_COUNT_RES"", ""type"": ""GS2C_AlwaysCount_Res"", ""fields"": { ""errorCode"": 10000, ""counts"": [ { ""Id"": 5, ""value"": 9 } ] } } ] }", null))
+            { ""opcode"": ""ALWAYS_COUNT_RES"", ""type"": ""GS2C_AlwaysCount_Res"", ""fields"": { ""errorCode"": 10000, ""counts"": [ { ""Id"": 5, ""value"": 9 } ] } },
+            { ""opcode"": ""G2CS_SEND_ITEM_PACK"", ""type"": ""Send_Item_Pack"", ""fields"": { ""itemPackList"": [
+              { ""packType"": 11, ""serialNumber"": 1, ""playerItem"": { ""Player_Item_ID"": 501, ""playerItemBase"": { ""itemId"": 13001, ""amount"": 1 } } } ] } } ] }", null))
         {
             s.LogIn("dropper");
             PlayerData player = s.Player;
