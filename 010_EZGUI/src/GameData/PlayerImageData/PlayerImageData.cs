@@ -159,11 +159,15 @@ namespace GameData.PlayerImageData
                     nBodyColor = StrParser.ParseLowerColor(bodyColorStr);
                 }
 
-                // EYEBROW is declared but never read here, so nEyeBrowItemID keeps its earlier
-                // value.
+                // Hair cut and eyebrow values are item ids.
                 if (temArr[0] == HAIR_CUT)
                 {
                     nHairCutItemID = StrParser.ParseDecInt(temArr[1]);
+                }
+
+                if (temArr[0] == EYEBROW)
+                {
+                    nEyeBrowItemID = StrParser.ParseDecInt(temArr[1]);
                 }
 
                 // customParam value format: id#value pairs separated by %, e.g. 3#0.5%7#1.2 gives
