@@ -65,6 +65,19 @@ public class LoginFlowTests
     }
 
     [Fact]
+    public void A_version_check_refused_hides_the_waiting_overlay_and_shows_the_error()
+    {
+        using (GameSession s = new GameSession(account: null))
+        {
+            // the login waits on the version check and the login server refuses it: the wait ends with the error's text
+            SchLoveUIWinCetdowMgr.showWaiting();
+            Singleton<NetReceiver>.Instance.ReceiveCheckChannelAndVersion(new Packet(PacketOpcode.CHANNEL_AND_VERSION_REQ, new rennotia.LS2C_Channel_And_Version_Res { errorCode = 10001 }));
+            Assert.Contains("10001", GameSession.Tip);
+            Assert.False(SchLoveUIWinCetdowMgr._inst.Waiting.activeSelf);
+        }
+    }
+
+    [Fact]
     public void A_reply_under_an_opcode_without_handler_is_logged_and_dropped_and_the_connection_goes_on()
     {
         const ushort unhandled = 4000;   // beyond PacketOpcode, so no [PacketHandler] has it

@@ -46,6 +46,7 @@ public class LSNetManager : NetManager
             if( mToWaitTime > 5f )
             {
                 m_waitForServer = false;
+                mToWaitTime = 0f;
                 ReconnectServer();
             }
         }
@@ -139,6 +140,15 @@ public class LSNetManager : NetManager
                 Singleton<Globals>.Instance.QuitGame();
             });
         }
+        else if (res.errorCode == 10037 && !res.isEnforceUpgrade)
+        {
+            NetSender.Instance.RequestServerList();
+        }
+        else
+        {
+            SchLoveUIWinCetdowMgr.hideWaiting();
+            SchLoveUIWinCetdowMgr.showErrorTips(((ushort)res.errorCode).ToString());
+        }
     }
 
     public void ReceiveCheckServerCanEnter(Packet pak)
@@ -173,6 +183,7 @@ public class LSNetManager : NetManager
         Debug.Log("ReceiveCheckToken : " + res.errorCode);
 
         Singleton<Globals>.Instance.MLSNetManager.m_waitForServer = false;
+        Singleton<Globals>.Instance.MLSNetManager.mToWaitTime = 0f;
 
         if( res.errorCode == 10000 )
         {
@@ -183,6 +194,8 @@ public class LSNetManager : NetManager
         }
         else
         {
+            SchLoveUIWinCetdowMgr.hideWaiting();
+            SchLoveUIWinCetdowMgr.showErrorTips(((ushort)res.errorCode).ToString());
         }
     }
     //
