@@ -679,9 +679,11 @@ public partial class NetReceiver : Singleton<NetReceiver>
         if(res.errorCode == (int)ErrorCodeType.StatusOK)
         {
             SchLoveUI_CetSpa tempUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetSpa>();
-            // The spa window is used without a null check, so this reply expects that window to be
-            // open.
-            tempUI.LoginPanel.Init(res);
+            // The spa window's login panel is filled only while that window is open.
+            if (tempUI != null)
+            {
+                tempUI.LoginPanel.Init(res);
+            }
         }
     }
 
@@ -692,9 +694,12 @@ public partial class NetReceiver : Singleton<NetReceiver>
         if (res.errorCode == (int)ErrorCodeType.StatusOK)
         {
             SchLoveUI_CetSpa tempUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetSpa>();
-            // Like the info reply, this reply expects the spa window to be open; the game's reward
-            // step is started from its start panel.
-            tempUI.LoginPanel.StartGamePanel.GameReward();
+            // As for the info reply, the game's reward step runs only while the spa window is open;
+            // it is started from its start panel.
+            if (tempUI != null)
+            {
+                tempUI.LoginPanel.StartGamePanel.GameReward();
+            }
         }
     }
     [PacketHandler(PacketOpcode.ACTIVICY_SPA_BUY_REQ, typeof(GS2C_Activity_Start_SPA_Res))]
