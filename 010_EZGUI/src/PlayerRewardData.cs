@@ -291,8 +291,7 @@ public class PlayerRewardData
                 SchLoveUIWinCetdowMgr.ShowReward(newData);
             }
         }
-        // The second attribute slot repeats the first, except that physique calls AddPlayerMP
-        // where the first slot calls AddPlayerHP.
+        // The second attribute slot repeats the first.
         if (res.Reward_AttrNum2 != 0)
         {
             if (res.Reward_AttrType2 == GameEnumManager.PLAYERREWARD_TYPE.TYPE_RIGOUR)
@@ -320,7 +319,7 @@ public class PlayerRewardData
                 newData.itemId = GameEnumManager.PLAYERREWARD_TYPE.TYPE_PHYSIQUE;
                 newData.itemCount = res.Reward_AttrNum2;
                 SchLoveUIWinCetdowMgr.ShowReward(newData);
-                Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.AddPlayerMP(res.Reward_AttrNum2);
+                Singleton<Globals>.Instance.MGameDataManager.MPlayerData.playerWealthData.AddPlayerHP(res.Reward_AttrNum2);
             }
             else if (res.Reward_AttrType2 == GameEnumManager.PLAYERREWARD_TYPE.TYPE_ENERGY)
             {
