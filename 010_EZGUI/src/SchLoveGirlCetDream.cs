@@ -126,8 +126,8 @@ public class SchLoveGirlCetDream : MonoBehaviour
                 return;
             if (MCurrentItem.Data.MItemData.BasicData.ItemConfigElement.Item_Type_Small == 1)  //如果是结婚戒指的话
             {
-                // A negative Bind_Girl means the ring is bound to no one and may go to any girl.
-                if (MCurrentItem.Data.MItemData.BasicData.ItemConfigElement.Bind_Girl >= 0
+                // A Bind_Girl of zero or below means the ring is bound to no one and may go to any girl.
+                if (MCurrentItem.Data.MItemData.BasicData.ItemConfigElement.Bind_Girl > 0
                     && MCurrentItem.Data.MItemData.BasicData.ItemConfigElement.Bind_Girl != gird.BasicData.LogicID)
                 {
 
