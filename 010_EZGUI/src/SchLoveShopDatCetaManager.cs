@@ -410,7 +410,7 @@ public class SchLoveShopDatCetaManager : MonoBehaviour
                         Debug.Log("PendingOrederis changeRecipt" + changeReceipt);
                         // A record with an empty id, or one cut off at the end of the file, is
                         // dropped after its lines are consumed.
-                        if (!string.IsNullOrEmpty(s))
+                        if (!string.IsNullOrEmpty(s) && changeReceipt != null)
                         {
                             sPendingOrderIds.Add(s);
                             PendingOrderInfo info = new PendingOrderInfo
