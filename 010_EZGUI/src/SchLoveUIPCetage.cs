@@ -238,7 +238,7 @@ public class SchLoveUIPCetage : MonoBehaviour {
     {
         StopAllCoroutines();
 
-        if (isNext)
+        if (isNext == isVertical)
         {
             NextPage();
         }
