@@ -39,6 +39,10 @@ public class MailTests
             list.DeleteAllMail();
             Assert.Equal("6011", GameSession.Tip);
             mail.OnExitBtn();
+
+            // the last window closed: the block panel no longer covers the dormitory
+            GameSession.Wait(1);
+            Assert.False(SchLoveUIWinCetdowMgr._inst.BlockPanel.activeSelf);
         }
     }
 

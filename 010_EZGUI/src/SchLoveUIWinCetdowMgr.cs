@@ -482,6 +482,8 @@ public class SchLoveUIWinCetdowMgr : MonoBehaviour
         }
         // If the prefab has no T component, null is listed and t2.name below throws.
         _mCurrentWindows.Add(t2);
+        // The action may have closed the last listed window, which hides the block panel.
+        BlockPanel.SetActive(true);
         Debug.LogError("Load Success ！！！！" + t2.name);
         if (window.GetComponent<CanvasGroup>() == null)
         {
@@ -564,6 +566,11 @@ public class SchLoveUIWinCetdowMgr : MonoBehaviour
     private void _close(MonoBehaviour window, bool ImmediatelyClose,bool IsCheckMainScene = true)
     {
         _mCurrentWindows.Remove(window);
+        List<GameObject> nameStack = getCurrentWindowStack();
+        if (_mCurrentWindows.Count <= 0 && (nameStack == null || nameStack.Count == 0))
+        {
+            BlockPanel.SetActive(false);
+        }
         // The dormitory is brought back and loading hidden when the last type-based window closes,
         // not when a name-based one does.
         if (IsCheckMainScene == true && Singleton<Globals>.Instance.UISTown.MUIDormitory != null && _mCurrentWindows.Count <= 0)
