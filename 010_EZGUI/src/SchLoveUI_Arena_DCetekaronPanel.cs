@@ -96,8 +96,7 @@ public class SchLoveUI_Arena_DCetekaronPanel : MonoBehaviour
 		}
 	}
 	/// <summary>
-	/// A zero reward hides its whole parent row, and nothing here shows it again, so a later rank
-	/// with that reward keeps it hidden.
+	/// A zero reward hides its whole parent row, and a positive reward shows the row again.
 	/// </summary>
 	void SetReward(int rank)
 	{
@@ -111,6 +110,7 @@ public class SchLoveUI_Arena_DCetekaronPanel : MonoBehaviour
 		if (GameMgr.inst.g_arena_reward_k[rank].Add_PVP_Money > 0)
 		{
 			GoldNumber.text = GameMgr.inst.g_arena_reward_k[rank].Add_PVP_Money.ToString();
+			GoldNumber.transform.parent.gameObject.SetActive(true);
 		}
 		else
 		{
@@ -119,6 +119,7 @@ public class SchLoveUI_Arena_DCetekaronPanel : MonoBehaviour
 		if (GameMgr.inst.g_arena_reward_k[rank].Add_PVP_Diamond > 0)
 		{
 			DiamondNumber.text = GameMgr.inst.g_arena_reward_k[rank].Add_PVP_Diamond.ToString();
+			DiamondNumber.transform.parent.gameObject.SetActive(true);
 		}
 		else
 		{
@@ -127,6 +128,7 @@ public class SchLoveUI_Arena_DCetekaronPanel : MonoBehaviour
 		if (GameMgr.inst.g_arena_reward_k[rank].Add_PVP_Score > 0)
 		{
 			ScoreNumber.text = GameMgr.inst.g_arena_reward_k[rank].Add_PVP_Score.ToString();
+			ScoreNumber.transform.parent.gameObject.SetActive(true);
 		}
 		else
 		{
