@@ -60,6 +60,8 @@ public class SchLoveUI_Battle_CetStartPanel : MonoBehaviour
 
 	void PanelStart()
 	{
+		timer = 0f;
+		IsOne = true;
 		stripT.transform.localPosition = new Vector2(-1500, stripT.transform.localPosition.y);
 		stripT.transform.DOLocalMoveX(-500, starttime).OnComplete(() =>
 		{
@@ -84,8 +86,8 @@ public class SchLoveUI_Battle_CetStartPanel : MonoBehaviour
 
 	void Update()
 	{
-		// timer and IsOne are never reset, so a second Init on the same object skips the wait and
-		// the exit animation.
+		// timer and IsOne are reset in PanelStart, so each Init waits again before the exit
+		// animation.
 		if (OnAnimStart)
 		{
 			if (timer < 1.0f)
