@@ -26,14 +26,14 @@ public class ExploreTests
     const string LastChest = @"{ ""CHEST_OPEN_REQ"": { ""type"": ""GS2C_Chest_Open_Res"", ""fields"": { ""errorCode"": 10000, ""fromType"": 5,
         ""chestReward"": [ { ""rewardType"": 901, ""rewardItem"": 15003, ""rewardCount"": 1 } ] } } }";
 
-    /// <summary>Tower 15001 is open, 15002 not; its map starts on the first floor's building, and the
-    /// boss at cell 2 beats the player.</summary>
+    /// <summary>Tower 15001 is open, 15002 not; its map starts on the first floor's building, cell 7
+    /// was passed before, and the boss at cell 2 beats the player.</summary>
     const string Towers = @"{
       ""C2GS_Tower_BaseInfo_Req"": { ""type"": ""GS2C_Tower_BaseInfo_Res"", ""fields"": { ""errorCode"": 10000, ""leaveChanllegeTime"": 3, ""extraChanllegeTime"": 1,
         ""towersState"": [ { ""towerId"": 15001, ""maxFloor"": 2, ""isOpen"": true }, { ""towerId"": 15002 } ] } },
       ""BATTLE_LEVEL_MAP_REQ"": { ""type"": ""GS2C_BattleLevelMap_Res"", ""fields"": { ""errorCode"": 10000, ""mapType"": 1, ""battleCellInfo"": [
-        { ""cellNum"": 1, ""isFirstCell"": true, ""nextPositions"": [ 2 ] }, { ""cellNum"": 2, ""type"": 4, ""id"": 15002, ""nextPositions"": [ 3 ] },
-        { ""cellNum"": 3, ""isLastCell"": true } ] } },
+        { ""cellNum"": 1, ""isFirstCell"": true, ""nextPositions"": [ 2, 7 ] }, { ""cellNum"": 2, ""type"": 4, ""id"": 15002, ""nextPositions"": [ 3 ] },
+        { ""cellNum"": 3, ""isLastCell"": true }, { ""cellNum"": 7, ""isPass"": true, ""nextPositions"": [ 2 ] } ] } },
       ""C2GS_BATTLE_REQ"": { ""type"": ""GS2C_BattleNew_Res"", ""fields"": { ""errorCode"": 10000, ""result"": 1, ""mapType"": 1,
         ""selfInfo"": { ""name"": ""Mika Test"", ""level"": 7, ""hpMax"": 100 }, ""enemyInfo"": { ""name"": ""Test gate keeper"", ""isNpc"": true, ""hp"": 200, ""hpMax"": 200 } } },
       ""C2GS_Tower_Buff_Req"": { ""type"": ""GS2C_Tower_Buff_Res"", ""fields"": { ""errorCode"": 10000, ""addAttack"": 5, ""addDefense"": 3 } } }";
@@ -129,13 +129,21 @@ public class ExploreTests
             Assert.Equal("2", open.transform.Find("Floor").GetComponent<UIText>().text);
             Assert.False(shut.interactable);
 
+            // a player hurt to 40 of 100 HP enters the tower: the HP are kept, not refilled
+            s.Player.playerWealthData.wealthlyDetailData.CurrentHP = 40;
             open.onClick.Invoke();
             Assert.False(tower.gameObject.activeSelf);
             s.Await("<- BATTLE_LEVEL_MAP_REQ C2GS_BattleLevelMap_Req {\"buildingId\":15001,\"mapType\":1,\"isNext\":false}");
             SchLoveUI_BuilCetdExplore explore = GameSession.Window<SchLoveUI_BuilCetdExplore>();
             Assert.True(GameSession.Run(() => Cell(explore, 2) != null), s.ServerLog);
+            Assert.Equal(40, s.Player.playerWealthData.wealthlyDetailData.CurrentHP);
             Assert.Equal("Test library", explore.BuildName.text);   // the tower's first floor (g_tower_maps)
             Assert.True(explore.btnTowerInfo.gameObject.activeSelf);
+
+            // moving onto a cell passed before asks nothing and lets the player choose a cell again
+            Cell(explore, 7).btn.onClick.Invoke();
+            GameSession.Wait(1.5f);
+            Assert.False(explore.block.activeSelf);
 
             explore.OnOpenBufferInfo();
             Assert.True(GameSession.Run(() => explore.towerInfoUI.activeSelf), s.ServerLog);

@@ -79,9 +79,8 @@ public class SchLoveUI_BuilCetdExplore : MonoBehaviour
             Singleton<Globals>.Instance.MGameDataManager.CreateWealthGroup(BG.transform);
         }
         headImag.sprite = headImagDatabase.find(Singleton<Globals>.Instance.MGameDataManager.MPlayerData.BasicData.AvatarName);
-        // type_ still holds the previous opening's type at this point, because it is assigned just
-        // below. The HP/MP reset therefore depends on the last mode shown.
-        if (type_ != (int)ForBattle.BattleType.Tower)
+        // The HP/MP reset depends on the type of this opening, as type_ is assigned just below.
+        if (data.type != (int)ForBattle.BattleType.Tower)
         {
             // Outside tower mode, HP and MP are refilled to the base attributes of key 1 on every
             // open.
@@ -495,10 +494,11 @@ public class SchLoveUI_BuilCetdExplore : MonoBehaviour
     {
         if (type_ == (int)ForBattle.BattleType.Tower)
         {
-            // Tower cells already passed send nothing, and block stays active on this early
+            // Tower cells already passed send nothing, and block is released on this early
             // return.
             if (currentImageItem.isPass)
             {
+                block.SetActive(false);
                 SchLoveUIWinCetdowMgr.HideLoading();
                 return;
             }
