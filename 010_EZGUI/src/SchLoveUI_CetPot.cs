@@ -58,8 +58,9 @@ public class SchLoveUI_CetPot : MonoBehaviour
     {
         FlowerShopBtn.SetActive(false);
         FunctionBtns.SetActive(true);
-        // A new listener is added on every call without removing the old ones, so each call adds
-        // one more open-and-close on Back.
+        // Earlier listeners are removed before the new one is added, so Back opens the dormitory
+        // window once.
+        BackBtn.onClick.RemoveAllListeners();
         BackBtn.onClick.AddListener(()=> {
             SchLoveUIWinCetdowMgr.open<SchLoveUI_DormitCetoryChoose>(obj => {
                 SchLoveUIWinCetdowMgr.close(this,false);
@@ -87,8 +88,14 @@ public class SchLoveUI_CetPot : MonoBehaviour
             // Add throws if the server sends two pots for the same apartment.
             potList.Add(item.apartmentId, pot);
         }
-        // Only the dictionary is cleared. Old pot objects stay under FlowerPotGroup unless
-        // something else removes them.
+        // Old pot objects are taken out of the group and destroyed before the dictionary is
+        // cleared, so the sibling index below counts only the new pots.
+        foreach (var oldPot in PotDic.Values)
+        {
+            oldPot.transform.SetParent(null, false);
+            Destroy(oldPot.gameObject);
+        }
+        SelectPotItem = null;
         PotDic.Clear();
         foreach (var data in GameMgr.inst.g_room_k.Keys)
         {
