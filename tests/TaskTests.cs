@@ -92,4 +92,28 @@ public class TaskTests
             Assert.Equal(1, GameSession.Count(s.ServerLog, "<- C2GS_TASK_ACCEPT_REQ"));
         }
     }
+
+    [Fact]
+    public void Skipping_a_story_whose_last_line_is_a_fight_starts_the_fight_instead_of_completing_it()
+    {
+        using (GameSession s = new GameSession(@"{
+          ""TASKDAILY_INFO_REQ"": [ { ""type"": ""GS2C_Player_Daily_Info_Res"", ""fields"": { ""errorCode"": 10000 } },
+            { ""opcode"": ""GS2C_TASK_GET_LABEL_RES"", ""type"": ""GS2C_Task_GetLabels_Res"", ""fields"": { ""errorCode"": 10000, ""tasks"": [ { ""labelId"": 12002 } ] } } ],
+          ""C2GS_TASK_ACCEPT_REQ"": { ""type"": ""GS2C_Task_Accept_Res"", ""fields"": { ""errorCode"": 10000, ""taskId"": 12002 } } }"))
+        {
+            // the story's second and last line made a fight
+            GameMgr.inst.g_task_dialog_k[GameMgr.inst.g_task_k[12002].Talk_ID][2].Type = (int)GameConfig.TaskDialogType.Battle;
+            GameSession.Register(Layout.Prefab<SchLoveUI_CetTask>(t => t.TaskDialogGameObject.SetActive(false)));
+            NetSender.Instance.RequestTaskDailyInfo();
+            Assert.True(GameSession.Run(() => GameSession.Window<SchLoveUI_CetTask>() != null), s.ServerLog);
+            SchLoveUI_CetTask task = GameSession.Window<SchLoveUI_CetTask>();
+            EngineLoop.RunFrame();
+            // the player accepts the story and skips all of it: the fight is asked for, the task is not completed
+            task.TaskLabelGrid.GetComponentInChildren<SchLoveTaskLaCetbelItem>().buttonPress.onClick.Invoke();
+            Assert.True(GameSession.Run(() => task.TaskDialogGameObject.activeSelf), s.ServerLog);
+            task.SkipAllBtn.onClick.Invoke();
+            s.Await("<- C2GS_BATTLE_REQ");
+            Assert.Equal(0, GameSession.Count(s.ServerLog, "<- C2GS_TASK_GETCOMPLETE_REQ"));
+        }
+    }
 }

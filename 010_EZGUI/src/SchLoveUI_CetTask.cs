@@ -129,6 +129,7 @@ public class SchLoveUI_CetTask : MonoBehaviour
         ResetCamerapPosion();
     }
     private Tweener tr;
+    private Coroutine mWaitCoroutine;
 	
     private void SetText(g_task_dialog talkInfo)
     {
@@ -586,11 +587,14 @@ public class SchLoveUI_CetTask : MonoBehaviour
         {
             TalkText.text = string.Empty;
             // Completing the old tween fires its OnComplete, which can start an auto-play wait;
-            // the later StopCoroutine call by name does not stop a coroutine started from an
-            // IEnumerator.
+            // that wait is stopped right away so it cannot advance the new line.
             if (tr != null)
             {
 				tr.Complete();
+				if (mWaitCoroutine != null)
+				{
+					StopCoroutine(mWaitCoroutine);
+				}
             }        
             
             // Typing runs at 10 characters per second, so a 25-character line takes 2.5 s.
@@ -651,8 +655,11 @@ public class SchLoveUI_CetTask : MonoBehaviour
 			}
 			Debug.Log("OnTypeWriteStopEvent");
 			
-			StopCoroutine("DoWaitForSeconds");
-			StartCoroutine(DoWaitForSeconds(t_time, () => {
+			if (mWaitCoroutine != null)
+			{
+				StopCoroutine(mWaitCoroutine);
+			}
+			mWaitCoroutine = StartCoroutine(DoWaitForSeconds(t_time, () => {
                 Debug.Log("DoWaitForSeconds is now");
 					PressedButton(null);
 					}));
@@ -808,6 +815,12 @@ public class SchLoveUI_CetTask : MonoBehaviour
 		if(isBattering)
 		return;
 		
+		// A pending auto-play wait would press again after this press; it is stopped here.
+		if (mWaitCoroutine != null)
+		{
+			StopCoroutine(mWaitCoroutine);
+		}
+
         // The first press while text is still typing shows the whole line at once and stays on the
         // same line.
         if (mBeginTypeWriting && tr != null)
@@ -877,11 +890,13 @@ public class SchLoveUI_CetTask : MonoBehaviour
                 SendTaskMessage();
 
             }
-            // Unlike the no-task branch, the callback is not cleared here, so it can run again if
-            // this path is reached again.
+            // The callback is cleared before it runs, so it fires only once and a new callback that
+            // it sets is kept.
             if ( MEndTalkAction!=null ) 
             {
-            	MEndTalkAction();
+            	Action endAction = MEndTalkAction;
+            	MEndTalkAction = null;
+            	endAction();
             }
         }
         else
@@ -925,6 +940,11 @@ public class SchLoveUI_CetTask : MonoBehaviour
     {
         SchLoveTweenCetGroup tweenGroup = Globals.Instance.MSceneManager.SpriteScenePreground.GetComponent<SchLoveTweenCetGroup>();
         mMustPlayEffect = false;
+        if (curIndex > talkList.Count)
+        {
+            PressedButton(null);
+            return;
+        }
         SetText(talkList[curIndex]);
     }
 
@@ -1673,7 +1693,7 @@ public class SchLoveUI_CetTask : MonoBehaviour
     	blockImage.SetActive(false);
     	// Looks ahead for the next Battle line. When one is found, curIndex stops one before it;
     	// otherwise curIndex runs to the last key, so the dialog ends.
-    	for (int index = curIndex; index < talkList.Count; ++index)
+    	for (int index = curIndex; index <= talkList.Count; ++index)
         {
             if (talkList[index].Type == (int)GameConfig.TaskDialogType.Battle)
             {

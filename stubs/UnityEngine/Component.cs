@@ -49,6 +49,7 @@ namespace UnityEngine
             return Scene.StartCoroutine(this, routine, methodName);
         }
         public void StopCoroutine(string methodName) { Scene.StopCoroutines(this, methodName); }
+        public void StopCoroutine(Coroutine routine) { routine.m_Done = true; }
         public void StopAllCoroutines() { Scene.StopCoroutines(this, null); }
 
         public void Invoke(string methodName, float time) { Scene.AddInvoke(this, methodName, time, -1f); }
