@@ -122,6 +122,13 @@ public class GirlTests
             cloth.clothGrid.transform.GetChild(1).GetComponent<SchLoveBagTyCetpeItem>().toggle.isOn = true;
             cloth.bagGrid.transform.GetChild(0).GetComponent<SchLoveChangCeteItem>().Btn.onClick.Invoke();
             Assert.True(cloth.buttonSave.gameObject.activeSelf);
+
+            // a second click on the clothes tries to take them off: at her low intimacy she refuses, and they stay on and selected
+            SchLoveChangCeteItem clothes = cloth.bagGrid.transform.GetChild(0).GetComponent<SchLoveChangCeteItem>();
+            clothes.Btn.onClick.Invoke();
+            Assert.True(clothes.IsOnClick);
+            Assert.True(cloth.buttonSave.gameObject.activeSelf);
+            Assert.Equal(string.Format(Localization.findLocText("12049"), "Aoi (test)"), GameSession.Tip);
             cloth.buttonSave.onClick.Invoke();
             Yes();
             s.Await("<- C2GS_WARSHIP_CHANGE_EQUIPMENT_REQ Pack_Warship_Change_Equipment_Req {\"roleWarshipId\":9001,\"itemPackList\":[{\"packType\":1,\"serialNumber\":2");   // the clothes, 1002

@@ -591,6 +591,17 @@ public class SchLoveUI_ChanCetgeCloth : MonoBehaviour {
 					SchLoveUIWinCetdowMgr.showTips(message, false);
                     return false;
 				}
+				// Nor can the main outer pieces be taken off.
+				if (!isCheck &&
+					(itemConfig.Item_Type_Small == (int)BodyPartItems.CLOTHES ||
+					itemConfig.Item_Type_Small == (int)BodyPartItems.SKIRT ||
+					itemConfig.Item_Type_Small == (int)BodyPartItems.TROUSERS ||
+					itemConfig.Item_Type_Small == (int)BodyPartItems.SHORTCLOTHES ||
+					itemConfig.Item_Type_Small == (int)BodyPartItems.SUIT))
+				{
+					SchLoveUIWinCetdowMgr.showTips(string.Format(Localization.findLocText("12049"), currentGirlData.BasicData.Name), false);
+					return false;
+				}
 			}
 		}
 
@@ -599,8 +610,10 @@ public class SchLoveUI_ChanCetgeCloth : MonoBehaviour {
 		string clothPrefabModel = itemConfig.Model;
 
 		// ChangeClothes reads these fields after a 0.1 s wait, so they must all be set before the
-		// coroutine starts. When the model is "0", the values from the previous click are kept.
+		// coroutine starts. When the model is "0", no part name is set and no part is loaded.
 		CoroutineChecked = isCheck;
+		CoroutineItemSmallCategory = itemConfig.Item_Type_Small;
+		CoroutinepartName = null;
 		if (isCheck)//穿
 		{
 			//模型组合
@@ -681,33 +694,18 @@ public class SchLoveUI_ChanCetgeCloth : MonoBehaviour {
 		// differently from other categories.
 		if (CoroutineChecked) {
             bool icecream = (CoroutineItemSmallCategory == (int)BodyPartItems.SWIMSUIT);
-			character.ChangePart(CoroutinepartName, CoroutinepartIDStr,CoroutineItemSmallCategory, true ,CoroutineOutTextureName0,CoroutineOutTextureName1,string.Empty, icecream);
+			if (CoroutinepartName != null)
+				character.ChangePart(CoroutinepartName, CoroutinepartIDStr,CoroutineItemSmallCategory, true ,CoroutineOutTextureName0,CoroutineOutTextureName1,string.Empty, icecream);
 		}
 		else{
 			character.takeOffPart(CoroutineItemSmallCategory, true);
-			// At intimacy below 5 the main outer pieces cannot be removed. The tip is shown after
-			// takeOffPart has already run, and the coroutine exits early, so BtnNull has to be
-			// turned off here as well.
-			if (currentGirlData.WarShipID != 0 && currentGirlData.BasicData.IntimateLevel < 5) 
-			{
-				if (CoroutineItemSmallCategory == (int)BodyPartItems.CLOTHES ||
-					CoroutineItemSmallCategory == (int)BodyPartItems.SKIRT ||
-					CoroutineItemSmallCategory == (int)BodyPartItems.TROUSERS ||
-					CoroutineItemSmallCategory == (int)BodyPartItems.SHORTCLOTHES ||
-					CoroutineItemSmallCategory == (int)BodyPartItems.SUIT) 
-				{
-					SchLoveUIWinCetdowMgr.showTips(string.Format(Localization.findLocText("12049"), currentGirlData.BasicData.Name), false);
-					BtnNull.SetActive (false);
-					yield break;
-				}
-			}
 		}
 		BtnNull.SetActive (false);
 	}
 
 	/// <summary>
 	/// In the specified-outfit mode, a save is needed when a worn item is not in the saved id list.
-	/// Items that were removed are not detected. Otherwise the worn set is compared with the girl's
+	/// It is also needed when a saved id is no longer worn. Otherwise the worn set is compared with the girl's
 	/// stored clothes, by count and by reference.
 	/// </summary>
 	private bool IsNeedSave()
@@ -729,6 +727,11 @@ public class SchLoveUI_ChanCetgeCloth : MonoBehaviour {
 				{
 					return true;
 				}
+			}
+			foreach (int itemId in mSpecifiedClothItemId)
+			{
+				if (!IsUseCloths(itemId))
+					return true;
 			}
 		}
 		else
