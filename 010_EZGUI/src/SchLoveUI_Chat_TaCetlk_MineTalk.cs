@@ -62,6 +62,16 @@ public class SchLoveUI_Chat_TaCetlk_MineTalk : MonoBehaviour
         //标题.
         Name.text = Globals.Instance.mChatManager.TargetPlayerObj.roleName + '(' + Globals.Instance.mChatManager.TargetPlayerObj.roleLocation + ')';
 
+        // Destroy takes effect at the end of the frame, so childCount stays the same while
+        // this loop runs and every old bubble is removed.
+        if (Group.childCount > 0)
+        {
+            for (int count = 0; count < Group.childCount; count++)
+            {
+                GameObject.Destroy(Group.GetChild(count).gameObject);
+            }
+        }
+
         // PrivatePlayer and PrivateChat are parallel lists: index i of one matches index i of the
         // other.
         for (int i = 0; i < Globals.Instance.mChatManager.PrivatePlayer.Count; i++)
@@ -70,15 +80,6 @@ public class SchLoveUI_Chat_TaCetlk_MineTalk : MonoBehaviour
             {
                 Messages = Globals.Instance.mChatManager.PrivateChat[i];
 
-                // Destroy takes effect at the end of the frame, so childCount stays the same while
-                // this loop runs and every old bubble is removed.
-                if (Group.childCount > 0)
-                {
-                    for (int count = 0; count < Group.childCount; count++)
-                    {
-                        GameObject.Destroy(Group.GetChild(count).gameObject);
-                    }
-                }
                 for (int j = 0; j < Globals.Instance.mChatManager.PrivateChat[i].messages.Count; j++)
                 {
                     SchLoveUI_ChaCettPerfab Info;
@@ -176,9 +177,8 @@ public class SchLoveUI_Chat_TaCetlk_MineTalk : MonoBehaviour
                 player.roleName = Globals.Instance.MGameDataManager.MPlayerData.BasicData.Name;
                 player.roleLocation = "未知";
 
-                // The local player's bubble takes the last message of PrivateChat[j], using the
-                // message index j as a conversation index, rather than Messages.messages[j].
-                Info.Init(Globals.Instance.mChatManager.PrivateChat[j].messages[Globals.Instance.mChatManager.PrivateChat[j].messages.Count - 1], player);
+                // The local player's bubble takes Messages.messages[j].
+                Info.Init(Messages.messages[j], player);
             }
             else
             {
