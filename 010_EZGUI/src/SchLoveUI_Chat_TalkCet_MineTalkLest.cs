@@ -31,6 +31,11 @@ public class SchLoveUI_Chat_TalkCet_MineTalkLest : MonoBehaviour
 
     public void Init()
     {
+        // Both open flags are cleared, so no conversation counts as on screen while the list
+        // shows.
+        Globals.Instance.mChatManager.IsOpenTargetPrivateChat = false;
+        Globals.Instance.mChatManager.IsOpenWorldChat = false;
+
         EventCallback();
     }
 
@@ -39,11 +44,6 @@ public class SchLoveUI_Chat_TalkCet_MineTalkLest : MonoBehaviour
     /// </summary>
     private void EventCallback()
     {
-        // Both open flags are cleared, so no conversation counts as on screen while the list
-        // shows.
-        Globals.Instance.mChatManager.IsOpenTargetPrivateChat = false;
-        Globals.Instance.mChatManager.IsOpenWorldChat = false;
-
         PlayerList = Globals.Instance.mChatManager.PrivatePlayer;
 
         // Deferred Destroy keeps childCount fixed, so every old entry is removed.
@@ -66,6 +66,6 @@ public class SchLoveUI_Chat_TalkCet_MineTalkLest : MonoBehaviour
 
     private void EventAddMineTalk(rennotia.BI_Chat_Detail det, rennotia.BI_Chat_Player play)
     {
-        Init();
+        EventCallback();
     }
 }
