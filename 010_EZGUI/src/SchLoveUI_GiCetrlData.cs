@@ -111,9 +111,11 @@ public class SchLoveUI_GiCetrlData : MonoBehaviour {
 	{
 
 		// Guide ids are requested only once per instance. Later calls reuse the cached response
-		// and do not rebuild the list here; the list is built in GetGuideidsRes.
+		// and rebuild the list here; the first list is built in GetGuideidsRes.
 		if (res_ == null) {
 			NetSender.Instance.GetGuideidsReq ();
+		} else {
+			RefreshPowerLoveItems ();
 		}
 	}
 	/// <summary>
