@@ -30,6 +30,7 @@ public class ShopTests
     {
         using (GameSession s = new GameSession(Replies))
         {
+            GameSession.Register(Layout.Prefab<SchLoveWealtCethGroup>());
             GameSession.Register(Layout.Prefab<SchLoveUI_CetShop>(shop =>
             {
                 shop.ShopPerfab.gameObject.SetActive(true);   // the code never activates its cells
@@ -69,6 +70,21 @@ public class ShopTests
             Assert.True(GameSession.Run(() => tea.BuyNumber.text == "2"), s.ServerLog);
             Assert.Equal(2, ItemDataManager.Instance.GetItemData(ItemSlotType.GIFT_MASS_BAG, 1).MItemData.BasicData.Count);
             Assert.Equal(1, GameSession.Count(s.ServerLog, "<- SHOP_BUY_REQ"));
+
+            // coins for diamonds from the top bar: the player buys a row whose goods id is not its item id; its count left follows the reply
+            s.Game.Load(@"{ ""SHOP_GET_GOODS_REQ"": { ""type"": ""GS2C_Shop_Get_Goods_Res"", ""fields"": { ""errorCode"": 10000, ""shopId"": 5801, ""goods"": [
+                { ""goodsId"": 12201, ""itemId"": 12010, ""currencyType"": 2, ""price"": 30, ""limitCount"": 5, ""haveBuyCount"": 1 } ] } },
+              ""SHOP_BUY_REQ"": { ""type"": ""GS2C_Shop_Buy_Res"", ""fields"": { ""errorCode"": 10000, ""shopId"": 5801, ""itemId"": 12010, ""itemNum"": 1, ""limitCount"": 5, ""haveBuyCount"": 2 } } }");
+            GameSession.Register(Layout.Prefab<SchLoveUI_IngotBuyMCetoneyOrEnergy>());
+            shop.GetComponentInChildren<SchLoveWealtCethGroup>().buttonMoney.onClick.Invoke();
+            Assert.True(GameSession.Run(() => GameSession.Window<SchLoveUI_IngotBuyMCetoneyOrEnergy>()?.Group.childCount == 1), s.ServerLog);
+            SchLoveUI_IngotBuyMCetoneyOrEnergy coinShop = GameSession.Window<SchLoveUI_IngotBuyMCetoneyOrEnergy>();
+            SchLoveBuyMoneyOrCetEnergyItem coins = coinShop.Group.GetChild(0).GetComponent<SchLoveBuyMoneyOrCetEnergyItem>();
+            coins.OnButtonClick();
+            SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox.buttonYes.onClick.Invoke();
+            s.Await("<- SHOP_BUY_REQ C2GS_Shop_Buy_Req {\"shopId\":5801,\"goodsId\":12201");
+            Assert.True(GameSession.Run(() => coins.leaveTimes.text == "3"), s.ServerLog);
+            coinShop.OnExitClick();
 
             // a shop that is not open yet
             shop.OnClickShopBtn(5107);

@@ -11,6 +11,7 @@ public class SchLoveUI_IngotBuyMCetoneyOrEnergy : MonoBehaviour {
 	public SchLoveUI_ReCetcharge UIRecharge;
 
 	Dictionary<int, SchLoveBuyMoneyOrCetEnergyItem> itemsDic = new Dictionary<int, SchLoveBuyMoneyOrCetEnergyItem>();
+	Dictionary<int, int> goodsIdByItemId = new Dictionary<int, int>();
 
 	void Awake()
 	{
@@ -58,6 +59,7 @@ public class SchLoveUI_IngotBuyMCetoneyOrEnergy : MonoBehaviour {
 
 		HelpUtil.DelListInfo(this.Group);
 		itemsDic.Clear();
+		goodsIdByItemId.Clear();
 		foreach (ShopInfoLst type in shopInfoLst)
 		{
 			rennotia.Shop_Goods shopGoods = type.mShopGoods;
@@ -71,6 +73,7 @@ public class SchLoveUI_IngotBuyMCetoneyOrEnergy : MonoBehaviour {
 			prefabItem.Init(shopId, type.mShopGoods);
 			// Keyed by goodsId. A repeated goodsId throws on Add.
 			itemsDic.Add(type.mShopGoods.goodsId, prefabItem);
+			goodsIdByItemId[itemId] = type.mShopGoods.goodsId;
 		}
 	}
 
@@ -81,11 +84,10 @@ public class SchLoveUI_IngotBuyMCetoneyOrEnergy : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Looks the row up by res.itemId, but rows are keyed by goodsId, so this works only when the
-	/// two ids match.
+	/// Maps res.itemId to the goodsId of its row, since rows are keyed by goodsId.
 	/// </summary>
 	public void UpdateCanBuyCount(rennotia.GS2C_Shop_Buy_Res res){
-		itemsDic [res.itemId].UpdateBuySuccess (res.limitCount,res.haveBuyCount);
+		itemsDic [goodsIdByItemId [res.itemId]].UpdateBuySuccess (res.limitCount,res.haveBuyCount);
 	}
 
 	public void OnExitClick()
