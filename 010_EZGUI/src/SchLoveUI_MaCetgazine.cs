@@ -318,8 +318,10 @@ public class SchLoveUI_MaCetgazine : MonoBehaviour
     {
         if (TaskCharacterOneAnimition != null)
             Destroy(TaskCharacterOneAnimition);
+        mCacheAnimationOne.Clear();
         if (TaskCharacterTwoAnimition != null)
             Destroy(TaskCharacterTwoAnimition);
+        mCacheAnimationTwo.Clear();
         if (gCharacterOne != null)
         {
             if (mCharacterGameObjectOne != null)
@@ -340,6 +342,7 @@ public class SchLoveUI_MaCetgazine : MonoBehaviour
         }
         if (TaskCameramControlAnimation != null)
             Destroy(TaskCameramControlAnimation);
+        mCacheCameraAnimation.Clear();
 
         Singleton<Globals>.Instance.MSceneManager.mTaskCameramControl.transform.localPosition = Vector3.zero;
         Singleton<Globals>.Instance.MSceneManager.mTaskCameramControl.transform.localEulerAngles = Vector3.zero;
@@ -363,7 +366,7 @@ public class SchLoveUI_MaCetgazine : MonoBehaviour
         byte[] imagebytes = tex.EncodeToPNG();
         tex.Compress(false);
         //写字节到文件中。
-        string texName = "PNG" + DateTime.Now.Second.ToString() + ".png";
+        string texName = "PNG" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".png";
         string fileName = Application.persistentDataPath + "/" + texName;
         System.IO.File.WriteAllBytes(fileName, imagebytes);
         Debug.Log(string.Format("截取了一张照片：{0}", fileName));
