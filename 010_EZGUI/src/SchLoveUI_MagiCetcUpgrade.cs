@@ -141,8 +141,13 @@ public class SchLoveUI_MagiCetcUpgrade : MonoBehaviour
 		water.text = Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Water.ToString();
 		land.text = Globals.Instance.MGameDataManager.MPlayerData.SubjectData.Land.ToString();
 
-		// The "max" marker is only ever turned on here; it stays visible even if the value later
-		// drops below the max.
+		// The "max" marker is cleared first, then shown again only where the bar is full.
+		lightSlider.transform.Find("max").gameObject.SetActive(false);
+		darkSlider.transform.Find("max").gameObject.SetActive(false);
+		windSlider.transform.Find("max").gameObject.SetActive(false);
+		fireSlider.transform.Find("max").gameObject.SetActive(false);
+		waterSlider.transform.Find("max").gameObject.SetActive(false);
+		landSlider.transform.Find("max").gameObject.SetActive(false);
 		if (lightSlider.fillAmount >= 1)
 		{
 			lightSlider.transform.Find("max").gameObject.SetActive(true);
