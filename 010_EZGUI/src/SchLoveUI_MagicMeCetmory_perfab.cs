@@ -53,6 +53,7 @@ public class SchLoveUI_MagicMeCetmory_perfab : MonoBehaviour
             }
             else
             {
+                magic_ = null;
                 SkillIcon.sprite = Database.find("none2");
                 UnloadBtn.gameObject.SetActive(false);
             }
@@ -78,6 +79,7 @@ public class SchLoveUI_MagicMeCetmory_perfab : MonoBehaviour
         }
         else
         {
+            magic_ = null;
             SkillIcon.sprite = Database.find("none2");
             UnloadBtn.gameObject.SetActive(false);
         }
