@@ -21,6 +21,8 @@ public class SchLoveUI_Magic_AdCetdMagicPerfab : MonoBehaviour
     public void InitInfo()
     {
         var itemSlotDatas = ItemDataManager.Instance.GetItemDataList(ItemSlotType.MAGIC_BAG);
+        int total = 0;
+        bool found = false;
         foreach (ItemSlotData itemSlotData in itemSlotDatas)
         {
             if (itemSlotData != null && itemSlotData.MItemData != null)
@@ -29,12 +31,16 @@ public class SchLoveUI_Magic_AdCetdMagicPerfab : MonoBehaviour
                 {
                     if (itemSlotData.MItemData.BasicData.LogicID == MagicItemId)
                     {
-                        MagicItemNum = itemSlotData.MItemData.BasicData.Count;
-                        MaxNum = itemSlotData.MItemData.BasicData.Count;
-                        break;
+                        total += itemSlotData.MItemData.BasicData.Count;
+                        found = true;
                     }
                 }
             }
+        }
+        if (found)
+        {
+            MagicItemNum = total;
+            MaxNum = total;
         }
         Number.text = MagicItemNum.ToString();
     }
