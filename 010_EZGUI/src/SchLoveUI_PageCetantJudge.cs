@@ -195,6 +195,7 @@ public class SchLoveUI_PageCetantJudge : MonoBehaviour {
         ShowGameObject.SetActive(false);
         JudgeGameObject.SetActive(true);
         JudgeList = res.contestantInfo;
+        mPageNum = 0;
         LoadJudgeGirlInfo();
         // The server reports votes already cast, and the stored value is the number of the next
         // vote. With 0 votes cast this is vote 1, so 3 free votes remain.
@@ -203,9 +204,10 @@ public class SchLoveUI_PageCetantJudge : MonoBehaviour {
     }
 
     private void LoadJudgeGirlInfo() {
-        // mPageNum is not reset when a new list arrives, so it must still be a valid index into
-        // the new JudgeList. A pair without exactly two contestants leaves the previous names and
+        // mPageNum is reset to 0 when a new list arrives, and an empty JudgeList loads nothing.
+        // A pair without exactly two contestants leaves the previous names and
         // models on screen.
+        if (mPageNum >= JudgeList.Count) return;
         List<Beauty_Contestant> roleList = JudgeList[mPageNum].contestants;
         if (roleList.Count == 2) {
             TextGirlLeft.text = roleList[0].girlName;
