@@ -94,6 +94,22 @@ public class PageantTests
             Assert.True(audition.JudgesItemList.GetRange(1, 4).TrueForAll(j => j.ScoreText.gameObject.activeSelf));
             Assert.True(GameSession.Run(() => audition.TShowScore.text == "480"), s.ClientLog);
 
+            // 480 is below the 500 needed: Next at the total asks first; No keeps her on the stage, Yes leaves it
+            SchLoveMessageCetBoxText confirm = SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox;
+            audition.OnClickNextBtn();
+            confirm.buttonNo.onClick.Invoke();
+            Assert.False(GameSession.Run(() => s.ServerLog.Contains("\"isExit\":true"), 1), s.ServerLog);
+            audition.OnClickNextBtn();
+            confirm.buttonYes.onClick.Invoke();
+            s.Await("<- C2GS_AUDITIONS_JOIN_REQ C2GS_Beauty_First_Stage_Req {\"round\":1,\"isAgain\":false,\"isExit\":true}");
+            Assert.True(GameSession.Run(() => audition.ChooseGirl.activeSelf), s.ServerLog);
+
+            // she replays the passed round 1: once the show opens, a share for extra score still goes out as the replay's
+            audition.OnClickAgainStartBtn(new rennotia.GS2C_Beauty_First_Stage_Pass_Record_Res.PassRecord { round = 1, score = 450 });
+            Assert.True(GameSession.Run(() => audition.TShowGameObject.activeSelf), s.ServerLog);
+            audition.OnClickShareScoreBtn();
+            s.Await("<- C2GS_GOTSHOW_REQ C2GS_Beauty_Go_TShow_Req {\"round\":1,\"isAgain\":true,\"roleGirlId\":0,\"isUseExtra\":true,\"contestNumber\":3,\"judgesNum\":0,\"extraType\":10}");
+
             // second stage, its ranking in two pages, a free vote, then one paid with too few diamonds
             audition.ButtonNext.onClick.Invoke();
             SchLoveUI_PageantCetSecondStage second = Await<SchLoveUI_PageantCetSecondStage>(s);

@@ -361,7 +361,7 @@ public class SchLoveUI_PageanCettAudition : MonoBehaviour
 	public void BeautyTShowEnter(GS2C_Beauty_Go_TShow_Res res)
 	{
 		// The reset must run before the scores are filled in below, because it zeroes every card's
-		// Score, IsEvaluate and AddScoreType and sets mIsAgain back to false.
+		// Score, IsEvaluate and AddScoreType.
 		ResetVariables();
 		TShowGameObject.SetActive(true);
 		ShowGameObject.SetActive(false);
@@ -435,10 +435,13 @@ public class SchLoveUI_PageanCettAudition : MonoBehaviour
 		{
 			if (JudgesItemList[mCurrentJudgesNum].Score < mNeedScore)
 			{
-				SchLoveUIWinCetdowMgr.showMessageBoxYN(delegate
+				SchLoveUIWinCetdowMgr.showMessageBoxYN(delegate(bool obj)
 				{
-					SchLoveUIWinCetdowMgr.showWaiting();
-					NetSender.Instance.RequestExitTShow(mCurrentRound, mIsAgain);
+					if (obj)
+					{
+						SchLoveUIWinCetdowMgr.showWaiting();
+						NetSender.Instance.RequestExitTShow(mCurrentRound, mIsAgain);
+					}
 				}, Localization.findLocText("19028"), string.Empty, string.Empty);
 			}
 			else
@@ -593,6 +596,7 @@ public class SchLoveUI_PageanCettAudition : MonoBehaviour
 			}
 		}
 		SchLoveUIWinCetdowMgr.showWaiting();
+		mIsAgain = false;
 		NetSender.Instance.RequestGoTShow(mCurrentRound, mIsAgain, mCurrentGirlId);
 	}
 
@@ -794,8 +798,8 @@ public class SchLoveUI_PageanCettAudition : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Replay uses the record's round and score as the target and sets mIsAgain; BeautyTShowEnter
-	/// resets mIsAgain to false when the show opens.
+	/// Replay uses the record's round and score as the target and sets mIsAgain; a normal show
+	/// request resets mIsAgain to false.
 	/// </summary>
 	public void OnClickAgainStartBtn(GS2C_Beauty_First_Stage_Pass_Record_Res.PassRecord info)
 	{
@@ -827,7 +831,6 @@ public class SchLoveUI_PageanCettAudition : MonoBehaviour
 	private void ResetVariables()
 	{
 		mIsShareAddScore = false;
-		mIsAgain = false;
 		mCurrentJudgesNum = 0;
 		mTotalScore = 0;
 		AddRate = 0;
