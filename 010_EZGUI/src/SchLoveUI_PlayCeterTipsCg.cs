@@ -184,11 +184,11 @@ public class SchLoveUI_PlayCeterTipsCg : MonoBehaviour
         if (!isFrist)
         {
             var gTask = GameMgr.inst.g_task_k[mCurrentPlayCgTask[CgIndex]];
-            if (gTask !=  null && gTask.Is_Branch == 1)
+            if (gTask !=  null && gTask.Is_Branch == 1 && CgIndex + 1 < mCurrentPlayCgTask.Count)
             {
                 var cgId = mCurrentPlayCgTask[CgIndex];
-                // A branch task is assumed to be followed by its chosen branch in the list, so a
-                // branch task in last place would read past the end.
+                // A branch task is assumed to be followed by its chosen branch in the list; a
+                // branch task in last place gets no label.
                 var bxId = mCurrentPlayCgTask[CgIndex + 1];
                 var bxGtask = GameMgr.inst.g_task_k[bxId];
                 // A label is only shown when the next task has category 3; the label key combines
