@@ -73,7 +73,10 @@ public class SchLoveUI_SCetweep :MonoBehaviour {
 
         CancelInvoke("InstancePrefab");
         isSkip_ = true;
-        InvokeRepeating("InstancePrefab", 0.1f, 0.01f);
+        if (!isEndDesc)
+        {
+            InvokeRepeating("InstancePrefab", 0.1f, 0.01f);
+        }
 
 
         SendResultChest();
