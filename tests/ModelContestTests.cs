@@ -9,7 +9,7 @@ public class ModelContestTests
     const string Contest = @"{
       ""ACTIVICY_LIST_REQ"": { ""type"": ""GS2C_Activity_List_Res"", ""fields"": { ""errorCode"": 10000, ""activitys"": [ { ""activityType"": 3 } ] } },
       ""MODELROUND_LIST_REQ"": { ""type"": ""GS2C_Model_Round_List_Res"", ""fields"": { ""errorCode"": 10000,
-        ""canEnterCount"": 5, ""endTime"": 3600, ""levelId"": 2, ""themeId"": 17001 } },
+        ""canEnterCount"": 0, ""endTime"": 3600, ""levelId"": 2, ""themeId"": 17001 } },
       ""MODELROUND_ENTER_REQ"": { ""type"": ""GS2C_Model_Round_Enter_Res"", ""fields"": { ""errorCode"": 10000, ""needScore"": 150 } },
       ""MODELROUND_INVITE_LIST_REQ"": { ""type"": ""GS2C_Model_Round_Invite_List_Res"", ""fields"": { ""errorCode"": 10000, ""canInviteGirls"": [
         { ""roleId"": 7201, ""roleName"": ""Kaito"", ""girlName"": ""Hana"" }, { ""roleId"": 7202, ""roleName"": ""Sora"", ""girlName"": ""Emi"" } ] } },
@@ -45,9 +45,9 @@ public class ModelContestTests
             SchLoveUI_SCettage stage = GameSession.Window<SchLoveUI_SCettage>();
             SchLoveUI_Stage_CetModelInfo model = stage.ModelInfo;
             Assert.Equal("Spring garden, hard (test)", stage.Startpanel.ThemeName.text);
-            Assert.Equal("5/5", stage.Startpanel.RemainingNum.text);
+            Assert.Equal("0/5", stage.Startpanel.RemainingNum.text);
 
-            // all five entries of the round left, none used yet: no audition
+            // no entry of the round left: no audition
             stage.Startpanel.OnClickAuditionBtn();
             Assert.Equal("18015", GameSession.Tip);
             Assert.DoesNotContain("<- MODELROUND_ENTER_REQ", s.ServerLog);

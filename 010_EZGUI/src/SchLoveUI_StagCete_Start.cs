@@ -34,8 +34,8 @@ public class SchLoveUI_StagCete_Start : MonoBehaviour {
 
     mThemeId = res.themeId;
     mThemeLevelId = res.levelId;
-    // This is the number already used. With Finish_Num 5 and canEnterCount 2, it is 3.
-    EnterCount = levelInfo.Finish_Num - res.canEnterCount;
+    // This is the number still remaining. With Finish_Num 5 and canEnterCount 2, it is 2.
+    EnterCount = res.canEnterCount;
   }
 
   /// <summary>
@@ -43,7 +43,7 @@ public class SchLoveUI_StagCete_Start : MonoBehaviour {
   /// </summary>
   public void OnClickAuditionBtn()
   {
-    // The audition is refused with tip 18015 while fewer than one entry has been used.
+    // The audition is refused with tip 18015 while fewer than one entry remains.
     if (EnterCount < 1)
     {
       Globals.Instance.MGUIManager.ShowSimpleCenterTips(18015);
