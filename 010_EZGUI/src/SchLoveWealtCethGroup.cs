@@ -134,6 +134,7 @@ public class SchLoveWealtCethGroup : MonoBehaviour
             image1.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getRewardIcon("IconEssence");
             if (buttonOther1 != null)
             {
+                buttonOther1.onClick.RemoveAllListeners();
                 buttonOther1.onClick.AddListener(() => {
                     SchLoveUIWinCetdowMgr.showTips("1071",true);
                 });
@@ -158,6 +159,7 @@ public class SchLoveWealtCethGroup : MonoBehaviour
             image1.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getRewardIcon("Icongongxian2");
             if (buttonOther1 != null)
             {
+                buttonOther1.onClick.RemoveAllListeners();
                 buttonOther1.onClick.AddListener(() => {
                     SchLoveUIWinCetdowMgr.showTips("26041", true);
                 });
@@ -180,6 +182,7 @@ public class SchLoveWealtCethGroup : MonoBehaviour
             image1.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getRewardIcon("Iconxin");
             if (buttonOther1 != null)
             {
+                buttonOther1.onClick.RemoveAllListeners();
                 buttonOther1.onClick.AddListener(() => {
                     SchLoveUIWinCetdowMgr.showTips("4063", true);
                 });
@@ -207,12 +210,14 @@ public class SchLoveWealtCethGroup : MonoBehaviour
             image2.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getRewardIcon("Coupon");
             if (buttonOther1 != null)
             {
+                buttonOther1.onClick.RemoveAllListeners();
                 buttonOther1.onClick.AddListener(() => {
                     SchLoveUIWinCetdowMgr.showTips("4064", true);
                 });
             }
             if (buttonOther2 != null)
             {
+                buttonOther2.onClick.RemoveAllListeners();
                 buttonOther2.onClick.AddListener(() => {
                     SchLoveUIWinCetdowMgr.showTips("4065", true);
                 });
@@ -246,6 +251,7 @@ public class SchLoveWealtCethGroup : MonoBehaviour
             image1.sprite = Singleton<Globals>.Instance.mSpriteDatabaseManager.getRewardIcon("IconMedal");
             if (buttonOther1 != null)
             {
+                buttonOther1.onClick.RemoveAllListeners();
                 buttonOther1.onClick.AddListener(() => {
                     SchLoveUIWinCetdowMgr.showTips("4066", true);
                 });
@@ -275,6 +281,7 @@ public class SchLoveWealtCethGroup : MonoBehaviour
 		image1.rectTransform.sizeDelta = new Vector2(50,50);
 		if (buttonOther1 != null){
 			
+			buttonOther1.onClick.RemoveAllListeners();
 			buttonOther1.onClick.AddListener(() => {
 				SchLoveUIWinCetdowMgr.showTips("36081", true);
 			});
