@@ -64,7 +64,7 @@ public class UISoundMgr
         {
             if (listener != null)
             {
-                if (soundSource_ == null)
+                if (soundSource_ == null || soundSource_.gameObject != listener.gameObject)
                 {
                     soundSource_ = listener.gameObject.AddComponent<AudioSource>();
                     soundSource_.playOnAwake = false;
@@ -81,7 +81,7 @@ public class UISoundMgr
         {
             if (listener != null)
             {
-                if (musicSource_ == null)
+                if (musicSource_ == null || musicSource_.gameObject != listener.gameObject)
                 {
                     musicSource_ = listener.gameObject.AddComponent<AudioSource>();
                     musicSource_.playOnAwake = false;
