@@ -23,17 +23,19 @@ public class SchLoveUI_ArenaCet_Receive : MonoBehaviour
         if (Res.lastReward.arenaMoney > 0)
         {
             this.Money.text = Res.lastReward.arenaMoney.ToString();
+            this.Money.transform.parent.gameObject.SetActive(true);
         }
         else
         {
-            // The parent row is hidden, not just cleared. Nothing here turns it back on, so it
-            // stays hidden when this popup is shown again.
+            // The parent row is hidden, not just cleared; a positive amount shows it again when
+            // this popup is shown again.
             this.Money.transform.parent.gameObject.SetActive(false);
         }
 
         if (Res.lastReward.arenaDiamond > 0)
         {
             this.Diamond.text = Res.lastReward.arenaDiamond.ToString();
+            this.Diamond.transform.parent.gameObject.SetActive(true);
         }
         else
         {
@@ -43,6 +45,7 @@ public class SchLoveUI_ArenaCet_Receive : MonoBehaviour
         if (Res.lastReward.addContact > 0)
         {
             this.Score.text = Res.lastReward.addContact.ToString();
+            this.Score.transform.parent.gameObject.SetActive(true);
         }
         else
         {
