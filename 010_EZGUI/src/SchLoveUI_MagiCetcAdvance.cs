@@ -107,33 +107,36 @@ public class SchLoveUI_MagiCetcAdvance : MonoBehaviour
 				{
 					continue;
 				}
-				switch(itemSlotData.MItemData.BasicData.LogicID)
-				{
-				case 12200101:
-					light.text = itemSlotData.MItemData.BasicData.Count.ToString();
-					break;
-				case 12200201:
-					dark.text = itemSlotData.MItemData.BasicData.Count.ToString();
-					break;
-				case 12200301:
-					wind.text = itemSlotData.MItemData.BasicData.Count.ToString();
-					break;
-				case 12200401:
-					fire.text = itemSlotData.MItemData.BasicData.Count.ToString();
-					break;
-				case 12200501:
-					water.text = itemSlotData.MItemData.BasicData.Count.ToString();
-					break;
-				case 12200601:
-					land.text = itemSlotData.MItemData.BasicData.Count.ToString();
-					break;
-				default:break;
-				}
-				// If the bag holds the same stone in more than one slot, only the first slot's
-				// count is stored, though the text label shows the last one.
+				// A stone that fills more than one slot is counted over all its slots.
 				if(!stonsDic_.ContainsKey(itemSlotData.MItemData.BasicData.LogicID))
 				{
 					stonsDic_.Add(itemSlotData.MItemData.BasicData.LogicID, itemSlotData.MItemData.BasicData.Count);
+				}
+				else
+				{
+					stonsDic_[itemSlotData.MItemData.BasicData.LogicID] += itemSlotData.MItemData.BasicData.Count;
+				}
+				switch(itemSlotData.MItemData.BasicData.LogicID)
+				{
+				case 12200101:
+					light.text = stonsDic_[12200101].ToString();
+					break;
+				case 12200201:
+					dark.text = stonsDic_[12200201].ToString();
+					break;
+				case 12200301:
+					wind.text = stonsDic_[12200301].ToString();
+					break;
+				case 12200401:
+					fire.text = stonsDic_[12200401].ToString();
+					break;
+				case 12200501:
+					water.text = stonsDic_[12200501].ToString();
+					break;
+				case 12200601:
+					land.text = stonsDic_[12200601].ToString();
+					break;
+				default:break;
 				}
 			}
 		}
