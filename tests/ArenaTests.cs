@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 23: the arena, its challenge fought and left, the top 100, replays and the reward.</summary>
+/// <summary>The arena, its challenge fought and left, the top 100, replays and the reward.</summary>
 public class ArenaTests
 {
     /// <summary>A fight the player wins in two hits; the third spell slot unlocks above the player's level.</summary>

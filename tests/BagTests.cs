@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 29: the bag's item list and detail, use, sell, open a package, and synthesis.</summary>
+/// <summary>The bag's item list and detail, use, sell, open a package, and synthesis.</summary>
 public class BagTests
 {
     // the first guide done, guide 30 (synthesis) reached, and the bag the server pushes at login: a snack, a gift pack, a blueprint and its materials

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 37: the building map, its cities (g_sea) and buildings (g_building).</summary>
+/// <summary>The building map, its cities (g_sea) and buildings (g_building).</summary>
 public class BuildingMapTests
 {
     /// <summary>The guide progress at login (guides 1, 34, the sweep's, and 37, the elite's,

@@ -2,7 +2,7 @@ using System.Text.Json.Nodes;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 16: world chat, the black list and friends in the chat window, against the game-server stand-in.</summary>
+/// <summary>World chat, the black list and friends in the chat window, against the game-server stand-in.</summary>
 public class ChatTests
 {
     // The world line comes back as the notice of its own sender, with a line of another player;

@@ -2,7 +2,7 @@ using System.Text;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 17: the company window, from the join panel to the company's own pages.</summary>
+/// <summary>The company window, from the join panel to the company's own pages.</summary>
 public class CompanyTests
 {
     const string Dept = @"""departmentInfo"": [ { ""departmentId"": 26501, ""departmentGrade"": 1 }, { ""departmentId"": 26503, ""departmentGrade"": 1 } ]";

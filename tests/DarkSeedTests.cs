@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 26: the dark seeds from the dormitory's activities: rarity, exp, reborn and save.</summary>
+/// <summary>The dark seeds from the dormitory's activities: rarity, exp, reborn and save.</summary>
 public class DarkSeedTests
 {
     /// <summary>Pushed after the beginners' reply of the login: two exp items in the gift bag and the seeds' rolled bonuses.</summary>

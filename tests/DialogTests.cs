@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 39: the common dialogs of the window manager: the result box with a fight's rewards
+/// <summary>The common dialogs of the window manager: the result box with a fight's rewards
 /// and drops, the yes/no box, tips and the reward popups.</summary>
 public class DialogTests
 {

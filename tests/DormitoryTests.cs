@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 21: the dormitory: a girl moves in and rests, a pot is planted, sped up and picked,
+/// <summary>The dormitory: a girl moves in and rests, a pot is planted, sped up and picked,
 /// a house is bought and moved into, the flower shop's order gets a girl and is completed, against
 /// the game-server stand-in.</summary>
 public class DormitoryTests

@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 24: a building explored (a fight, a chest, the last chest and the result) and swept; the tower.</summary>
+/// <summary>A building explored (a fight, a chest, the last chest and the result) and swept; the tower.</summary>
 public class ExploreTests
 {
     /// <summary>Start at cell 1, a fight at 2 (won), a chest at 3, the end at 4.</summary>

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 38: the followers window: followers in pages of ten, a follower's card, the reward
+/// <summary>The followers window: followers in pages of ten, a follower's card, the reward
 /// boxes of the love value (g_follow_reward) and following another player.</summary>
 public class FollowerTests
 {

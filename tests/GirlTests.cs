@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>Job 20: the girl window, a gift, a love-power task, a date and an outfit, against the game-server stand-in.</summary>
+/// <summary>The girl window, a gift, a love-power task, a date and an outfit, against the game-server stand-in.</summary>
 public class GirlTests
 {
     /// <summary>The login's player data with two girls, two gifts in the gift bag and a hat and clothes in the clothes bag, then the rooms and the port.</summary>

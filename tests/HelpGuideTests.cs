@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 34: the help window, the love guide and the beginners' guide's gates of sweep and elite.</summary>
+/// <summary>The help window, the love guide and the beginners' guide's gates of sweep and elite.</summary>
 public class HelpGuideTests
 {
     /// <summary>The beginners reply: the step of guide n is entry n-1. Guide 1 is past its last step
@@ -53,7 +53,7 @@ public class HelpGuideTests
             Assert.Equal(0, teach.NewGetTeachStep(3));
 
             // guide 34 reached: sweep asks to confirm; guide 37 not: elite only tells it is shut (the map's
-            // prefab woken as an open wakes it; its OnOpen needs the map rows of job 37)
+            // prefab woken as an open wakes it; its OnOpen needs the building map's rows)
             SchLoveUI_BuCetilding map = Layout.Prefab<SchLoveUI_BuCetilding>(b => b.eliteBtn.targetGraphic = b.eliteImage);
             map.gameObject.SetActive(true);
             GameObject confirm = SchLoveUIWinCetdowMgr._inst.MUIDialogManage.SchLoveMessaCetgeBox.messageBoxTwoIcon;

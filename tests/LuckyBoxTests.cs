@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 32: the lucky box (free draw, ten draw, limited pool) and the daily draw wheel.</summary>
+/// <summary>The lucky box (free draw, ten draw, limited pool) and the daily draw wheel.</summary>
 public class LuckyBoxTests
 {
     const string Replies = @"{

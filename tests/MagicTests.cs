@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 25: the magic window from the dormitory: list and memory, upgrade, advance, synthesis, handbook.</summary>
+/// <summary>The magic window from the dormitory: list and memory, upgrade, advance, synthesis, handbook.</summary>
 public class MagicTests
 {
     /// <summary>Pushed after the beginners' reply of the login: two spells (1 in slot 1) and five gems of the magic bag.</summary>

@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>Job 15: the mail window, its list and delete all, against the game-server stand-in.</summary>
+/// <summary>The mail window, its list and delete all, against the game-server stand-in.</summary>
 public class MailTests
 {
     const string Mails = @"{

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 35: the model contest: the round, its audition, a partner, the challenge, the shoot to its
+/// <summary>The model contest: the round, its audition, a partner, the challenge, the shoot to its
 /// settlement and reward, and last week's magazine.</summary>
 public class ModelContestTests
 {

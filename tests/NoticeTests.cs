@@ -2,7 +2,7 @@ using rennotia;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 36: the login window's notices (from the login server) and the marquee of the game
+/// <summary>The login window's notices (from the login server) and the marquee of the game
 /// server's system notices.</summary>
 public class NoticeTests
 {

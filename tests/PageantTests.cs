@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 27: the pageant from the dormitory's activities: join, T-show, second stage, ranking and votes, billboards, history, end.</summary>
+/// <summary>The pageant from the dormitory's activities: join, T-show, second stage, ranking and votes, billboards, history, end.</summary>
 public class PageantTests
 {
     const string Pageant = @"{

@@ -2,7 +2,7 @@ using System.Text;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 33: the player card from the dormitory, a rename through the naming window, and a level-up.</summary>
+/// <summary>The player card from the dormitory, a rename through the naming window, and a level-up.</summary>
 public class PlayerCardTests
 {
     const string Refused = @"{ ""C2GS_UPDATE_FLEET_NAME_REQ"": { ""type"": ""GS2C_Update_Role_Fleet_Name_Res"", ""fields"": { ""errorCode"": 10205 } } }";

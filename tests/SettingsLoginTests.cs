@@ -7,7 +7,7 @@ using UnityEngine.UI;
 using Xunit;
 
 /// <summary>
-/// Job 30: the settings panel, a restart to the login window, the server list, the login and
+/// The settings panel, a restart to the login window, the server list, the login and
 /// register checks, a registered account's first login into role creation, and push marks.
 /// </summary>
 public class SettingsLoginTests

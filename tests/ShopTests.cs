@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 18: the shop (goods, refused and accepted buys, a locked tab), a month VIP order that stays
+/// <summary>The shop (goods, refused and accepted buys, a locked tab), a month VIP order that stays
 /// unpaid, and the magazine shop.</summary>
 public class ShopTests
 {

@@ -1,6 +1,6 @@
 using Xunit;
 
-/// <summary>Job 22: the spa, a game started and ended with its reward, against the game-server stand-in.</summary>
+/// <summary>The spa, a game started and ended with its reward, against the game-server stand-in.</summary>
 public class SpaTests
 {
     /// <summary>A second girl (pushed before the spa's info), three visits left; the start and the end of the game.</summary>

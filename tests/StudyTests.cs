@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>Job 31: the study window from the dormitory, its subjects, a subject's buddies and a study with one.</summary>
+/// <summary>The study window from the dormitory, its subjects, a subject's buddies and a study with one.</summary>
 public class StudyTests
 {
     const string Study = @"{

@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 19: the daily tasks panel of the dormitory and its reward claim; a story task's labels.</summary>
+/// <summary>The daily tasks panel of the dormitory and its reward claim; a story task's labels.</summary>
 public class TaskTests
 {
     // the first guide done, guide 43 (the daily rewards) reached

@@ -1,7 +1,7 @@
 using System.Text.RegularExpressions;
 using Xunit;
 
-/// <summary>Job 28: the work window from the dormitory's work button, a job worked to its pay.</summary>
+/// <summary>The work window from the dormitory's work button, a job worked to its pay.</summary>
 public class WorkTests
 {
     const string Choice = @"""refreshTime"": 3600000, ""choice"": [
