@@ -23,10 +23,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 				{
 					SchLoveUIWinCetdowMgr.close(uiPageantEnd, false, true);
 				}
-				var uiPageanCettRank = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
-				if (uiPageanCettRank != null)
+				var uiPageantRankList = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
+				if (uiPageantRankList != null)
 				{
-					uiPageanCettRank.OnClose(false);
+					uiPageantRankList.OnClose(false);
 				}
 				var uiPag = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageaCetntHistory>();
 				if (uiPag != null) { uiPag.OnClose(); }
@@ -35,10 +35,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 				{
 					uiPageant.OnClose();
 				}
-				var uiPageanCett = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
-				if (uiPageanCett != null)
+				var uiPageantJudge = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
+				if (uiPageantJudge != null)
 				{
-					uiPageanCett.OnClose(false);
+					uiPageantJudge.OnClose(false);
 				}
 				// BeautyEndShow receives the final-stage reply, whereas the same window is fed
 				// BeautyAuditionNoStart by the second-stage info handler; which method runs
@@ -87,15 +87,15 @@ public partial class NetReceiver : Singleton<NetReceiver>
 				SchLoveUIWinCetdowMgr.close(uiPageant, false, true);
 			}
 			
-			var uiPageanCettRank = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
-			if (uiPageanCettRank != null)
+			var uiPageantRankList = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
+			if (uiPageantRankList != null)
 			{
-				uiPageanCettRank.OnClose(false);
+				uiPageantRankList.OnClose(false);
 			}
-			var uiPageanCetntS = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantSCethowBillboard>();
-			if (uiPageanCetntS != null)
+			var uiPageantShowBillboard = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantSCethowBillboard>();
+			if (uiPageantShowBillboard != null)
 			{
-				uiPageanCetntS.OnClose();
+				uiPageantShowBillboard.OnClose();
 			}
 			
 			var uiPag = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageaCetntHistory>();
@@ -204,10 +204,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
             {
                 SchLoveUIWinCetdowMgr.close(uiPageantEnd, false, true);
             }
-            var uiPageanCettRank = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
-            if (uiPageanCettRank != null)
+            var uiPageantRankList = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
+            if (uiPageantRankList != null)
             {
-                uiPageanCettRank.OnClose(false);
+                uiPageantRankList.OnClose(false);
             }
             var uiPag = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageaCetntHistory>();
             if (uiPag != null) { uiPag.OnClose(); }
@@ -241,10 +241,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 					// false and true.
 					SchLoveUIWinCetdowMgr.close(uiPageant,false,false);
 				}
-				var uiPageanCett = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
-				if (uiPageanCett != null)
+				var uiPageantAudition = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
+				if (uiPageantAudition != null)
 				{
-					uiPageanCett.OnClose(false);
+					uiPageantAudition.OnClose(false);
 				}
 				SchLoveUIWinCetdowMgr.open<SchLoveUI_PageanCettRankList>(delegate(SchLoveUI_PageanCettRankList obj)
 				{
@@ -254,10 +254,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			//复赛排行榜
 			else if (res.viewType == 8)
 			{
-				var uiPageanCett = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
-				if (uiPageanCett != null)
+				var uiPageantJudge = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
+				if (uiPageantJudge != null)
 				{
-					uiPageanCett.OnClose(false);
+					uiPageantJudge.OnClose(false);
 				}
 				SchLoveUIWinCetdowMgr.open<SchLoveUI_PageanCettRankList>(delegate(SchLoveUI_PageanCettRankList obj)
 				{
@@ -266,10 +266,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			}
 			else if (res.viewType == 0)
 			{
-				var uiPageanCett = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
-				if (uiPageanCett != null)
+				var uiPageantAudition = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
+				if (uiPageantAudition != null)
 				{
-					uiPageanCett.OnClose(false);
+					uiPageantAudition.OnClose(false);
 				}
 				SchLoveUIWinCetdowMgr.open<SchLoveUI_PageanCettRankList>(delegate(SchLoveUI_PageanCettRankList obj)
 				{
@@ -297,10 +297,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
             {
                 uiPageant.UpdateVoteInfo(res);
             }
-			SchLoveUI_PageantSCethowBillboard uiPageanCetntS = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantSCethowBillboard>();
-			if (uiPageanCetntS != null)
+			SchLoveUI_PageantSCethowBillboard uiPageantShowBillboard = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantSCethowBillboard>();
+			if (uiPageantShowBillboard != null)
 			{
-				uiPageanCetntS.UpdateVoteInfo(res);
+				uiPageantShowBillboard.UpdateVoteInfo(res);
 			}
         }
 		else if (res.errorCode == (int)ErrorCode.VoteNotEnougth)
@@ -311,10 +311,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 				uiPageant.BeautySecondNoVote(res.payMoney);
 			}
 			
-			SchLoveUI_PageantSCethowBillboard uiPageanCetntS = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantSCethowBillboard>();
-			if (uiPageanCetntS != null)
+			SchLoveUI_PageantSCethowBillboard uiPageantShowBillboard = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantSCethowBillboard>();
+			if (uiPageantShowBillboard != null)
 			{
-				uiPageanCetntS.BeautySecondNoVote(res.payMoney);
+				uiPageantShowBillboard.BeautySecondNoVote(res.payMoney);
 			}
 		}
 		else
@@ -347,15 +347,15 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			{
 				SchLoveUIWinCetdowMgr.close(uiPageantEnd, false, true);
 			}
-			var uiPageanCettRank = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
-			if (uiPageanCettRank != null)
+			var uiPageantRankList = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettRankList>();
+			if (uiPageantRankList != null)
 			{
-				uiPageanCettRank.OnClose(false);
+				uiPageantRankList.OnClose(false);
 			}
-			var uiPageanCett = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
-			if (uiPageanCett != null)
+			var uiPageantAudition = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
+			if (uiPageantAudition != null)
 			{
-				uiPageanCett.OnClose(false);
+				uiPageantAudition.OnClose(false);
 			}
 			var uiPag = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageaCetntHistory>();
 			if (uiPag != null) { uiPag.OnClose(); }
@@ -377,10 +377,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 
 		if (res.errorCode == (int)ErrorCode.Success)
 		{
-			var uiPageanCettEntry = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
-			if (uiPageanCettEntry != null)
+			var uiPageantJudge = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
+			if (uiPageantJudge != null)
 			{
-				uiPageanCettEntry.StartToReview(res);
+				uiPageantJudge.StartToReview(res);
 			}
 		}
 		else if (res.errorCode == (int)ErrorCode.Beauty_Judge_Full)
@@ -527,10 +527,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 				// then true.
 				SchLoveUIWinCetdowMgr.close(Page_Pageant, true, false);
 			}
-			var Page_PageanCett = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
-			if (Page_PageanCett != null)
+			var Page_PageantAudition = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
+			if (Page_PageantAudition != null)
 			{
-				SchLoveUIWinCetdowMgr.close(Page_PageanCett, true, false);
+				SchLoveUIWinCetdowMgr.close(Page_PageantAudition, true, false);
 			}
 			
 			SchLoveUIWinCetdowMgr.open<SchLoveUI_PageantSCethowBillboard>(delegate(SchLoveUI_PageantSCethowBillboard obj) 
@@ -551,20 +551,20 @@ public partial class NetReceiver : Singleton<NetReceiver>
 
 		if (res.errorCode == (int)ErrorCode.Success)
 		{
-			var uiPageanCettAudition = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
-			if (uiPageanCettAudition != null)
+			var uiPageantAudition = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageanCettAudition>();
+			if (uiPageantAudition != null)
 			{
-				uiPageanCettAudition.OnClose(false);
+				uiPageantAudition.OnClose(false);
 			}
 			var uiPageant = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageantCetSecondStage>();
 			if (uiPageant != null)
 			{
 				SchLoveUIWinCetdowMgr.close(uiPageant, false, true);
 			}
-			var uiPageanCettTherd = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
-			if (uiPageanCettTherd != null)
+			var uiPageantJudge = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_PageCetantJudge>();
+			if (uiPageantJudge != null)
 			{
-				uiPageanCettTherd.OnClose(false);
+				uiPageantJudge.OnClose(false);
 			}
 			SchLoveUIWinCetdowMgr.open<SchLoveUI_PageaCetntHistory>(delegate(SchLoveUI_PageaCetntHistory obj)
 			{
@@ -648,10 +648,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			// still read below to decide on task completion.
 			if(createRole != null)
 				SchLoveUIWinCetdowMgr.close(createRole, false, true);
-			var CetGirl = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetGirl>();
-			if (CetGirl != null)
+			var uiGirl = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetGirl>();
+			if (uiGirl != null)
 			{
-				CetGirl.UpdateGirlName((int)res.roleGirlId, res.roleGirlName);
+				uiGirl.UpdateGirlName((int)res.roleGirlId, res.roleGirlName);
 			}
 			// The current task is completed unless the rename came from the create-role window in
 			// UpdateGirlName mode. Renames from that screen do not advance the task; others,
@@ -750,10 +750,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			// the updated data.
 			Globals.Instance.mPlayerMagicManager.CombinesMagicUpdate(mResponse);
 
-			var Page_MCetagic = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_MCetagic>();
-			if (Page_MCetagic != null)
+			var Page_Magic = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_MCetagic>();
+			if (Page_Magic != null)
 			{
-				Page_MCetagic.CombinesMagicRes(mResponse);
+				Page_Magic.CombinesMagicRes(mResponse);
 			}
 		}
 	}
@@ -768,12 +768,12 @@ public partial class NetReceiver : Singleton<NetReceiver>
 		GS2C_Combines_Item_Res mResponse = (GS2C_Combines_Item_Res)pak.m_object;
 		if (mResponse.errorCode == (int)ErrorCode.Success)
 		{
-			var Page_SCetipBag = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_ShCetipBag>();
-			if (Page_SCetipBag != null)
+			var Page_ShipBag = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_ShCetipBag>();
+			if (Page_ShipBag != null)
 			{
 				// Only the resulting item id is shown; this handler does not update item data from
 				// the reply.
-				Page_SCetipBag.ShowSynthesisSuccess(mResponse.itemId);
+				Page_ShipBag.ShowSynthesisSuccess(mResponse.itemId);
 			}
 		}
 	}

@@ -201,9 +201,9 @@ public partial class NetReceiver : Singleton<NetReceiver>
 	{
 		GS2C_Flower_Shop_CompleteOrder_Res res = (GS2C_Flower_Shop_CompleteOrder_Res)pak.m_object;
 		if (res.errorCode == 10000) {
-			SchLoveUI_FloCetwerShop mFloCetwerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
-			if (mFloCetwerShopUI != null) {
-				mFloCetwerShopUI.CompleteOrderInfo(res);
+			SchLoveUI_FloCetwerShop mFlowerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
+			if (mFlowerShopUI != null) {
+				mFlowerShopUI.CompleteOrderInfo(res);
 			}
 		}
 	}
@@ -216,9 +216,9 @@ public partial class NetReceiver : Singleton<NetReceiver>
 	{
 		GS2C_Flower_Shop_GetReward_Res res = (GS2C_Flower_Shop_GetReward_Res)pak.m_object;
 		if (res.errorCode == 10000) {
-			SchLoveUI_FloCetwerShop mFloCetwerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
-			if (mFloCetwerShopUI != null) {
-				mFloCetwerShopUI.GetDailyRewardRes (res.rewardNum);
+			SchLoveUI_FloCetwerShop mFlowerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
+			if (mFlowerShopUI != null) {
+				mFlowerShopUI.GetDailyRewardRes (res.rewardNum);
 			}
 		}
 	}
@@ -231,9 +231,9 @@ public partial class NetReceiver : Singleton<NetReceiver>
 	{
 		GS2C_Flower_Refresh_Order_Res res = (GS2C_Flower_Refresh_Order_Res)pak.m_object;
 		if (res.errorCode == 10000) {
-			SchLoveUI_FloCetwerShop mFloCetwerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
-			if (mFloCetwerShopUI != null) {
-				mFloCetwerShopUI.RefreshOrderInfo(res);
+			SchLoveUI_FloCetwerShop mFlowerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
+			if (mFlowerShopUI != null) {
+				mFlowerShopUI.RefreshOrderInfo(res);
 			}
 		}
 	}
@@ -246,9 +246,9 @@ public partial class NetReceiver : Singleton<NetReceiver>
 	{
 		GS2C_Flower_Invitation_Girl_Res res = (GS2C_Flower_Invitation_Girl_Res)pak.m_object;
 		if (res.errorCode == 10000) {
-			SchLoveUI_FloCetwerShop mFloCetwerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
-			if (mFloCetwerShopUI != null) {
-				mFloCetwerShopUI.UpdateInvitationInfo(res.invitationGirl);
+			SchLoveUI_FloCetwerShop mFlowerShopUI = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_FloCetwerShop> ();
+			if (mFlowerShopUI != null) {
+				mFlowerShopUI.UpdateInvitationInfo(res.invitationGirl);
 			}
 		}
 	}

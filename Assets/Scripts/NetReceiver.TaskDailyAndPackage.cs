@@ -627,11 +627,11 @@ public partial class NetReceiver : Singleton<NetReceiver>
             Singleton<Globals>.Instance.mChatManager.PrivateChatCache(res.chatDetail, res.chatPlayer);
             EventMineTalk.Invoke(res.chatDetail, res.chatPlayer);
             //私聊的通知
-            SchLoveUI_CetChat mUiCetChat = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetChat>();
-            if (mUiCetChat != null)
+            SchLoveUI_CetChat mUiChat = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetChat>();
+            if (mUiChat != null)
             {
                 //不是在聊天界面，有未读标志
-                if (!mUiCetChat.Talk.isOnPrivateChat)
+                if (!mUiChat.Talk.isOnPrivateChat)
                 {
                     List<GS2C_Get_Push_Res.Push> ListPush = new List<GS2C_Get_Push_Res.Push>();
                     GS2C_Get_Push_Res.Push pushMes = new GS2C_Get_Push_Res.Push();
@@ -670,11 +670,11 @@ public partial class NetReceiver : Singleton<NetReceiver>
             EventCompanyTalkUpdate.Invoke(res);
             //军团聊天的通知
 
-            SchLoveUI_CetChat mUiCetChat = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetChat>();
-            if (mUiCetChat != null)
+            SchLoveUI_CetChat mUiChat = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetChat>();
+            if (mUiChat != null)
             {
                 //不是在聊天界面，有未读标志
-                if (!mUiCetChat.Talk.isOnCompanyChat)
+                if (!mUiChat.Talk.isOnCompanyChat)
                 {
                     List<GS2C_Get_Push_Res.Push> ListPush = new List<GS2C_Get_Push_Res.Push>();
                     GS2C_Get_Push_Res.Push pushMes = new GS2C_Get_Push_Res.Push();

@@ -544,8 +544,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
             //商城 学习技能
             else if (response.shopId == 5105)
             {
-                SchLoveUI_SCettudy csCetstudy = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_SCettudy>();
-                if (csCetstudy != null)
+                SchLoveUI_SCettudy csStudy = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_SCettudy>();
+                if (csStudy != null)
                 {
                     // The study subject list is fetched again only while the study screen is open;
                     // its reply, in ReceiveSubjectList, updates that screen.
@@ -555,10 +555,10 @@ public partial class NetReceiver : Singleton<NetReceiver>
             //商城 花盆
             else if (response.shopId == 5104)
             {
-                SchLoveUI_CetPot csCetPot = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetPot>();
-                if (csCetPot != null)
+                SchLoveUI_CetPot csPot = SchLoveUIWinCetdowMgr.GetUIWindow<SchLoveUI_CetPot>();
+                if (csPot != null)
                 {
-                    csCetPot.LoadSeedBag();
+                    csPot.LoadSeedBag();
                 }
             }
             else if (response.shopId == 5801 || response.shopId == 5901)

@@ -77,14 +77,14 @@ public class SchLoveUI_DaCetrkSeed : MonoBehaviour
         {
             if (MDarkSeedInfoDic.ContainsKey(v1.Key))
             {
-                SchLoveDarkSeCetedItem MCetedItem = LoadDarkSeedItem(MDarkSeedInfoDic[v1.Key], v1.Value);
+                SchLoveDarkSeCetedItem MSeedItem = LoadDarkSeedItem(MDarkSeedInfoDic[v1.Key], v1.Value);
                 // Only the first unlocked seed is toggled on, and that fires the listener that
                 // fills the detail panel. If every seed is locked, nothing is selected and the
                 // panel stays empty.
                 if (IsFirstShow == true)
                 {
                     IsFirstShow = false;
-                    MCetedItem.Btn.isOn = true;
+                    MSeedItem.Btn.isOn = true;
                 }
             }
             else

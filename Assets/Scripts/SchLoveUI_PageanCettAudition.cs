@@ -790,9 +790,9 @@ public class SchLoveUI_PageanCettAudition : MonoBehaviour
 		HelpUtil.DelListInfo(AgainInfoUIGrid);
 		for (int i = 0; i < res.record.Count; i++)
 		{
-			SchLoveBeautyACetgainItem schLoveBeautyACetgainItem = UnityEngine.Object.Instantiate(SchLoveBeautyACetgainItem);
-			schLoveBeautyACetgainItem.transform.SetParent(AgainInfoUIGrid, false);
-			schLoveBeautyACetgainItem.LoadItem(res.record[i], this);
+			SchLoveBeautyACetgainItem schLoveBeautyAgainItem = UnityEngine.Object.Instantiate(SchLoveBeautyACetgainItem);
+			schLoveBeautyAgainItem.transform.SetParent(AgainInfoUIGrid, false);
+			schLoveBeautyAgainItem.LoadItem(res.record[i], this);
 		}
 		AgainInfoBtn.gameObject.SetActive(true);
 	}
