@@ -90,4 +90,60 @@ public class ChatTests
             Assert.Single(Singleton<Globals>.Instance.MGameDataManager.GetFriendDataList());
         }
     }
+
+    [Fact]
+    public void Each_row_of_the_private_list_shows_the_conversation_with_its_own_player()
+    {
+        // two players write privately; their lines come with the reply to a world line
+        JsonObject replies = JsonNode.Parse(@"{ ""C2GS_NOTIFY_ADD_REQ"": [
+          { ""type"": ""GS2C_Notify_Add_Res"", ""fields"": { ""errorCode"": 10000, ""targetId"": -1 } },
+          { ""opcode"": ""GS2C_NOTIFY_SEND_RES"", ""type"": ""GS2C_Notify_Send_Res"", ""fields"": { ""chatType"": 2,
+            ""chatPlayer"": { ""roleId"": 8002, ""roleName"": ""Ren"", ""admiralAvatar"": ""avatar_05"" },
+            ""chatDetail"": { ""chatNum"": 1, ""messages"": [ { ""talkId"": 8002, ""message"": ""hi Mika"", ""sendTime"": 1700000001000 } ] } } },
+          { ""opcode"": ""GS2C_NOTIFY_SEND_RES"", ""type"": ""GS2C_Notify_Send_Res"", ""fields"": { ""chatType"": 2,
+            ""chatPlayer"": { ""roleId"": 8005, ""roleName"": ""Aoi"", ""admiralAvatar"": ""avatar_06"" },
+            ""chatDetail"": { ""chatNum"": 3, ""messages"": [ { ""talkId"": 8005, ""message"": ""see you"", ""sendTime"": 1700000002000 } ] } } } ] }").AsObject();
+        JsonNode login = GameSession.ReplyFile()["C2GS_LOGIN_GAME_SERVER_REQ"];
+        login["fields"]["playerRole"]["playerRoleRank"]["roleRank"] = 12;
+        replies["C2GS_LOGIN_GAME_SERVER_REQ"] = login.DeepClone();
+
+        using (GameSession s = new GameSession(replies.ToJsonString()))
+        {
+            SchLoveUI_CetChat chat = s.Open<SchLoveUI_CetChat>(c =>
+            {
+                Layout.Fill(c.Talk.WorldPanel.R_Perfab);
+                Layout.Fill(c.Talk.WorldPanel.L_Perfab);
+                // every private list and private talk the layout made takes rows and lines whose
+                // panels are the window's own, as the prefab wires them
+                foreach (SchLoveUI_Chat_TalkCet_MineTalkLest list in c.GetComponentsInChildren<SchLoveUI_Chat_TalkCet_MineTalkLest>(true))
+                    list.Perfab = Template<SchLoveUI_ChatMCetinePerfab>(row => row.Panel = c.Minepanel);
+                foreach (SchLoveUI_Chat_TaCetlk_MineTalk mine in c.GetComponentsInChildren<SchLoveUI_Chat_TaCetlk_MineTalk>(true))
+                    mine.R_Perfab = mine.L_Perfab = Template<SchLoveUI_ChaCettPerfab>(line =>
+                        line.Tips = Template<SchLoveUI_Chat_WorldTCetalkPerfab_Tips>(tips => tips.MinePanel = c.Minepanel));
+            });
+            chat.Talk.WorldPanel.Input.text = "hello all";
+            chat.Talk.WorldPanel.OnEnterBtn();
+            Assert.True(GameSession.Run(() => Singleton<Globals>.Instance.mChatManager.PrivatePlayer.Count == 2), s.ClientLog);
+
+            chat.OnMineTalkOpen();
+            Transform rows = chat.Talk.MineTalkLestPanel.Group;
+            Assert.True(GameSession.Run(() => rows.childCount == 2), s.ClientLog);
+            foreach (int i in new[] { 0, 1 })
+            {
+                SchLoveUI_ChatMCetinePerfab row = rows.GetChild(i).GetComponent<SchLoveUI_ChatMCetinePerfab>();
+                Assert.Equal(i == 0 ? new[] { "Ren", "hi Mika", "1" } : new[] { "Aoi", "see you", "3" },
+                    new[] { row.Name.text, row.TalkText.text, row.RedNumber.text });
+            }
+        }
+    }
+
+    static T Template<T>(System.Action<T> set) where T : Component
+    {
+        GameObject root = new GameObject(typeof(T).Name);
+        root.SetActive(false);
+        T template = root.AddComponent<T>();
+        set(template);
+        Layout.Fill(template);
+        return template;
+    }
 }

@@ -71,12 +71,11 @@ public class SchLoveUI_ChatMCetinePerfab : MonoBehaviour
     {
         playerInfo = player;
         List<BI_Chat_Detail> detail = Globals.Instance.mChatManager.PrivateChat;
-        // Takes the first conversation whose first message has a nonzero talkId and ignores the
-        // player passed in, so every row shows the same conversation; each entry must hold at
-        // least one message.
+        // Takes the conversation with the player passed in: PrivateChat[i] is the one with
+        // PrivatePlayer[i]. It must hold at least one message.
         for (int i = 0; i < detail.Count; i++)
         {
-            if (detail[i].messages[0].talkId != 0)
+            if (Globals.Instance.mChatManager.PrivatePlayer[i].roleId == player.roleId)
             {
                 messages = detail[i];
                 break;
