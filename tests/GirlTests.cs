@@ -48,14 +48,7 @@ public class GirlTests
         using (GameSession s = new GameSession(Replies))
         {
             SchLovePoolMCetanager.inst.MCharacterCustomizeOneProcessor = Layout.Prefab<SchLoveCharacterCuCetstomizeOne2>();   // the girl's model
-            SchLoveUI_CetGirl girl = s.Open<SchLoveUI_CetGirl>(w =>
-            {
-                w.MGirlDream.IntimacyToggle = w.MDreamInfo.IntimacyToggle = w.girl_Data.relationship = new UnityEngine.UI.Toggle[0];
-                w.MGirlDream.MBagItemPrefab.gameObject.SetActive(true);   // a prefab asset: its copies are active
-                w.MGirlDream.HeadIcon.transform.SetParent(new UnityEngine.GameObject("HeadFrame").transform, false);   // the frame it hides
-                w.girl_Data.PowerLoveStarItem.gameObject.SetActive(true);
-                w.PowerLoveBtn.targetGraphic = w.PowerLoveBtn.gameObject.AddComponent<UnityEngine.UI.Image>();
-            });
+            SchLoveUI_CetGirl girl = s.Open<SchLoveUI_CetGirl>(Wire);
             girl.ResetGirlDateStatus();   // as the dormitory opens it
             Assert.Equal(2, girl.girlGrid.transform.childCount);
             Assert.Equal(9001, girl.CurrentGirlData.WarShipID);
@@ -133,6 +126,42 @@ public class GirlTests
             Yes();
             s.Await("<- C2GS_WARSHIP_CHANGE_EQUIPMENT_REQ Pack_Warship_Change_Equipment_Req {\"roleWarshipId\":9001,\"itemPackList\":[{\"packType\":1,\"serialNumber\":2");   // the clothes, 1002
         }
+    }
+
+    [Fact]
+    public void The_declarations_dream_list_holds_only_the_dream_of_the_girl_data_last_loaded()
+    {
+        // Aoi at her intimacy cap opens the declaration's dream list; the push after a gift holds no dream
+        using (GameSession s = new GameSession(Replies.Replace("\"GirlRank\": 2, \"GirlExp\": 40", "\"GirlRank\": 3, \"GirlExp\": 40")))
+        {
+            new UnityEngine.GameObject("UICamera").AddComponent<UnityEngine.Camera>();   // the scene's UI camera, and the girl's model with its finger turn
+            SchLovePoolMCetanager.inst.MCharacterCustomizeOneProcessor = Layout.Prefab<SchLoveCharacterCuCetstomizeOne2>(c => c.gameObject.AddComponent<SchLoveCharacterCetProcessor>());
+            SchLoveUI_CetGirl girl = s.Open<SchLoveUI_CetGirl>(w =>
+            {
+                Wire(w);
+                w.MDreamInfo.MDreamItem.gameObject.SetActive(true);   // a prefab asset: its copies are active
+            });
+            girl.ResetGirlDateStatus();
+            girl.buttonDeclare.onClick.Invoke();
+            Assert.Equal(2, girl.MDreamInfo.DreamGrid.transform.childCount);
+
+            girl.MDreamInfo.DreamGrid.transform.GetChild(0).GetComponent<SchLoveDreaCetmItem>().toggle.isOn = true;
+            Yes();
+            s.Await("<- PACKET_ITEM_GIVE_GIRL_REQ");
+            Assert.True(GameSession.Run(() => girl.CurrentGirlData.DreamData == null), s.ServerLog);
+            GameSession.Wait(0.1f);
+            Assert.Equal(0, girl.MDreamInfo.DreamGrid.transform.childCount);
+        }
+    }
+
+    /// <summary>The window's prefab as it is wired.</summary>
+    static void Wire(SchLoveUI_CetGirl w)
+    {
+        w.MGirlDream.IntimacyToggle = w.MDreamInfo.IntimacyToggle = w.girl_Data.relationship = new UnityEngine.UI.Toggle[0];
+        w.MGirlDream.MBagItemPrefab.gameObject.SetActive(true);   // a prefab asset: its copies are active
+        w.MGirlDream.HeadIcon.transform.SetParent(new UnityEngine.GameObject("HeadFrame").transform, false);   // the frame it hides
+        w.girl_Data.PowerLoveStarItem.gameObject.SetActive(true);
+        w.PowerLoveBtn.targetGraphic = w.PowerLoveBtn.gameObject.AddComponent<UnityEngine.UI.Image>();
     }
 
     /// <summary>Yes on the message box that asks.</summary>

@@ -25,6 +25,8 @@ public class SchLoveDreaCetmInfo : MonoBehaviour
         MCurrentGirlData = girlData;
         GirlName.text = girlData.BasicData.Name;
         UpdataGirlIntimateLevel(girlData);
+        dreamItemDic.Clear();
+        HelpUtil.DelListInfo(DreamGrid.transform);
         // At or above the rank cap from system property 28 there is no dream to fill, so only the
         // tips object is shown.
         if (girlData.BasicData.MaxRank >= GameMgr.inst.g_system_property_k[28].Conf_Value)
@@ -37,8 +39,7 @@ public class SchLoveDreaCetmInfo : MonoBehaviour
             DreamScroll.SetActive(true);
             NoDreamTips.SetActive(false);
 
-            // Missing or non-positive dream data leaves the old grid untouched, since it is only
-            // cleared after this check.
+            // Missing or non-positive dream data leaves the grid empty.
             if (girlData.DreamData == null || girlData.DreamData.DreamID <= 0 || girlData.DreamData.DreamList == null)
             {
                 return;
@@ -46,8 +47,6 @@ public class SchLoveDreaCetmInfo : MonoBehaviour
             // Every ItemId in DreamList must be a key here, or the indexer below throws partway
             // through building the grid.
             var columns = Singleton<Globals>.Instance.mSpecialConfigManager.getGrilDreamDic(girlData.DreamData.DreamID);
-            dreamItemDic.Clear();
-            HelpUtil.DelListInfo(DreamGrid.transform);
             foreach (var dreamInfo in girlData.DreamData.DreamList)
             {
                 var item = LoadDreamItem(dreamInfo, columns[dreamInfo.ItemId]);
