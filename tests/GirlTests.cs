@@ -129,9 +129,9 @@ public class GirlTests
     }
 
     [Fact]
-    public void The_declarations_dream_list_holds_only_the_dream_of_the_girl_data_last_loaded()
+    public void The_dream_lists_hold_only_the_dream_of_the_girl_data_last_loaded()
     {
-        // Aoi at her intimacy cap opens the declaration's dream list; the push after a gift holds no dream
+        // Aoi at her intimacy cap: the gift panel and the declaration list her dream; the push after a gift holds none
         using (GameSession s = new GameSession(Replies.Replace("\"GirlRank\": 2, \"GirlExp\": 40", "\"GirlRank\": 3, \"GirlExp\": 40")))
         {
             new UnityEngine.GameObject("UICamera").AddComponent<UnityEngine.Camera>();   // the scene's UI camera, and the girl's model with its finger turn
@@ -142,6 +142,8 @@ public class GirlTests
                 w.MDreamInfo.MDreamItem.gameObject.SetActive(true);   // a prefab asset: its copies are active
             });
             girl.ResetGirlDateStatus();
+            girl.buttonShowGift.onClick.Invoke();
+            Assert.Equal(2, girl.MGirlDream.DreamGrid.transform.childCount);   // the gift panel's wish list
             girl.buttonDeclare.onClick.Invoke();
             Assert.Equal(2, girl.MDreamInfo.DreamGrid.transform.childCount);
 
@@ -151,6 +153,7 @@ public class GirlTests
             Assert.True(GameSession.Run(() => girl.CurrentGirlData.DreamData == null), s.ServerLog);
             GameSession.Wait(0.1f);
             Assert.Equal(0, girl.MDreamInfo.DreamGrid.transform.childCount);
+            Assert.Equal(0, girl.MGirlDream.DreamGrid.transform.childCount);
         }
     }
 

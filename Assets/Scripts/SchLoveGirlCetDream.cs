@@ -251,6 +251,8 @@ public class SchLoveGirlCetDream : MonoBehaviour
         if (MCurrentGirlWarshipId != girlData.WarShipID)
             return;
 
+        dreamItemDic.Clear();
+        HelpUtil.DelListInfo(DreamGrid.transform);
         // At or above the configured cap the wish list is replaced by the no-wish tip and is not
         // rebuilt.
         if (girlData.BasicData.MaxRank >= GameMgr.inst.g_system_property_k[28].Conf_Value)
@@ -262,12 +264,10 @@ public class SchLoveGirlCetDream : MonoBehaviour
         {
             DreamScroll.SetActive(true);
             NoDreamTips.SetActive(false);
-            // With no wish data the scroll stays visible but keeps its old rows.
+            // With no wish data the scroll stays visible and empty.
             if (girlData.DreamData == null || girlData.DreamData.DreamID <= 0 || girlData.DreamData.DreamList == null)
                 return;
             Dictionary<int, int> Dic = Singleton<Globals>.Instance.mSpecialConfigManager.getGrilDreamDic(girlData.DreamData.DreamID);    //需要数量字典
-            dreamItemDic.Clear();
-            HelpUtil.DelListInfo(DreamGrid.transform);
             foreach (rennotia.Dream_Info info in girlData.DreamData.DreamList)
             {
                 // Each wished item id must be in the config dictionary, or the indexer throws.
