@@ -111,8 +111,6 @@ public class ChatTests
         {
             SchLoveUI_CetChat chat = s.Open<SchLoveUI_CetChat>(c =>
             {
-                Layout.Fill(c.Talk.WorldPanel.R_Perfab);
-                Layout.Fill(c.Talk.WorldPanel.L_Perfab);
                 // every private list and private talk the layout made takes rows and lines whose
                 // panels are the window's own, as the prefab wires them
                 foreach (SchLoveUI_Chat_TalkCet_MineTalkLest list in c.GetComponentsInChildren<SchLoveUI_Chat_TalkCet_MineTalkLest>(true))
